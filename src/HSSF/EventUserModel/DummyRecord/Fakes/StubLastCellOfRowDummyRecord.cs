@@ -1,0 +1,158 @@
+using System;
+using Microsoft.QualityTools.Testing.Fakes;
+using NPOI.HSSF.EventUserModel.DummyRecord;
+
+namespace NPOI.HSSF.EventUserModel.DummyRecord.Fakes
+{
+    /// <summary>
+    /// LastCellOfRowDummyRecord 的存根
+    /// </summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof (LastCellOfRowDummyRecord))]
+    [global::System.Diagnostics.DebuggerDisplay("Stub of LastCellOfRowDummyRecord")]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    public class StubLastCellOfRowDummyRecord : LastCellOfRowDummyRecord, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<LastCellOfRowDummyRecord>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
+
+        /// <summary>
+        /// When set, this answers RecordSize ahead of CallBase and InstanceBehavior.
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> RecordSizeGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+
+        /// <summary>
+        /// Same for Sid.
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> SidGet;
+
+        /// <summary>
+        /// False by default, so getters without a delegate are answered by InstanceBehavior and not
+        /// by the base record.
+        /// </summary>
+        private bool ___callBase;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        public bool CallBase
+        {
+            get
+            {
+                return ___callBase;
+            }
+            set
+            {
+                ___callBase = value;
+            }
+        }
+
+        /// <summary>
+        /// The arguments go straight to the real constructor. Row and LastColumnNumber are not
+        /// overridden here, so they always come from the base record.
+        /// </summary>
+        public StubLastCellOfRowDummyRecord(int row, int lastColumnNumber)
+            : base(row, lastColumnNumber)
+        {
+            this.InitializeStub();
+        }
+
+        private void InitializeStub()
+        {
+        }
+
+        /// <summary>
+        /// While nothing is set, reads fall back to StubBehaviors.Current. Assigning null restores
+        /// that fallback.
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+
+        }
+
+        /// <summary>
+        /// While nothing is set, reads fall back to the current global observer.
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+
+        }
+
+        public override int RecordSize
+        {
+            get
+            {
+                // The observer is notified first, bound to the getter declared on DummyRecordBase.
+                // The read is therefore logged whichever branch answers.
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fh = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>);
+                if ((observer != null))
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> myFh = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof (global::NPOI.HSSF.EventUserModel.DummyRecord.DummyRecordBase), "RecordSize", true, typeof (int))));
+                    observer.Enter(typeof (global::NPOI.HSSF.EventUserModel.DummyRecord.DummyRecordBase), myFh);
+                }
+                // The delegate is tried first, then CallBase, then InstanceBehavior. Reordering
+                // these would let CallBase hide a delegate the test has set.
+                fh = RecordSizeGet;
+                if ((fh != null))
+                {
+                    return fh();
+                }
+                if (___callBase)
+                {
+                    return base.RecordSize;
+                }
+                else
+                {
+                    // The result is typed to this stub class, so the behaviour can tell which stub
+                    // type asked.
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLastCellOfRowDummyRecord, global::System.Int32>(this, "get_RecordSize");
+                }
+            }
+        }
+
+        public override short Sid
+        {
+            get
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> fh = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>);
+                if ((observer != null))
+                {
+                    // Records the Sid read in the same way as RecordSize.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> myFh = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof (global::NPOI.HSSF.EventUserModel.DummyRecord.DummyRecordBase), "Sid", true, typeof (short))));
+                    observer.Enter(typeof (global::NPOI.HSSF.EventUserModel.DummyRecord.DummyRecordBase), myFh);
+                }
+                // Precedence is the same as for RecordSize.
+                fh = SidGet;
+                if ((fh != null))
+                {
+                    return fh();
+                }
+                if (___callBase)
+                {
+                    return base.Sid;
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLastCellOfRowDummyRecord, global::System.Int16>(this, "get_Sid");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,158 @@
+namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
+{
+using System;
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.HSSF.Model;
+using NPOI.HSSF.Record;
+using NPOI.HSSF.Record.Aggregates;
+using NPOI.Util;
+
+
+/// <summary>
+/// Stub type of NPOI.HSSF.Record.Aggregates.Chart.AxisParentAggregate
+/// </summary>
+[DebuggerDisplay("Stub of AxisParentAggregate")]
+[DebuggerNonUserCode]
+[StubClass(typeof(AxisParentAggregate))]
+public class StubAxisParentAggregate : AxisParentAggregate, IStub<AxisParentAggregate>, IStub, IStubObservable, IPartialStub
+{
+    #region Constructors and Destructors
+
+    /// <summary>
+    /// The base constructor runs before this body, so any override it reaches sees no delegate and
+    /// CallBase false, and answers from the instance behavior.
+    /// </summary>
+    public StubAxisParentAggregate(RecordStream rs, ChartRecordAggregate container)
+        : base(rs, container)
+    {
+        this.InitializeStub();
+    }
+
+    #endregion
+
+    #region Public Properties
+
+    /// <summary>
+    /// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+    /// </summary>
+    public bool CallBase { get { return ___callBase; } set { ___callBase = value; } }
+
+    #endregion
+
+    #region Properties
+
+    public override int RecordSize
+    {
+        get
+        {
+            // The size is resolved in a fixed order: the observer is told, then a test delegate
+            // answers, then the real size if CallBase is set, else the configured default.
+            var behavior = ((IStubObservable)this).InstanceObserver;
+            if (behavior != null)
+            {
+                // __Property accessor observerhook stub
+                var ___GetResult = (FakesDelegates.Func<int>)StubRuntime.BindProperty(
+                    typeof(FakesDelegates.Func<int>),
+                    this,
+                    typeof(RecordAggregate),
+                    "RecordSize",
+                    true,
+                    typeof(int));
+                // The observer is notified before the delegate is consulted, so every read is
+                // recorded, even one a delegate answers.
+                behavior.Enter(typeof(RecordAggregate), ___GetResult);
+            }
+            var func = this.RecordSizeGet;
+            if (func != null)
+                return func();
+            
+            // CallBase is only checked when RecordSizeGet is null; an assigned delegate always
+            // takes precedence over the real implementation.
+            if (CallBase)
+                return base.RecordSize;
+
+            // With no delegate and CallBase false, the result comes from the instance behavior
+            // rather than from the real record size.
+            return ((IStub)this).InstanceBehavior.Result<StubAxisParentAggregate, int>(this, "get_RecordSize");
+        }
+    }
+    
+    /// <summary>Sets the stub of RecordAggregate.get_RecordSize()</summary>
+    public FakesDelegates.Func<int> RecordSizeGet;
+
+    public override short Sid
+    {
+        get
+        {
+            var behavior = ((IStubObservable)this).InstanceObserver;
+            if (behavior != null)
+            {
+                // __Property accessor observerhook stub
+                var ___GetResult = (FakesDelegates.Func<short>)StubRuntime.BindProperty(
+                    typeof(FakesDelegates.Func<short>),
+                    this,
+                    typeof(RecordAggregate),
+                    "Sid",
+                    true,
+                    typeof(short));
+                behavior.Enter(typeof(RecordAggregate), ___GetResult);
+            }
+            var func = this.SidGet;
+            if (func != null)
+                return func();
+            
+            if (CallBase)
+                return base.Sid;
+
+            return ((IStub)this).InstanceBehavior.Result<StubAxisParentAggregate, short>(this, "get_Sid");
+        }
+    }
+    
+    /// <summary>Sets the stub of RecordAggregate.get_Sid()</summary>
+    public FakesDelegates.Func<short> SidGet;
+
+    #endregion
+
+    #region Methods
+
+    #endregion
+    #region Behind the scene
+
+    /// <summary>
+    /// Starts false, so a new instance never runs the real members until a test sets CallBase.
+    /// </summary>
+    private bool ___callBase;
+
+    /// <summary>Sets the stub of RecordAggregate.CloneViaReserialise()</summary>
+    public FakesDelegates.Func<Record> CloneViaReserialise01;
+
+    /// <summary>Sets the stub of ChartRecordAggregate.ShoudWriteStartBlock()</summary>
+    public FakesDelegates.Func<bool> ShoudWriteStartBlock01;
+
+    /// <summary>Sets the stub of RecordAggregate.Serialize(Int32, Byte[])</summary>
+    public FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+
+    /// <summary>Sets the stub of RecordAggregate.VisitContainedRecords(RecordVisitor)</summary>
+    public FakesDelegates.Action<RecordVisitor> VisitContainedRecordsRecordVisitor;
+
+    private void InitializeStub()
+    {
+    }
+
+    /// <summary>
+    /// An unset per-instance behavior falls back to the current shared default.
+    /// </summary>
+    public IStubBehavior InstanceBehavior { get { return StubBehaviors.GetValueOrCurrent(___instanceBehavior); } set { ___instanceBehavior = value; } }
+    private IStubBehavior ___instanceBehavior;
+
+    /// <summary>
+    /// An unset per-instance observer falls back to the current shared observer, which may also be
+    /// null, in which case no call is reported.
+    /// </summary>
+    public IStubObserver InstanceObserver { get { return StubObservers.GetValueOrCurrent(___instanceObserver); } set { ___instanceObserver = value; } }
+    private IStubObserver ___instanceObserver;
+    #endregion
+}
+}

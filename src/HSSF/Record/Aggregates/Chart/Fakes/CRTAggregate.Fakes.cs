@@ -1,0 +1,159 @@
+namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
+{
+using System;
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.HSSF.Model;
+using NPOI.HSSF.Record;
+using NPOI.HSSF.Record.Aggregates;
+using NPOI.Util;
+
+
+/// <summary>
+/// Stub type of NPOI.HSSF.Record.Aggregates.Chart.CRTAggregate
+/// </summary>
+[DebuggerDisplay("Stub of CRTAggregate")]
+[DebuggerNonUserCode]
+[StubClass(typeof(CRTAggregate))]
+public class StubCRTAggregate : CRTAggregate, IStub<CRTAggregate>, IStub, IStubObservable, IPartialStub
+{
+    #region Constructors and Destructors
+
+    /// <summary>
+    /// Because the base constructor runs first, overrides it reaches cannot yet see test delegates
+    /// or CallBase and use the instance behavior.
+    /// </summary>
+    public StubCRTAggregate(RecordStream rs, ChartRecordAggregate container)
+        : base(rs, container)
+    {
+        this.InitializeStub();
+    }
+
+    #endregion
+
+    #region Public Properties
+
+    /// <summary>
+    /// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+    /// </summary>
+    public bool CallBase { get { return ___callBase; } set { ___callBase = value; } }
+
+    #endregion
+
+    #region Properties
+
+    public override int RecordSize
+    {
+        get
+        {
+            // The lookup order is observer, then RecordSizeGet, then the real size when CallBase
+            // is true, and last the default behavior.
+            var behavior = ((IStubObservable)this).InstanceObserver;
+            if (behavior != null)
+            {
+                // __Property accessor observerhook stub
+                var ___GetResult = (FakesDelegates.Func<int>)StubRuntime.BindProperty(
+                    typeof(FakesDelegates.Func<int>),
+                    this,
+                    typeof(RecordAggregate),
+                    "RecordSize",
+                    true,
+                    typeof(int));
+                // Reporting happens before any delegate runs, so the observer also sees reads
+                // whose value comes from RecordSizeGet.
+                behavior.Enter(typeof(RecordAggregate), ___GetResult);
+            }
+            var func = this.RecordSizeGet;
+            if (func != null)
+                return func();
+            
+            // Only reached when RecordSizeGet is null, so a delegate overrides CallBase.
+            if (CallBase)
+                return base.RecordSize;
+
+            // Without a delegate or CallBase, the size is whatever the instance behavior returns,
+            // not the serialized size.
+            return ((IStub)this).InstanceBehavior.Result<StubCRTAggregate, int>(this, "get_RecordSize");
+        }
+    }
+    
+    /// <summary>Sets the stub of RecordAggregate.get_RecordSize()</summary>
+    public FakesDelegates.Func<int> RecordSizeGet;
+
+    public override short Sid
+    {
+        get
+        {
+            // Sid follows the same order as RecordSize: observer, SidGet, base when CallBase is
+            // set, then the default behavior.
+            var behavior = ((IStubObservable)this).InstanceObserver;
+            if (behavior != null)
+            {
+                // __Property accessor observerhook stub
+                var ___GetResult = (FakesDelegates.Func<short>)StubRuntime.BindProperty(
+                    typeof(FakesDelegates.Func<short>),
+                    this,
+                    typeof(RecordAggregate),
+                    "Sid",
+                    true,
+                    typeof(short));
+                behavior.Enter(typeof(RecordAggregate), ___GetResult);
+            }
+            var func = this.SidGet;
+            if (func != null)
+                return func();
+            
+            if (CallBase)
+                return base.Sid;
+
+            return ((IStub)this).InstanceBehavior.Result<StubCRTAggregate, short>(this, "get_Sid");
+        }
+    }
+    
+    /// <summary>Sets the stub of RecordAggregate.get_Sid()</summary>
+    public FakesDelegates.Func<short> SidGet;
+
+    #endregion
+
+    #region Methods
+
+    #endregion
+    #region Behind the scene
+
+    /// <summary>
+    /// False by default, so the real Sid and RecordSize stay unused until a test opts in.
+    /// </summary>
+    private bool ___callBase;
+
+    /// <summary>Sets the stub of RecordAggregate.CloneViaReserialise()</summary>
+    public FakesDelegates.Func<Record> CloneViaReserialise01;
+
+    /// <summary>Sets the stub of ChartRecordAggregate.ShoudWriteStartBlock()</summary>
+    public FakesDelegates.Func<bool> ShoudWriteStartBlock01;
+
+    /// <summary>Sets the stub of RecordAggregate.Serialize(Int32, Byte[])</summary>
+    public FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+
+    /// <summary>Sets the stub of RecordAggregate.VisitContainedRecords(RecordVisitor)</summary>
+    public FakesDelegates.Action<RecordVisitor> VisitContainedRecordsRecordVisitor;
+
+    private void InitializeStub()
+    {
+    }
+
+    /// <summary>
+    /// When no behavior is assigned to this instance, the current shared default is used.
+    /// </summary>
+    public IStubBehavior InstanceBehavior { get { return StubBehaviors.GetValueOrCurrent(___instanceBehavior); } set { ___instanceBehavior = value; } }
+    private IStubBehavior ___instanceBehavior;
+
+    /// <summary>
+    /// When no observer is assigned here, the shared one is used, and if that is null the observer
+    /// step is skipped.
+    /// </summary>
+    public IStubObserver InstanceObserver { get { return StubObservers.GetValueOrCurrent(___instanceObserver); } set { ___instanceObserver = value; } }
+    private IStubObserver ___instanceObserver;
+    #endregion
+}
+}

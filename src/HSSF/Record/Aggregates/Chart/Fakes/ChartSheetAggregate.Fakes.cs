@@ -1,0 +1,158 @@
+namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
+{
+using System;
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.HSSF.Model;
+using NPOI.HSSF.Record;
+using NPOI.HSSF.Record.Aggregates;
+using NPOI.Util;
+
+
+/// <summary>
+/// Stub type of NPOI.HSSF.Record.Aggregates.Chart.ChartSheetAggregate
+/// </summary>
+[DebuggerDisplay("Stub of ChartSheetAggregate")]
+[DebuggerNonUserCode]
+[StubClass(typeof(ChartSheetAggregate))]
+public class StubChartSheetAggregate : ChartSheetAggregate, IStub<ChartSheetAggregate>, IStub, IStubObservable, IPartialStub
+{
+    #region Constructors and Destructors
+
+    /// <summary>
+    /// The base constructor runs before this body, so overrides it reaches have no delegate and
+    /// CallBase false, and use the instance behavior.
+    /// </summary>
+    public StubChartSheetAggregate(RecordStream rs, ChartRecordAggregate container)
+        : base(rs, container)
+    {
+        this.InitializeStub();
+    }
+
+    #endregion
+
+    #region Public Properties
+
+    /// <summary>
+    /// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+    /// </summary>
+    public bool CallBase { get { return ___callBase; } set { ___callBase = value; } }
+
+    #endregion
+
+    #region Properties
+
+    public override int RecordSize
+    {
+        get
+        {
+            // The size is resolved in order: observer, then RecordSizeGet, then the real size if
+            // CallBase is set, else the default behavior.
+            var behavior = ((IStubObservable)this).InstanceObserver;
+            if (behavior != null)
+            {
+                // __Property accessor observerhook stub
+                var ___GetResult = (FakesDelegates.Func<int>)StubRuntime.BindProperty(
+                    typeof(FakesDelegates.Func<int>),
+                    this,
+                    typeof(RecordAggregate),
+                    "RecordSize",
+                    true,
+                    typeof(int));
+                // The observer hears of each read before the delegate runs, so reads answered by
+                // RecordSizeGet are still recorded.
+                behavior.Enter(typeof(RecordAggregate), ___GetResult);
+            }
+            var func = this.RecordSizeGet;
+            if (func != null)
+                return func();
+            
+            // Only consulted when RecordSizeGet is null; a delegate takes precedence over the real
+            // implementation.
+            if (CallBase)
+                return base.RecordSize;
+
+            // With neither a delegate nor CallBase, the value is the instance behavior's default,
+            // not the sheet's serialized size.
+            return ((IStub)this).InstanceBehavior.Result<StubChartSheetAggregate, int>(this, "get_RecordSize");
+        }
+    }
+    
+    /// <summary>Sets the stub of RecordAggregate.get_RecordSize()</summary>
+    public FakesDelegates.Func<int> RecordSizeGet;
+
+    public override short Sid
+    {
+        get
+        {
+            var behavior = ((IStubObservable)this).InstanceObserver;
+            if (behavior != null)
+            {
+                // __Property accessor observerhook stub
+                var ___GetResult = (FakesDelegates.Func<short>)StubRuntime.BindProperty(
+                    typeof(FakesDelegates.Func<short>),
+                    this,
+                    typeof(RecordAggregate),
+                    "Sid",
+                    true,
+                    typeof(short));
+                behavior.Enter(typeof(RecordAggregate), ___GetResult);
+            }
+            var func = this.SidGet;
+            if (func != null)
+                return func();
+            
+            if (CallBase)
+                return base.Sid;
+
+            return ((IStub)this).InstanceBehavior.Result<StubChartSheetAggregate, short>(this, "get_Sid");
+        }
+    }
+    
+    /// <summary>Sets the stub of RecordAggregate.get_Sid()</summary>
+    public FakesDelegates.Func<short> SidGet;
+
+    #endregion
+
+    #region Methods
+
+    #endregion
+    #region Behind the scene
+
+    /// <summary>
+    /// False by default, so the real members run only once a test sets CallBase.
+    /// </summary>
+    private bool ___callBase;
+
+    /// <summary>Sets the stub of RecordAggregate.CloneViaReserialise()</summary>
+    public FakesDelegates.Func<Record> CloneViaReserialise01;
+
+    /// <summary>Sets the stub of ChartRecordAggregate.ShoudWriteStartBlock()</summary>
+    public FakesDelegates.Func<bool> ShoudWriteStartBlock01;
+
+    /// <summary>Sets the stub of RecordAggregate.Serialize(Int32, Byte[])</summary>
+    public FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+
+    /// <summary>Sets the stub of RecordAggregate.VisitContainedRecords(RecordVisitor)</summary>
+    public FakesDelegates.Action<RecordVisitor> VisitContainedRecordsRecordVisitor;
+
+    private void InitializeStub()
+    {
+    }
+
+    /// <summary>
+    /// When no behavior is assigned to this instance, the current shared default is used.
+    /// </summary>
+    public IStubBehavior InstanceBehavior { get { return StubBehaviors.GetValueOrCurrent(___instanceBehavior); } set { ___instanceBehavior = value; } }
+    private IStubBehavior ___instanceBehavior;
+
+    /// <summary>
+    /// When no observer is assigned to this instance, the shared one is used, and a null there
+    /// skips the observer step.
+    /// </summary>
+    public IStubObserver InstanceObserver { get { return StubObservers.GetValueOrCurrent(___instanceObserver); } set { ___instanceObserver = value; } }
+    private IStubObserver ___instanceObserver;
+    #endregion
+}
+}

@@ -1,0 +1,143 @@
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.HSSF.Model;
+using System;
+using System.Diagnostics;
+
+namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
+{
+	/// <summary>Stub type of NPOI.HSSF.Record.Aggregates.Chart.CrtMlFrtAggregate</summary>
+	[DebuggerDisplay("Stub of CrtMlFrtAggregate")]
+	[DebuggerNonUserCode]
+	[StubClass(typeof(CrtMlFrtAggregate))]
+	public class StubCrtMlFrtAggregate : CrtMlFrtAggregate, IStub<CrtMlFrtAggregate>, IStub, IStubObservable, IPartialStub
+	{
+		/// <summary>
+		/// False by default, so getters with no delegate set use the instance behavior, not the
+		/// real aggregate.
+		/// </summary>
+		private bool ___callBase;
+		private IStubBehavior ___instanceBehavior;
+		private IStubObserver ___instanceObserver;
+		
+		/// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+		public bool CallBase
+		{
+			get
+			{
+				return ___callBase;
+			}
+			set
+			{
+				___callBase = value;
+			}
+		}
+		
+		/// <summary>Stub constructor for NPOI.HSSF.Record.Aggregates.Chart.CrtMlFrtAggregate.CrtMlFrtAggregate(NPOI.HSSF.Model.RecordStream, NPOI.HSSF.Record.Aggregates.ChartRecordAggregate)</summary>
+		public StubCrtMlFrtAggregate(RecordStream rs, ChartRecordAggregate container)
+			: base(rs, container)
+		{
+			// The base constructor has already run, so any override it reaches sees no delegate
+			// and CallBase false.
+			InitializeStub();
+		}
+
+		/// <summary>Initializes the stub instance</summary>
+		private void InitializeStub()
+		{
+		}
+
+		/// <summary>Gets or sets the instance behavior.</summary>
+		public IStubBehavior InstanceBehavior
+		{
+			get
+			{
+				// A null field means the behavior current at call time; assigning null restores
+				// that fallback.
+				return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+			}
+			set
+			{
+				___instanceBehavior = value;
+			}
+		}
+		
+		/// <summary>Gets or sets the instance observer.</summary>
+		public IStubObserver InstanceObserver
+		{
+			get
+			{
+				return StubObservers.GetValueOrCurrent(___instanceObserver);
+			}
+			set
+			{
+				___instanceObserver = value;
+			}
+		}
+		/// <summary>Sets the stub of RecordAggregate.CloneViaReserialise()</summary>
+		public FakesDelegates.Func<NPOI.HSSF.Record.Record> CloneViaReserialise01;
+		/// <summary>Sets the stub of RecordAggregate.get_RecordSize()</summary>
+		public FakesDelegates.Func<int> RecordSizeGet;
+		/// <summary>Sets the stub of RecordAggregate.get_Sid()</summary>
+		public FakesDelegates.Func<short> SidGet;
+		/// <summary>Sets the stub of RecordAggregate.Serialize(Int32, Byte[])</summary>
+		public FakesDelegates.Func<int, global::System.Byte[], int> SerializeInt32ByteArray;
+		/// <summary>Sets the stub of RecordAggregate.ShoudWriteStartBlock()</summary>
+		public FakesDelegates.Func<bool> ShoudWriteStartBlock01;
+		/// <summary>Sets the stub of RecordAggregate.VisitContainedRecords(RecordVisitor)</summary>
+		public FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor> VisitContainedRecordsRecordVisitor;
+		/// <summary>Gets the number of bytes required to serialize this aggregate.</summary>
+		public override int RecordSize
+		{
+			get
+			{
+				// Reported before a value source is chosen, so reads answered by the delegate or
+				// base are observed too.
+				IStubObserver instanceObserver = InstanceObserver;
+				if (instanceObserver != null)
+				{
+					FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), "RecordSize", true, typeof(Int32));
+					instanceObserver.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed);
+				}
+				// A local copy keeps a concurrent reset to null from striking between the check
+				// and the call.
+				FakesDelegates.Func<Int32> recordSizeGet = RecordSizeGet;
+				if (recordSizeGet != null)
+				{
+					return recordSizeGet();
+				}
+				// A set delegate wins even when CallBase is true; the behavior answers only when
+				// both are off.
+				if (___callBase)
+				{
+					return base.RecordSize;
+				}
+				return ((IStub)this).InstanceBehavior.Result<StubCrtMlFrtAggregate, Int32>(this, "get_RecordSize");
+			}
+		}
+		public override short Sid
+		{
+			get
+			{
+				IStubObserver instanceObserver = InstanceObserver;
+				if (instanceObserver != null)
+				{
+					FakesDelegates.Func<Int16> observed = (FakesDelegates.Func<Int16>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int16>), this, typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), "Sid", true, typeof(Int16));
+					instanceObserver.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed);
+				}
+				// Same order as RecordSize: observer, SidGet, base when CallBase is set, then the
+				// behavior keyed by "get_Sid".
+				FakesDelegates.Func<Int16> sidGet = SidGet;
+				if (sidGet != null)
+				{
+					return sidGet();
+				}
+				if (___callBase)
+				{
+					return base.Sid;
+				}
+				return ((IStub)this).InstanceBehavior.Result<StubCrtMlFrtAggregate, Int16>(this, "get_Sid");
+			}
+		}
+	}
+}

@@ -1,0 +1,144 @@
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.HSSF.Model;
+using System;
+using System.Diagnostics;
+
+namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
+{
+	/// <summary>Stub type of NPOI.HSSF.Record.Aggregates.Chart.DVAxisAggregate</summary>
+	[DebuggerDisplay("Stub of DVAxisAggregate")]
+	[DebuggerNonUserCode]
+	[StubClass(typeof(DVAxisAggregate))]
+	public class StubDVAxisAggregate : DVAxisAggregate, IStub<DVAxisAggregate>, IStub, IStubObservable, IPartialStub
+	{
+		/// <summary>
+		/// Default false: without a delegate and without CallBase, each getter asks the instance
+		/// behavior.
+		/// </summary>
+		private bool ___callBase;
+		private IStubBehavior ___instanceBehavior;
+		private IStubObserver ___instanceObserver;
+		
+		/// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+		public bool CallBase
+		{
+			get
+			{
+				return ___callBase;
+			}
+			set
+			{
+				___callBase = value;
+			}
+		}
+		
+		/// <summary>Stub constructor for NPOI.HSSF.Record.Aggregates.Chart.DVAxisAggregate.DVAxisAggregate(NPOI.HSSF.Model.RecordStream, NPOI.HSSF.Record.Aggregates.ChartRecordAggregate, NPOI.HSSF.Record.Chart.AxisRecord)</summary>
+		public StubDVAxisAggregate(RecordStream rs, ChartRecordAggregate container, NPOI.HSSF.Record.Chart.AxisRecord axis)
+			: base(rs, container, axis)
+		{
+			// Fields are still default here and during base(rs, container, axis), so no delegate
+			// can answer yet.
+			InitializeStub();
+		}
+
+		/// <summary>Initializes the stub instance</summary>
+		private void InitializeStub()
+		{
+		}
+
+		/// <summary>Gets or sets the instance behavior.</summary>
+		public IStubBehavior InstanceBehavior
+		{
+			get
+			{
+				// Null falls back to the behavior current at the time of each read, not at
+				// construction.
+				return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+			}
+			set
+			{
+				___instanceBehavior = value;
+			}
+		}
+		
+		/// <summary>Gets or sets the instance observer.</summary>
+		public IStubObserver InstanceObserver
+		{
+			get
+			{
+				// No observer set here means the current one, which may be null.
+				return StubObservers.GetValueOrCurrent(___instanceObserver);
+			}
+			set
+			{
+				___instanceObserver = value;
+			}
+		}
+		/// <summary>Sets the stub of RecordAggregate.CloneViaReserialise()</summary>
+		public FakesDelegates.Func<NPOI.HSSF.Record.Record> CloneViaReserialise01;
+		/// <summary>Sets the stub of RecordAggregate.get_RecordSize()</summary>
+		public FakesDelegates.Func<int> RecordSizeGet;
+		/// <summary>Sets the stub of RecordAggregate.get_Sid()</summary>
+		public FakesDelegates.Func<short> SidGet;
+		/// <summary>Sets the stub of RecordAggregate.Serialize(Int32, Byte[])</summary>
+		public FakesDelegates.Func<int, global::System.Byte[], int> SerializeInt32ByteArray;
+		/// <summary>Sets the stub of RecordAggregate.ShoudWriteStartBlock()</summary>
+		public FakesDelegates.Func<bool> ShoudWriteStartBlock01;
+		/// <summary>Sets the stub of RecordAggregate.VisitContainedRecords(RecordVisitor)</summary>
+		public FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor> VisitContainedRecordsRecordVisitor;
+		/// <summary>Gets the number of bytes required to serialize this aggregate.</summary>
+		public override int RecordSize
+		{
+			get
+			{
+				// Reporting comes first and does not depend on which source later supplies the
+				// value.
+				IStubObserver instanceObserver = InstanceObserver;
+				if (instanceObserver != null)
+				{
+					FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), "RecordSize", true, typeof(Int32));
+					instanceObserver.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed);
+				}
+				// Copied before the check so a concurrent change of the field cannot null it
+				// mid-call.
+				FakesDelegates.Func<Int32> recordSizeGet = RecordSizeGet;
+				if (recordSizeGet != null)
+				{
+					return recordSizeGet();
+				}
+				// Checked only after RecordSizeGet, so a set delegate overrides CallBase.
+				if (___callBase)
+				{
+					return base.RecordSize;
+				}
+				// The behavior receives this stub and "get_RecordSize" and returns an Int32 for
+				// it.
+				return ((IStub)this).InstanceBehavior.Result<StubDVAxisAggregate, Int32>(this, "get_RecordSize");
+			}
+		}
+		public override short Sid
+		{
+			get
+			{
+				IStubObserver instanceObserver = InstanceObserver;
+				if (instanceObserver != null)
+				{
+					FakesDelegates.Func<Int16> observed = (FakesDelegates.Func<Int16>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int16>), this, typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), "Sid", true, typeof(Int16));
+					instanceObserver.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed);
+				}
+				// Same precedence as RecordSize, with SidGet first; its result is a short.
+				FakesDelegates.Func<Int16> sidGet = SidGet;
+				if (sidGet != null)
+				{
+					return sidGet();
+				}
+				if (___callBase)
+				{
+					return base.Sid;
+				}
+				return ((IStub)this).InstanceBehavior.Result<StubDVAxisAggregate, Int16>(this, "get_Sid");
+			}
+		}
+	}
+}

@@ -1,0 +1,146 @@
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.HSSF.Model;
+using NPOI.HSSF.Record;
+using NPOI.HSSF.Record.Aggregates;
+using NPOI.HSSF.Record.Aggregates.Chart;
+using System;
+using System.Diagnostics;
+
+namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
+{
+	/// <summary>Stub type of NPOI.HSSF.Record.Aggregates.Chart.FontListAggregate</summary>
+	[DebuggerDisplay("Stub of FontListAggregate")]
+	[DebuggerNonUserCode]
+	[StubClass(typeof(FontListAggregate))]
+	public class StubFontListAggregate : FontListAggregate, IStub<FontListAggregate>, IStub, IStubObservable, IPartialStub
+	{
+		/// <summary>
+		/// Default false: getters with no delegate go to the behavior, and FontListAggregate's own
+		/// values stay unused.
+		/// </summary>
+		private bool ___callBase;
+		private IStubBehavior ___instanceBehavior;
+		private IStubObserver ___instanceObserver;
+		
+		/// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+		public bool CallBase
+		{
+			get
+			{
+				return ___callBase;
+			}
+			set
+			{
+				___callBase = value;
+			}
+		}
+		
+		/// <summary>Stub constructor for NPOI.HSSF.Record.Aggregates.Chart.FontListAggregate.FontListAggregate(NPOI.HSSF.Model.RecordStream, NPOI.HSSF.Record.Aggregates.ChartRecordAggregate)</summary>
+		public StubFontListAggregate(RecordStream rs, ChartRecordAggregate container)
+			: base(rs, container)
+		{
+			// Called once the base constructor has consumed rs; until then no delegate or CallBase
+			// can be in place.
+			InitializeStub();
+		}
+
+		/// <summary>Initializes the stub instance</summary>
+		private void InitializeStub()
+		{
+		}
+
+		/// <summary>Gets or sets the instance behavior.</summary>
+		public IStubBehavior InstanceBehavior
+		{
+			get
+			{
+				// Resolved on each read, so a stub with no behavior of its own follows whatever
+				// behavior is current then.
+				return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+			}
+			set
+			{
+				___instanceBehavior = value;
+			}
+		}
+		
+		/// <summary>Gets or sets the instance observer.</summary>
+		public IStubObserver InstanceObserver
+		{
+			get
+			{
+				return StubObservers.GetValueOrCurrent(___instanceObserver);
+			}
+			set
+			{
+				___instanceObserver = value;
+			}
+		}
+		/// <summary>Sets the stub of RecordAggregate.CloneViaReserialise()</summary>
+		public FakesDelegates.Func<NPOI.HSSF.Record.Record> CloneViaReserialise01;
+		/// <summary>Sets the stub of RecordAggregate.get_RecordSize()</summary>
+		public FakesDelegates.Func<int> RecordSizeGet;
+		/// <summary>Sets the stub of RecordAggregate.get_Sid()</summary>
+		public FakesDelegates.Func<short> SidGet;
+		/// <summary>Sets the stub of RecordAggregate.Serialize(Int32, Byte[])</summary>
+		public FakesDelegates.Func<int, global::System.Byte[], int> SerializeInt32ByteArray;
+		/// <summary>Sets the stub of RecordAggregate.ShoudWriteStartBlock()</summary>
+		public FakesDelegates.Func<bool> ShoudWriteStartBlock01;
+		/// <summary>Sets the stub of RecordAggregate.VisitContainedRecords(RecordVisitor)</summary>
+		public FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor> VisitContainedRecordsRecordVisitor;
+		/// <summary>Gets the number of bytes required to serialize this aggregate.</summary>
+		public override int RecordSize
+		{
+			get
+			{
+				// Reporting happens before the value is chosen, whichever source supplies it.
+				IStubObserver instanceObserver = InstanceObserver;
+				if (instanceObserver != null)
+				{
+					// Bound to RecordAggregate.RecordSize, so the observer sees the base member
+					// this getter overrides.
+					FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), "RecordSize", true, typeof(Int32));
+					instanceObserver.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed);
+				}
+				// The local copy avoids a null dereference if the field is cleared between check
+				// and call.
+				FakesDelegates.Func<Int32> recordSizeGet = RecordSizeGet;
+				if (recordSizeGet != null)
+				{
+					return recordSizeGet();
+				}
+				// Only reached with RecordSizeGet null; a delegate always takes priority over
+				// CallBase.
+				if (___callBase)
+				{
+					return base.RecordSize;
+				}
+				return ((IStub)this).InstanceBehavior.Result<StubFontListAggregate, Int32>(this, "get_RecordSize");
+			}
+		}
+		public override short Sid
+		{
+			get
+			{
+				IStubObserver instanceObserver = InstanceObserver;
+				if (instanceObserver != null)
+				{
+					FakesDelegates.Func<Int16> observed = (FakesDelegates.Func<Int16>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int16>), this, typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), "Sid", true, typeof(Int16));
+					instanceObserver.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed);
+				}
+				// Sid repeats the RecordSize order, ending in the behavior keyed by "get_Sid".
+				FakesDelegates.Func<Int16> sidGet = SidGet;
+				if (sidGet != null)
+				{
+					return sidGet();
+				}
+				if (___callBase)
+				{
+					return base.Sid;
+				}
+				return ((IStub)this).InstanceBehavior.Result<StubFontListAggregate, Int16>(this, "get_Sid");
+			}
+		}
+	}
+}

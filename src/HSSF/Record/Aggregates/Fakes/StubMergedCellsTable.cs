@@ -1,0 +1,154 @@
+namespace NPOI.HSSF.Record.Aggregates.Fakes {
+	using Microsoft.QualityTools.Testing.Fakes.Stubs;
+	using System;
+	using System.Runtime.CompilerServices;
+	using Microsoft.QualityTools.Testing.Fakes;
+	
+	
+	/// <summary>
+	/// Stub type of NPOI.HSSF.Record.Aggregates.MergedCellsTable
+	/// </summary>
+	[System.Diagnostics.DebuggerNonUserCode]
+	[System.Diagnostics.DebuggerDisplay("Stub of MergedCellsTable")]
+	[StubClass(typeof(MergedCellsTable))]
+	public class StubMergedCellsTable : MergedCellsTable, IStub<MergedCellsTable>, IStub, IStubObservable, IPartialStub {
+		/// <summary>
+		/// Sets the stub of RecordAggregate.CloneViaReserialise()
+		/// </summary>
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record> CloneViaReserialise01;
+		/// <summary>
+		/// Sets the stub of MergedCellsTable.get_RecordSize()
+		/// </summary>
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> RecordSizeGet;
+		/// <summary>
+		/// Sets the stub of RecordAggregate.Serialize(Int32 offset, Byte[] data)
+		/// </summary>
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+		/// <summary>
+		/// Sets the stub of RecordAggregate.get_Sid()
+		/// </summary>
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> SidGet;
+		/// <summary>
+		/// Sets the stub of RecordAggregate.VisitContainedRecords(RecordVisitor rv)
+		/// </summary>
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RecordVisitor> VisitContainedRecordsRecordVisitor;
+		/// <summary>
+		/// These stay null until assigned. The getters then fall back to the current default
+		/// observer and behavior.
+		/// </summary>
+		private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+		private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+		/// <summary>
+		/// False by default, so an unhooked RecordSize or Sid goes to the behavior instead of the
+		/// real code.
+		/// </summary>
+		private bool ___callBase;
+		
+		/// <summary>
+		/// Initializes a new instance
+		/// </summary>
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		public StubMergedCellsTable() : 
+				base() {
+			// This runs after the base constructor. Any override that constructor calls sees no
+			// hook and CallBase false.
+			this.InitializeStub();
+		}
+		
+		/// <summary>
+		/// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+		/// </summary>
+		public bool CallBase {
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			get {
+				return this.___callBase;
+			}
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			set {
+				this.___callBase = value;
+			}
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		private void InitializeStub() {
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		public IStubBehavior InstanceBehavior {
+			get {
+				return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+			}
+			set {
+				this.___instanceBehavior = value;
+			}
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		public IStubObserver InstanceObserver {
+			get {
+				return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+			}
+			set {
+				this.___instanceObserver = value;
+			}
+		}
+		
+		/// <summary>
+		/// Sets the stub of MergedCellsTable.get_RecordSize()
+		/// </summary>
+		[global::System.Diagnostics.DebuggerHidden]
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		public override int RecordSize {
+			get {
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null)) {
+					// The getter is bound by name because a property cannot be passed as a method
+					// group.
+					Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(MergedCellsTable), "RecordSize", true, typeof(int))));
+					// RecordSize is reported under MergedCellsTable, while Sid below is reported
+					// under RecordAggregate. An observer filtering by type must allow for both.
+					observer.Enter(typeof(MergedCellsTable), observed);
+				}
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.RecordSizeGet;
+				if ((hook != null)) {
+					// A set hook wins over CallBase.
+					return hook();
+				}
+				if (this.___callBase) {
+					return base.RecordSize;
+				}
+				else {
+					// The behavior key is "get_RecordSize".
+					return ((IStub)(this)).InstanceBehavior.Result<StubMergedCellsTable, int>(this, "get_RecordSize");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Sets the stub of RecordAggregate.get_Sid()
+		/// </summary>
+		[global::System.Diagnostics.DebuggerHidden]
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		public override short Sid {
+			get {
+				IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+				if ((observer != null)) {
+					Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> observed = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(RecordAggregate), "Sid", true, typeof(short))));
+					// Sid is reported under RecordAggregate, not MergedCellsTable.
+					observer.Enter(typeof(RecordAggregate), observed);
+				}
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> hook = this.SidGet;
+				if ((hook != null)) {
+					return hook();
+				}
+				if (this.___callBase) {
+					return base.Sid;
+				}
+				else {
+					// The behavior key is "get_Sid".
+					return ((IStub)(this)).InstanceBehavior.Result<StubMergedCellsTable, short>(this, "get_Sid");
+				}
+			}
+		}
+	}
+}

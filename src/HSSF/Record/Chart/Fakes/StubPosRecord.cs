@@ -1,0 +1,201 @@
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.HSSF.Record;
+using NPOI.Util;
+
+namespace NPOI.HSSF.Record.Chart.Fakes {
+    /// <summary>Stub type of NPOI.HSSF.Record.Chart.PosRecord</summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NPOI.HSSF.Record.Chart.PosRecord))]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of PosRecord")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class StubPosRecord : global::NPOI.HSSF.Record.Chart.PosRecord, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NPOI.HSSF.Record.Chart.PosRecord>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
+        /// <summary>Stub method for void Serialize(NPOI.Util.ILittleEndianOutput out)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput;
+        
+        /// <summary>Stub method for T Clone&lt;T&gt;()</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
+        
+        /// <summary>Stub method for int Serialize(int, byte[])</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+        
+        /// <summary>Stub method for int get_DataSize()</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> DataSizeGet;
+        
+        /// <summary>Stub method for int get_RecordSize()</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> RecordSizeGet;
+        
+        /// <summary>Stub method for short get_Sid()</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> SidGet;
+        
+        /// <summary>Stub method for string ToString()</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
+        
+        /// <summary>
+        /// Starts false, so members with no delegate go to the instance behavior rather than the
+        /// real record until CallBase is set.
+        /// </summary>
+        private bool ___callBase;
+        /// <summary>
+        /// Null unless a test assigns one; the InstanceBehavior getter then uses the ambient
+        /// current behavior.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubPosRecord() {
+            this.InitializeStub();
+        }
+        /// <summary>Initializes a new instance</summary>
+        public StubPosRecord(global::NPOI.HSSF.Record.RecordInputStream in1) : 
+                base(in1) {
+            // Runs once base(in1) has read the stream. Any overridden member the base constructor
+            // reads is resolved before a delegate or CallBase can exist, so the instance behavior
+            // answers.
+            this.InitializeStub();
+        }
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+        /// <summary>Gets the number of bytes that are required to serialize the contents of this record</summary>
+        protected override int DataSize {
+            get {
+                // Each member resolves the same way: observer first, then the test delegate, then
+                // the real record if CallBase is true, otherwise the instance behavior.
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed_get_DataSize = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NPOI.HSSF.Record.Chart.PosRecord), "DataSize", true, typeof(int))));
+                    // Entered before the delegate runs, so the call is recorded even if the
+                    // delegate throws.
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.PosRecord), observed_get_DataSize);
+                }
+                // Taken into a local so the null check and the invocation use one delegate even if
+                // a test replaces the field meanwhile.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved_get_DataSize = this.DataSizeGet;
+                if ((behaved_get_DataSize != null)) {
+                    return behaved_get_DataSize();
+                }
+                else {
+                    if (this.___callBase) {
+                        // DataSize is protected; tests influence it only via DataSizeGet, or where
+                        // base code reads it through virtual dispatch.
+                        return base.DataSize;
+                    }
+                    else {
+                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                        // With no delegate and CallBase false, the behavior chooses the result,
+                        // for example a default value or an exception.
+                        return behavior.Result<StubPosRecord, int>(this, "get_DataSize");
+                    }
+                }
+            }
+        }
+        
+        private void InitializeStub() {
+        }
+        /// <summary>Gets or sets a specific behavior for the IStub</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior {
+            get {
+                // A null field gives the ambient behavior, so assigning null drops a per-instance
+                // setting.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                this.___instanceBehavior = value;
+            }
+        }
+        /// <summary>Gets or sets a specific observer for the IStub</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver {
+            get {
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+        /// <summary>Gets the number of bytes used to encode this record, including the 4 byte header.</summary>
+        public override int RecordSize {
+            get {
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    // RecordSize is bound and reported under StandardRecord, not PosRecord as
+                    // DataSize and Sid are.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed_get_RecordSize = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NPOI.HSSF.Record.StandardRecord), "RecordSize", true, typeof(int))));
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), observed_get_RecordSize);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved_get_RecordSize = this.RecordSizeGet;
+                if ((behaved_get_RecordSize != null)) {
+                    return behaved_get_RecordSize();
+                }
+                else {
+                    if (this.___callBase) {
+                        // Returns the real size; a DataSizeGet delegate affects it only if the
+                        // base getter reads DataSize virtually.
+                        return base.RecordSize;
+                    }
+                    else {
+                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                        return behavior.Result<StubPosRecord, int>(this, "get_RecordSize");
+                    }
+                }
+            }
+        }
+        /// <summary>Gets the sid.</summary>
+        public override short Sid {
+            get {
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null)) {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> observed_get_Sid = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(global::NPOI.HSSF.Record.Chart.PosRecord), "Sid", true, typeof(short))));
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.PosRecord), observed_get_Sid);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> behaved_get_Sid = this.SidGet;
+                if ((behaved_get_Sid != null)) {
+                    return behaved_get_Sid();
+                }
+                else {
+                    if (this.___callBase) {
+                        // A set SidGet is consulted first, so a test can have the stub report any
+                        // record identifier.
+                        return base.Sid;
+                    }
+                    else {
+                        Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                        return behavior.Result<StubPosRecord, short>(this, "get_Sid");
+                    }
+                }
+            }
+        }
+        
+        /// <summary>Returns a string that represents the record</summary>
+        /// <returns>string</returns>
+        public override string ToString() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                // The observer gets a delegate to this override itself rather than one from
+                // BindProperty. Invoking it re-enters this ToString with the same resolution
+                // order.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed_ToString = this.ToString;
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.PosRecord), observed_ToString);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behaved_ToString = this.ToString01;
+            if ((behaved_ToString != null)) {
+                return behaved_ToString();
+            }
+            else {
+                if (this.___callBase) {
+                    // Reached only when ToString01 is null and CallBase is true.
+                    return base.ToString();
+                }
+                else {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubPosRecord, string>(this, "ToString");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,185 @@
+using Microsoft.QualityTools.Testing.Fakes.Instances;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.HSSF.Record;
+using NPOI.HSSF.Record.Chart;
+using System;
+using NPOI.Util;
+
+namespace NPOI.HSSF.Record.Chart.Fakes
+{
+    /// <summary>
+    /// Stub type of NPOI.HSSF.Record.Chart.RadarAreaRecord
+    /// </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::NPOI.HSSF.Record.Chart.RadarAreaRecord))]
+    [global::System.Diagnostics.DebuggerDisplay("Stub of RadarAreaRecord")]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    public class StubRadarAreaRecord : global::NPOI.HSSF.Record.Chart.RadarAreaRecord, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NPOI.HSSF.Record.Chart.RadarAreaRecord>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>
+        /// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                return ___callBase;
+            }
+            set
+            {
+                ___callBase = value;
+            }
+        }
+        /// <summary>
+        /// Sets the stub of RadarAreaRecord.Clone()
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
+        /// <summary>
+        /// Sets the stub of StandardRecord.DataSize()
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> DataSizeGet;
+        /// <summary>
+        /// Sets the stub of RecordBase.RecordSize()
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> RecordSizeGet;
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(ILittleEndianOutput out)
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput;
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+        /// <summary>
+        /// Sets the stub of RadarAreaRecord.Sid()
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> SidGet;
+        /// <summary>
+        /// Defaults to false, so a member with no delegate goes to InstanceBehavior instead of the
+        /// real RadarAreaRecord code.
+        /// </summary>
+        private bool ___callBase;
+        /// <summary>
+        /// Stays null until a test sets it; the getter then falls back to the current shared
+        /// behavior.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        /// <summary>
+        /// Stays null until a test sets it; the getter then falls back to the current shared
+        /// observer, and a null result means calls go unreported.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        /// <summary>
+        /// Initializes a new instance of the <see cref="StubRadarAreaRecord" /> class.
+        /// </summary>
+        /// <param name="ris">The ris.</param>
+        public StubRadarAreaRecord(global::NPOI.HSSF.Record.RecordInputStream ris)
+            : base(ris)
+        {
+            // The base constructor has already read ris by this point. Any override it calls runs
+            // before a test can set a delegate or CallBase, so such calls go to InstanceBehavior.
+            this.InitializeStub();
+        }
+        /// <summary>
+        /// Sets the stub of StandardRecord.DataSize()
+        /// </summary>
+        protected override int DataSize
+        {
+            get
+            {
+                // The observer is told first, before the delegate, base or behavior runs, so the
+                // call is recorded even if one of those throws.
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.RadarAreaRecord), (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NPOI.HSSF.Record.Chart.RadarAreaRecord), "DataSize", true, typeof(int)));
+                // A set delegate wins over CallBase. With both set, the real DataSize never runs.
+                var func = this.DataSizeGet;
+                if (func != null)
+                    return func();
+                // Reached only when DataSizeGet is null.
+                if (___callBase)
+                    return base.DataSize;
+                // The name must match the CLR getter name so the behavior can tell which member it
+                // is answering for.
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubRadarAreaRecord, int>(this, "get_DataSize");
+            }
+        }
+        private void InitializeStub()
+        {
+        }
+        /// <summary>
+        /// Gets or sets the stub behavior invoked when an interface method without behavior is called.
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // The fallback is resolved on every read, so a null field follows whatever the
+                // current behavior is at call time.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+        /// <summary>
+        /// Gets or sets the instance observer that can perform actions before and after the instance method has been executed.
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // The fallback is resolved on every read, so a null field follows the current
+                // observer at call time.
+                return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+        /// <summary>
+        /// Sets the stub of RecordBase.RecordSize()
+        /// </summary>
+        public override int RecordSize
+        {
+            get
+            {
+                // Unlike DataSize and Sid, this call is reported against StandardRecord, not
+                // RadarAreaRecord.
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NPOI.HSSF.Record.StandardRecord), "RecordSize", true, typeof(int)));
+                var func = this.RecordSizeGet;
+                if (func != null)
+                    return func();
+                // If the base size reads DataSize, that read goes back through the override above,
+                // so DataSizeGet still takes effect.
+                if (___callBase)
+                    return base.RecordSize;
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubRadarAreaRecord, int>(this, "get_RecordSize");
+            }
+        }
+        /// <summary>
+        /// Sets the stub of RadarAreaRecord.Sid()
+        /// </summary>
+        public override short Sid
+        {
+            get
+            {
+                // Same order as DataSize: observer, then SidGet, then the base value, then the
+                // behavior.
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.RadarAreaRecord), (global::System.Delegate)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(global::NPOI.HSSF.Record.Chart.RadarAreaRecord), "Sid", true, typeof(short)));
+                var func = this.SidGet;
+                if (func != null)
+                    return func();
+                if (___callBase)
+                    return base.Sid;
+                // The short type argument fixes the result type the behavior must produce.
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubRadarAreaRecord, short>(this, "get_Sid");
+            }
+        }
+    }
+}

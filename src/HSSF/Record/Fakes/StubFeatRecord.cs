@@ -1,0 +1,170 @@
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.Util;
+using System;
+
+namespace NPOI.HSSF.Record.Fakes
+{
+    /// <summary>Stub type of NPOI.HSSF.Record.FeatRecord </summary>
+    [StubClass(typeof(FeatRecord))]
+    [System.Diagnostics.DebuggerDisplay("Stub of FeatRecord")]
+    [System.Diagnostics.DebuggerNonUserCode]
+    public class StubFeatRecord : FeatRecord, IStub<FeatRecord>, IStub, IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase { get; set; }
+        #region Stubs
+        /// <summary>Sets the stub of FeatRecord.Clone()</summary>
+        public FakesDelegates.Func<object> Clone01;
+        /// <summary>Sets the stub of FeatRecord.Serialize(NPOI.Util.ILittleEndianOutput out)</summary>
+        public FakesDelegates.Action<ILittleEndianOutput> SerializeILittleEndianOutput;
+        /// <summary>Sets the stub of FeatRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+        /// <summary>Sets the stub of FeatRecord.ToString()</summary>
+        public FakesDelegates.Func<string> ToString01;
+        #region DataSize
+        /// <summary>
+        /// When set, this delegate answers every DataSize read and takes precedence over CallBase.
+        /// When it is null, the getter falls back to the base value or to InstanceBehavior.
+        /// </summary>
+        public FakesDelegates.Func<int> DataSizeGet;
+        #endregion
+        #region RecordSize
+        public FakesDelegates.Func<int> RecordSizeGet;
+        #endregion
+        #region Sid
+        /// <summary>
+        /// Setting this replaces the identifier the record reports. Leave it null and set CallBase
+        /// to true to keep the real identifier.
+        /// </summary>
+        public FakesDelegates.Func<short> SidGet;
+        #endregion
+        #endregion
+        #region Fields
+        /// <summary>
+        /// Null means no behavior was chosen for this instance, so the InstanceBehavior getter
+        /// supplies the current default instead.
+        /// </summary>
+        private IStubBehavior ___instanceBehavior;
+        private IStubObserver ___instanceObserver;
+        #endregion
+        /// <summary>Initializes a new instance</summary>
+        public StubFeatRecord()
+        {
+            this.InitializeStub();
+        }
+        /// <summary>Initializes a new instance</summary>
+        public StubFeatRecord(NPOI.HSSF.Record.RecordInputStream in1): base(in1)
+        {
+            // The base constructor finishes before this line runs. Anything it reads from these
+            // overrides finds no delegate and CallBase false, so its value comes from
+            // InstanceBehavior.
+            this.InitializeStub();
+        }
+
+        #region InstanceBehavior
+        /// <summary>
+        /// Gets or sets a value that controls the behavior of the current stub instance, when a method was called on it and no delegate was set to a corresponding field, event or property.
+        /// </summary>
+        public IStubBehavior InstanceBehavior
+        {
+            get { return StubBehaviors.GetValueOrCurrent(___instanceBehavior); }
+            set { ___instanceBehavior = value; }
+        }
+        #endregion
+        #region InstanceObserver
+        /// <summary>
+        /// Gets or sets a value that allows to observe calls to the current instance of this stub type.
+        /// </summary>
+        public IStubObserver InstanceObserver
+        {
+            get { return StubObservers.GetValueOrCurrent(___instanceObserver); }
+            set { ___instanceObserver = value; }
+        }
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Empty. Both constructors call it, so setup shared by every instance belongs here.
+        /// </summary>
+        void InitializeStub()
+        {
+        }
+        /// <summary>Sets the stub of FeatRecord.ToString()</summary>
+        public override string ToString()
+        {
+            // The observer is notified before the delegate, base or fallback runs, so the call is
+            // recorded even if the chosen path throws.
+            if (InstanceObserver != null) {    var f = new FakesDelegates.Func<string>(this.ToString);
+    InstanceObserver.Enter(typeof(FeatRecord), f);}
+            // Copied to a local so the field cannot be cleared between the null check and the
+            // call.
+            var func = ToString01;
+            if (func != null)
+                return func();
+            else if (CallBase == true)
+                return base.ToString();
+            else
+                return this.InstanceBehavior.Result<StubFeatRecord, string>(this, "ToString");
+        }
+        #endregion
+
+        #region Properties
+        /// <summary>Sets the stub of FeatRecord.DataSize{get;}</summary>
+        protected override int DataSize
+        {
+            // This property is protected, so tests cannot read it directly. DataSizeGet only takes
+            // effect when code in the record classes reads DataSize.
+            get 
+            {
+            // Read once into a local, so the observer that passed the null check is the same one
+            // that is notified.
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)    observer.Enter(typeof(FeatRecord), (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(FeatRecord), "DataSize", true, typeof(int)));
+                FakesDelegates.Func<int> func = DataSizeGet;
+                if (func != null)
+                    return func();
+                else if (CallBase == true)
+                    return base.DataSize;
+                else
+                    return this.InstanceBehavior.Result<StubFeatRecord, int>(this, "get_DataSize");
+            }
+        }
+        /// <summary>Sets the stub of FeatRecord.RecordSize{get;}</summary>
+        public override int RecordSize
+        {
+            get 
+            {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            // Reported to the observer under StandardRecord rather than FeatRecord, so an observer
+            // filtering on FeatRecord will not see RecordSize reads.
+            if (observer != null)    observer.Enter(typeof(StandardRecord), (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(StandardRecord), "RecordSize", true, typeof(int)));
+                FakesDelegates.Func<int> func = RecordSizeGet;
+                if (func != null)
+                    return func();
+                else if (CallBase == true)
+                    return base.RecordSize;
+                else
+                    return this.InstanceBehavior.Result<StubFeatRecord, int>(this, "get_RecordSize");
+            }
+        }
+        /// <summary>Sets the stub of FeatRecord.Sid{get;}</summary>
+        public override short Sid
+        {
+            get 
+            {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)    observer.Enter(typeof(FeatRecord), (FakesDelegates.Func<short>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<short>), this, typeof(FeatRecord), "Sid", true, typeof(short)));
+                FakesDelegates.Func<short> func = SidGet;
+                if (func != null)
+                    return func();
+                else if (CallBase == true)
+                    return base.Sid;
+                else
+                    return this.InstanceBehavior.Result<StubFeatRecord, short>(this, "get_Sid");
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,170 @@
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.Util;
+using System;
+
+namespace NPOI.HSSF.Record.Fakes
+{
+    /// <summary>Stub type of NPOI.HSSF.Record.FilePassRecord </summary>
+    [StubClass(typeof(FilePassRecord))]
+    [System.Diagnostics.DebuggerDisplay("Stub of FilePassRecord")]
+    [System.Diagnostics.DebuggerNonUserCode]
+    public class StubFilePassRecord : FilePassRecord, IStub<FilePassRecord>, IStub, IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase { get; set; }
+        #region Stubs
+        /// <summary>Sets the stub of FilePassRecord.Clone()</summary>
+        public FakesDelegates.Func<object> Clone01;
+        /// <summary>Sets the stub of FilePassRecord.Serialize(NPOI.Util.ILittleEndianOutput out)</summary>
+        public FakesDelegates.Action<ILittleEndianOutput> SerializeILittleEndianOutput;
+        /// <summary>Sets the stub of FilePassRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+        /// <summary>Sets the stub of FilePassRecord.ToString()</summary>
+        public FakesDelegates.Func<string> ToString01;
+        #region DataSize
+        /// <summary>
+        /// When set, this delegate answers every DataSize read, whatever CallBase says. When it is
+        /// null, the getter falls back to the base value or to InstanceBehavior.
+        /// </summary>
+        public FakesDelegates.Func<int> DataSizeGet;
+        #endregion
+        #region RecordSize
+        public FakesDelegates.Func<int> RecordSizeGet;
+        #endregion
+        #region Sid
+        /// <summary>
+        /// Setting this replaces the identifier this record reports. Leave it null and set CallBase
+        /// to true if the real identifier is wanted.
+        /// </summary>
+        public FakesDelegates.Func<short> SidGet;
+        #endregion
+        #endregion
+        #region Fields
+        /// <summary>
+        /// Null means this instance has no behavior of its own, and the InstanceBehavior getter
+        /// then returns the current default.
+        /// </summary>
+        private IStubBehavior ___instanceBehavior;
+        private IStubObserver ___instanceObserver;
+        #endregion
+        /// <summary>Initializes a new instance</summary>
+        public StubFilePassRecord()
+        {
+            this.InitializeStub();
+        }
+        /// <summary>Initializes a new instance</summary>
+        public StubFilePassRecord(NPOI.HSSF.Record.RecordInputStream in1): base(in1)
+        {
+            // The base constructor has already run when this line executes. Any of these overrides
+            // it reads sees no delegate and CallBase false, so it gets its value from
+            // InstanceBehavior.
+            this.InitializeStub();
+        }
+
+        #region InstanceBehavior
+        /// <summary>
+        /// Gets or sets a value that controls the behavior of the current stub instance, when a method was called on it and no delegate was set to a corresponding field, event or property.
+        /// </summary>
+        public IStubBehavior InstanceBehavior
+        {
+            get { return StubBehaviors.GetValueOrCurrent(___instanceBehavior); }
+            set { ___instanceBehavior = value; }
+        }
+        #endregion
+        #region InstanceObserver
+        /// <summary>
+        /// Gets or sets a value that allows to observe calls to the current instance of this stub type.
+        /// </summary>
+        public IStubObserver InstanceObserver
+        {
+            get { return StubObservers.GetValueOrCurrent(___instanceObserver); }
+            set { ___instanceObserver = value; }
+        }
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Empty. Both constructors call it, so setup common to every instance belongs here.
+        /// </summary>
+        void InitializeStub()
+        {
+        }
+        /// <summary>Sets the stub of FilePassRecord.ToString()</summary>
+        public override string ToString()
+        {
+            // The observer hears of the call before any delegate, base or fallback runs, so the
+            // call is logged even when that path throws.
+            if (InstanceObserver != null) {    var f = new FakesDelegates.Func<string>(this.ToString);
+    InstanceObserver.Enter(typeof(FilePassRecord), f);}
+            // Copied to a local so a reset of the field between the check and the call cannot
+            // cause a null invocation.
+            var func = ToString01;
+            if (func != null)
+                return func();
+            else if (CallBase == true)
+                return base.ToString();
+            else
+                return this.InstanceBehavior.Result<StubFilePassRecord, string>(this, "ToString");
+        }
+        #endregion
+
+        #region Properties
+        /// <summary>Sets the stub of FilePassRecord.DataSize{get;}</summary>
+        protected override int DataSize
+        {
+            // This property is protected and cannot be read from a test. DataSizeGet matters only
+            // when code in the record classes asks for DataSize.
+            get 
+            {
+            // Read once into a local, so the observer that passed the null check is the one that
+            // receives Enter.
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)    observer.Enter(typeof(FilePassRecord), (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(FilePassRecord), "DataSize", true, typeof(int)));
+                FakesDelegates.Func<int> func = DataSizeGet;
+                if (func != null)
+                    return func();
+                else if (CallBase == true)
+                    return base.DataSize;
+                else
+                    return this.InstanceBehavior.Result<StubFilePassRecord, int>(this, "get_DataSize");
+            }
+        }
+        /// <summary>Sets the stub of FilePassRecord.RecordSize{get;}</summary>
+        public override int RecordSize
+        {
+            get 
+            {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            // The observer is given StandardRecord here, not FilePassRecord, so an observer
+            // filtering on FilePassRecord misses RecordSize reads.
+            if (observer != null)    observer.Enter(typeof(StandardRecord), (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(StandardRecord), "RecordSize", true, typeof(int)));
+                FakesDelegates.Func<int> func = RecordSizeGet;
+                if (func != null)
+                    return func();
+                else if (CallBase == true)
+                    return base.RecordSize;
+                else
+                    return this.InstanceBehavior.Result<StubFilePassRecord, int>(this, "get_RecordSize");
+            }
+        }
+        /// <summary>Sets the stub of FilePassRecord.Sid{get;}</summary>
+        public override short Sid
+        {
+            get 
+            {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)    observer.Enter(typeof(FilePassRecord), (FakesDelegates.Func<short>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<short>), this, typeof(FilePassRecord), "Sid", true, typeof(short)));
+                FakesDelegates.Func<short> func = SidGet;
+                if (func != null)
+                    return func();
+                else if (CallBase == true)
+                    return base.Sid;
+                else
+                    return this.InstanceBehavior.Result<StubFilePassRecord, short>(this, "get_Sid");
+            }
+        }
+        #endregion
+    }
+}

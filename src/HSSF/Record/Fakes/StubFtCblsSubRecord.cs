@@ -1,0 +1,256 @@
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using Microsoft.QualityTools.Testing.Fakes;
+
+namespace NPOI.HSSF.Record.Fakes
+{
+    /// <summary>
+    /// Stub type of NPOI.HSSF.Record.FtCblsSubRecord 
+    /// </summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NPOI.HSSF.Record.FtCblsSubRecord))]
+    [global::System.Diagnostics.DebuggerDisplay("Stub of FtCblsSubRecord")]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    public class StubFtCblsSubRecord : global::NPOI.HSSF.Record.FtCblsSubRecord, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NPOI.HSSF.Record.FtCblsSubRecord>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        #region Stubs
+            #region Clone01
+            /// <summary>Sets the stub of FtCblsSubRecord.Clone()</summary>
+            public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
+            #endregion
+
+            #region DataSizeGet
+            /// <summary>Sets the stub of FtCblsSubRecord.get_DataSize()</summary>
+            public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> DataSizeGet;
+            #endregion
+
+            #region IsTerminatingGet
+            /// <summary>Sets the stub of SubRecord.get_IsTerminating()</summary>
+            public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsTerminatingGet;
+            #endregion
+
+            #region SerializeILittleEndianOutput
+            /// <summary>Sets the stub of FtCblsSubRecord.Serialize(ILittleEndianOutput out1)</summary>
+            public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput;
+            #endregion
+
+            #region SidGet
+            /// <summary>Sets the stub of FtCblsSubRecord.get_Sid()</summary>
+            public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> SidGet;
+            #endregion
+
+            #region ToString01
+            /// <summary>Sets the stub of FtCblsSubRecord.ToString()</summary>
+            public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
+            #endregion
+
+        #endregion
+
+        #region Fields
+            /// <summary>
+            /// Defaults to false, so unstubbed members go to InstanceBehavior rather than to
+            /// FtCblsSubRecord's own code.
+            /// </summary>
+            private bool ___callBase;
+
+            /// <summary>
+            /// Null until assigned. The InstanceBehavior getter then supplies the current shared
+            /// behavior.
+            /// </summary>
+            private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+
+            /// <summary>
+            /// Null until assigned. If the shared observer is also null, calls go unrecorded.
+            /// </summary>
+            private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        #endregion
+
+        #region Constructors
+            /// <summary>Initializes a new instance</summary>
+            public StubFtCblsSubRecord()
+            {
+                this.InitializeStub();
+            }
+
+            /// <summary>Initializes a new instance</summary>
+            public StubFtCblsSubRecord(global::NPOI.Util.ILittleEndianInput in1, int size): 
+                    base(in1, size)
+            {
+                // base(in1, size) runs first. Any override it reaches finds null delegates and
+                // CallBase false, so InstanceBehavior answers it.
+                this.InitializeStub();
+            }
+
+        #endregion
+
+        #region Properties
+            /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+            public bool CallBase
+            {
+                get
+                {
+                    return this.___callBase;
+                }
+                set
+                {
+                    this.___callBase = value;
+                }
+            }
+
+            /// <summary>Sets the stub of FtCblsSubRecord.get_DataSize()</summary>
+            public override int DataSize
+            {
+                get
+                {
+                    // Order as in every member here: observer, then DataSizeGet, then the base
+                    // member when CallBase is set, then InstanceBehavior. DataSize is public on
+                    // this type and is recorded against FtCblsSubRecord itself.
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                    if (observer != null)
+                    {
+                        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> attr = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NPOI.HSSF.Record.FtCblsSubRecord), "DataSize", true, typeof(int))));
+                        observer.Enter(typeof(global::NPOI.HSSF.Record.FtCblsSubRecord), attr);
+                    }
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.DataSizeGet;
+                    if (func != null)
+                    {
+                        return func();
+                    }
+                    // Reached only when DataSizeGet is null. A delegate always takes precedence.
+                    if (this.___callBase)
+                    {
+                        return base.DataSize;
+                    }
+                    // The behavior receives the accessor's runtime name, "get_DataSize", to pick
+                    // or report its result.
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFtCblsSubRecord, int>(this, "get_DataSize");
+                }
+            }
+
+            /// <summary>Gets or sets the instance behavior.</summary>
+            public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+            {
+                get
+                {
+                    // Null field means the current shared behavior. Resetting to null restores
+                    // that default.
+                    return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+                }
+                set
+                {
+                    this.___instanceBehavior = value;
+                }
+            }
+
+            /// <summary>Gets or sets the instance observer.</summary>
+            public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+            {
+                get
+                {
+                    // Null field means the current shared observer, which may itself be null.
+                    return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+                }
+                set
+                {
+                    this.___instanceObserver = value;
+                }
+            }
+
+            /// <summary>Sets the stub of SubRecord.get_IsTerminating()</summary>
+            public override bool IsTerminating
+            {
+                get
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                    if (observer != null)
+                    {
+                        // Recorded against SubRecord, the type this stub names as declaring
+                        // IsTerminating, not FtCblsSubRecord.
+                        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> attr = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NPOI.HSSF.Record.SubRecord), "IsTerminating", true, typeof(bool))));
+                        observer.Enter(typeof(global::NPOI.HSSF.Record.SubRecord), attr);
+                    }
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.IsTerminatingGet;
+                    if (func != null)
+                    {
+                        return func();
+                    }
+                    if (this.___callBase)
+                    {
+                        return base.IsTerminating;
+                    }
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFtCblsSubRecord, bool>(this, "get_IsTerminating");
+                }
+            }
+
+            /// <summary>Sets the stub of FtCblsSubRecord.get_Sid()</summary>
+            public override short Sid
+            {
+                get
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                    if (observer != null)
+                    {
+                        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> attr = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(global::NPOI.HSSF.Record.FtCblsSubRecord), "Sid", true, typeof(short))));
+                        observer.Enter(typeof(global::NPOI.HSSF.Record.FtCblsSubRecord), attr);
+                    }
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> func = this.SidGet;
+                    if (func != null)
+                    {
+                        // The returned id is not checked against the one FtCblsSubRecord uses.
+                        return func();
+                    }
+                    if (this.___callBase)
+                    {
+                        return base.Sid;
+                    }
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFtCblsSubRecord, short>(this, "get_Sid");
+                }
+            }
+        #endregion
+
+        #region Methods
+            /// <summary>Sets the stub of FtCblsSubRecord.ToString()</summary>
+            public override string ToString()
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    // The recorded delegate is bound to this override. Invoking it from the
+                    // observer re-enters this dispatch and notifies the observer again.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> attr = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.FtCblsSubRecord), attr);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.ToString01;
+                if (func != null)
+                {
+                    return func();
+                }
+                if (this.___callBase)
+                {
+                    return base.ToString();
+                }
+                // Without ToString01 or CallBase, the text comes from InstanceBehavior, so
+                // debugger or log output depends on that behavior.
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFtCblsSubRecord, string>(this, "ToString");
+            }
+
+        #endregion
+
+        #region Indexers
+        #endregion
+
+        #region Events
+        #endregion
+
+        #region Nested Types
+        #endregion
+
+        #region Private Methods
+            /// <summary>
+            /// Empty. Called after the base constructor in both constructors.
+            /// </summary>
+            private void InitializeStub()
+            {
+            }
+
+        #endregion
+    }
+}

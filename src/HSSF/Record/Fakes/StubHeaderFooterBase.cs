@@ -1,0 +1,196 @@
+using System;
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+
+namespace NPOI.HSSF.Record.Fakes
+{
+    /// <summary>Stub type of NPOI.HSSF.Record.HeaderFooterBase </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NPOI.HSSF.Record.HeaderFooterBase))]
+    [DebuggerDisplay("Stub of HeaderFooterBase")]
+    [DebuggerNonUserCode]
+    public class StubHeaderFooterBase : global::NPOI.HSSF.Record.HeaderFooterBase, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NPOI.HSSF.Record.HeaderFooterBase>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>
+        /// CallBase defaults to false. This stub has no ToString override, so ToString calls on it
+        /// are neither observed nor replaceable.
+        /// </summary>
+        bool ___callBase;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+
+        /// <summary>Sets the stub of AbstractRecord.Clone()</summary>
+        public FakesDelegates.Func<object> Clone01;
+
+        /// <summary>Sets the stub of Record.get_DataSize()</summary>
+        public FakesDelegates.Func<int> DataSizeGet;
+
+        /// <summary>Sets the stub of Record.get_RecordSize()</summary>
+        public FakesDelegates.Func<int> RecordSizeGet;
+
+        /// <summary>Sets the stub of Record.Serialize(ILittleEndianOutput out1)</summary>
+        public FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput;
+
+        /// <summary>Sets the stub of Record.Serialize(Int32 offset, Byte[] data)</summary>
+        public FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+
+        /// <summary>Sets the stub of Record.get_Sid()</summary>
+        public FakesDelegates.Func<short> SidGet;
+
+
+        /// <summary>Initializes a new instance</summary>
+        public StubHeaderFooterBase(global::NPOI.HSSF.Record.RecordInputStream in1) : 
+                base(in1)
+        {
+            // There is no parameterless constructor, so this stub must be built from a
+            // RecordInputStream or from text. The base constructor runs while all delegates are
+            // null and CallBase is false.
+            this.InitializeStub();
+        }
+        /// <summary>Initializes a new instance</summary>
+        public StubHeaderFooterBase(string text) : 
+                base(text)
+        {
+            // The text is handed straight to HeaderFooterBase before any stub state exists. A
+            // delegate set afterwards does not affect what that constructor did.
+            this.InitializeStub();
+        }
+        private void InitializeStub()
+        {
+        }
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return ___callBase;
+            }
+            set
+            {
+                ___callBase = value;
+            }
+        }
+
+
+        /// <summary>Sets the stub of AbstractRecord.Clone()</summary>
+        /// <returns>AbstractRecord</returns>
+        public override object Clone()
+        {
+            // The observer is notified before the delegate and CallBase checks. It therefore sees
+            // every call, including those a delegate answers.
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)behavior != null)
+            {
+                var inst_ = new FakesDelegates.Func<object>(Clone);
+                behavior.Enter(typeof(global::NPOI.HSSF.Record.HeaderFooterBase), inst_);
+            }
+            // The local copy avoids a null dereference if Clone01 is cleared between the check and
+            // the call.
+            var func = this.Clone01;
+            if ((object)func != null)
+                return (global::System.Object)func();
+            // The precedence is Clone01, then the base clone when CallBase is true, then
+            // InstanceBehavior.
+            if (this.___callBase)
+                return base.Clone();
+            else
+                return (global::System.Object)((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHeaderFooterBase, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of Record.get_DataSize()</summary>
+        /// <returns>System.Int32</returns>
+        protected override int DataSize
+        {
+            get
+            {
+                var inst_ = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((object)inst_ != null)
+                    inst_.Enter(typeof(global::NPOI.HSSF.Record.HeaderFooterBase), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(global::NPOI.HSSF.Record.HeaderFooterBase), "DataSize", true, typeof(global::System.Int32)));
+                
+                
+                var func = this.DataSizeGet;
+                if ((object)func != null)
+                    return func();
+                if (this.___callBase)
+                    return base.DataSize;
+                else
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHeaderFooterBase, int>(this, "get_DataSize");
+            }
+        }
+        /// <summary>Gets or sets the stub behavior.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // The instance behavior wins. Without one, the current behavior for the test run
+                // is used.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+        /// <summary>Gets or sets the stub observer.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // This can return null when no observer is current. Each member checks for null
+                // before entering.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+
+
+        /// <summary>Sets the stub of Record.get_RecordSize()</summary>
+        /// <returns>System.Int32</returns>
+        public override int RecordSize
+        {
+            get
+            {
+                var inst_ = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                // RecordSize reads are entered under StandardRecord, not HeaderFooterBase, which
+                // matters to observers that filter by type.
+                if ((object)inst_ != null)
+                    inst_.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(global::NPOI.HSSF.Record.StandardRecord), "RecordSize", true, typeof(global::System.Int32)));
+                
+                
+                var func = this.RecordSizeGet;
+                if ((object)func != null)
+                    return func();
+                if (this.___callBase)
+                    return base.RecordSize;
+                else
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHeaderFooterBase, int>(this, "get_RecordSize");
+            }
+        }
+
+
+        /// <summary>Sets the stub of Record.get_Sid()</summary>
+        /// <returns>System.Int16</returns>
+        public override short Sid
+        {
+            get
+            {
+                var inst_ = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                // Sid is entered under Record, not HeaderFooterBase.
+                if ((object)inst_ != null)
+                    inst_.Enter(typeof(global::NPOI.HSSF.Record.Record), (global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int16>), this, typeof(global::NPOI.HSSF.Record.Record), "Sid", true, typeof(global::System.Int16)));
+                
+                
+                var func = this.SidGet;
+                if ((object)func != null)
+                    return func();
+                // Unlike every other member, Sid has no CallBase branch. Without SidGet it always
+                // goes to InstanceBehavior, even when CallBase is true. Set SidGet whenever a test
+                // needs a record id from this stub.
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHeaderFooterBase, short>(this, "get_Sid");
+            }
+        }
+    }
+}

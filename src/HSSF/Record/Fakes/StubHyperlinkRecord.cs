@@ -1,0 +1,214 @@
+using System;
+using System.Windows.Forms;
+using System.Xml.XPath;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.HSSF;
+using NPOI.HSSF.Model;
+using NPOI.HSSF.UserModel;
+using NPOI.SS;
+using NPOI.SS.Formula.PTG;
+using NPOI.Util;
+
+namespace NPOI.HSSF.Record.Fakes
+{
+    /// <summary>Stub type of NPOI.HSSF.Record.HyperlinkRecord </summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NPOI.HSSF.Record.HyperlinkRecord))]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of HyperlinkRecord")]
+    public class StubHyperlinkRecord : global::NPOI.HSSF.Record.HyperlinkRecord, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NPOI.HSSF.Record.HyperlinkRecord>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>
+        /// Instance-level observer. A null value makes the getter use the current observer.
+        /// </summary>
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        /// <summary>
+        /// This is false unless a test sets it. Without a delegate, calls then reach the instance
+        /// behavior, not HyperlinkRecord.
+        /// </summary>
+        private bool ___callBase;
+        public StubHyperlinkRecord()
+        {
+            this.InitializeStub();
+        }
+
+        /// <summary>
+        /// The base constructor parses the stream before InitializeStub, while every delegate is
+        /// null and CallBase is false. An override it reaches during parsing is answered by the
+        /// instance behavior.
+        /// </summary>
+        public StubHyperlinkRecord(global::NPOI.HSSF.Record.RecordInputStream in1) :
+                base(in1)
+        {
+            this.InitializeStub();
+        }
+
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return ___callBase;
+            }
+
+            set
+            {
+                ___callBase = value;
+            }
+        }
+
+        /// <summary>
+        /// Each override checks the observer, then the test delegate, then CallBase, then the
+        /// instance behavior, in that order. A delegate is used even if CallBase is true.
+        /// </summary>
+        protected override int DataSize
+        {
+            get
+            {
+                // The observer hears about the call before any path runs, so recording does not
+                // depend on how the call is answered.
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    // DataSize is reported against HyperlinkRecord.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_856ec8166a804288bfaafff39c565095 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.HyperlinkRecord), "DataSize", true, typeof(int));
+                    observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), sh_856ec8166a804288bfaafff39c565095);
+                }
+                // The single read into a local makes the null-checked delegate and the invoked
+                // delegate the same object.
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_5d332ea3a07a42b097467a55e0b4762a = DataSizeGet;
+                if (sh_5d332ea3a07a42b097467a55e0b4762a != null)
+                {
+                    return sh_5d332ea3a07a42b097467a55e0b4762a();
+                }
+                else if ((this.___callBase == true))
+                {
+                    return base.DataSize;
+                }
+                // The behavior identifies the member by the accessor name "get_DataSize".
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHyperlinkRecord, int>(this, "get_DataSize");
+            }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // If no observer was assigned to this instance, the current one is returned in its
+                // place.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // With no instance behavior, the current default behavior answers every member
+                // that has no delegate.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+
+        private void InitializeStub()
+        {
+        }
+
+        public override int RecordSize
+        {
+            get
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    // RecordSize is reported against StandardRecord rather than HyperlinkRecord.
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_a3fa62cecb0a4bfe9aa6a4b97f2590f2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.StandardRecord), "RecordSize", true, typeof(int));
+                    observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), sh_a3fa62cecb0a4bfe9aa6a4b97f2590f2);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_3786e41a9ea44535845807f546b13eb8 = RecordSizeGet;
+                if (sh_3786e41a9ea44535845807f546b13eb8 != null)
+                {
+                    return sh_3786e41a9ea44535845807f546b13eb8();
+                }
+                else if ((this.___callBase == true))
+                {
+                    return base.RecordSize;
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHyperlinkRecord, int>(this, "get_RecordSize");
+            }
+        }
+
+        public override short Sid
+        {
+            get
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> sh_6fabeb31ae034a34b3a9f362e2a2f322 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.HSSF.Record.HyperlinkRecord), "Sid", true, typeof(short));
+                    observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), sh_6fabeb31ae034a34b3a9f362e2a2f322);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> sh_5f2573ea3b0b429ba6567fe4be28e0da = SidGet;
+                if (sh_5f2573ea3b0b429ba6567fe4be28e0da != null)
+                {
+                    return sh_5f2573ea3b0b429ba6567fe4be28e0da();
+                }
+                else if ((this.___callBase == true))
+                {
+                    return base.Sid;
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHyperlinkRecord, short>(this, "get_Sid");
+            }
+        }
+
+        public override string ToString()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                // A delegate to this override is handed to the observer. Invoking it re-enters
+                // this method.
+                global::System.Delegate sh_e38a9236668740dc8e6f134b07ba8dff = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), sh_e38a9236668740dc8e6f134b07ba8dff);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> sh_0a29a6a43f8b4496b526fa5c47b09229 = ToString01;
+            if (sh_0a29a6a43f8b4496b526fa5c47b09229 != null)
+            {
+                return sh_0a29a6a43f8b4496b526fa5c47b09229();
+            }
+            else if ((this.___callBase == true))
+            {
+                return base.ToString();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHyperlinkRecord, string>(this, "ToString");
+        }
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
+
+        /// <summary>
+        /// Setting one of these delegates overrides the matching member. Null leaves the choice to
+        /// CallBase or the behavior.
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> DataSizeGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> RecordSizeGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> SidGet;
+
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
+    }
+}

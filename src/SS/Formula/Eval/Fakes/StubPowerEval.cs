@@ -1,0 +1,100 @@
+using System;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace NPOI.SS.Formula.Eval.Fakes
+{
+    /// <summary>
+    /// Stub type of NPOI.SS.Formula.Eval.PowerEval
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [System.Diagnostics.DebuggerDisplayAttribute("Stub of PowerEval")]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NPOI.SS.Formula.Eval.PowerEval))]
+    public class StubPowerEval : global::NPOI.SS.Formula.Eval.PowerEval, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NPOI.SS.Formula.Eval.PowerEval>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        #region Stubs
+        /// <summary>
+        /// Stub of Evaluate
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double, double> EvaluateDoubleDouble;
+
+        /// <summary>
+        /// Stub of Evaluate
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEvalValueEval;
+
+
+        #endregion
+
+        /// <summary>
+        /// Initializes a new instance
+        /// </summary>
+        public StubPowerEval()
+        {
+            // Every constructor ends by calling InitializeStub, so set-up added there applies to
+            // each new stub.
+            this.InitializeStub();
+        }
+
+        #region Behavior
+        
+        /// <summary>
+        /// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+        /// </summary>
+        public bool CallBase { get; set; }
+
+        /// <summary>
+        /// This method is empty, so a new stub starts with no delegates, no observer and no
+        /// behavior of its own. It relies on the ambient defaults until a test sets them.
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+
+        #region IStub
+        /// <summary>
+        /// Both fields start null. The properties below decide what is in effect, so read them
+        /// rather than these fields.
+        /// </summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>
+        /// Gets or sets the instance behavior.
+        /// </summary>
+        /// <value>The instance behavior.</value>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // A null field means no per-instance choice, so the current ambient behavior is
+                // returned. Assigning null later reverts the stub to that default.
+                return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the instance observer.
+        /// </summary>
+        /// <value>The instance observer.</value>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // The observer follows the same rule as the behavior: a null field defers to the
+                // current ambient observer. A stub can therefore report calls without being given
+                // an observer directly.
+                return StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+        #endregion
+        #endregion
+    }
+}

@@ -1,0 +1,86 @@
+#pragma warning disable 1591
+
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+    /// <summary>
+    /// Stub type of NPOI.SS.Formula.Functions.Asinh
+    /// </summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::NPOI.SS.Formula.Functions.Asinh))]
+    [global::System.Diagnostics.DebuggerDisplay("Stub of Asinh")]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    public class StubAsinh : global::NPOI.SS.Formula.Functions.Asinh, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NPOI.SS.Formula.Functions.Asinh>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        // delegate declarations
+        
+        /// <inheritdoc />
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> EvaluateDouble;
+        
+        /// <inheritdoc />
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEval;
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubAsinh()
+        {
+            // InitializeStub has an empty body, so a new stub has no delegates set and CallBase is
+            // false.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>
+        /// This defaults to false, so code that consults it uses the configured behavior rather
+        /// than the Asinh base code.
+        /// </summary>
+        private bool ___callBase;
+        
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // A null field is replaced by the current default behavior, so this getter does
+                // not return null. Assigning null reverts to that default.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // A null field falls back to the current default observer. If none is set, this is
+                // null and nothing is recorded.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+        
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+    }
+}

@@ -1,0 +1,88 @@
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+    using NPOI.SS.Formula;
+    using NPOI.SS.Formula.Eval;
+    using System;
+    
+    
+    /// <summary>Stub type of NPOI.SS.Formula.Functions.ImReal </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(ImReal))]
+    [System.Diagnostics.DebuggerDisplay("Stub of ImReal")]
+    [System.Diagnostics.DebuggerNonUserCode()]
+    public class StubImReal : NPOI.SS.Formula.Functions.ImReal, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<NPOI.SS.Formula.Functions.ImReal>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>Specifies whether the the class' base methods should be invoked. If there is no explicitly set behavior that overrides the call, the base method will be called if this property is set to true. If this property is set to false, the base class method will not be called.</summary>
+        private bool ___callBase;
+        
+        /// <summary>Specifies whether the behavior of the stub instance</summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        
+        /// <summary>Specifies whether the observer to be able to observe stub instance events</summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>Stub of ImReal.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEval;
+        
+        /// <summary>Initializes a new instance of the NPOI.SS.Formula.Functions.Fakes.StubImReal class</summary>
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
+        public StubImReal()
+        {
+            // InitializeStub is private and empty. A new StubImReal starts with CallBase false and
+            // no behavior or observer of its own.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get
+            {
+                // The backing bool keeps its default of false until a test assigns true, so the
+                // base ImReal code is not reached by default.
+                return this.___callBase;
+            }
+            set
+            {
+                // Applies to later calls only and is never reset by this class.
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>Initializes the stub</summary>
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // When this instance has no behavior of its own, GetValueOrCurrent returns the
+                // current ambient one.
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior)));
+            }
+            set
+            {
+                // Null is accepted and restores the ambient fallback.
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // With no observer set on this instance, the ambient observer receives its calls.
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver)));
+            }
+            set
+            {
+                // Null detaches this instance's own observer; the ambient one applies again.
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

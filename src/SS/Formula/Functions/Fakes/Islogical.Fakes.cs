@@ -1,0 +1,91 @@
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+    using NPOI.SS.Formula;
+    using NPOI.SS.Formula.Eval;
+    using System;
+    
+    
+    /// <summary>Stub type of NPOI.SS.Formula.Functions.Islogical </summary>
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(Islogical))]
+    [System.Diagnostics.DebuggerDisplay("Stub of Islogical")]
+    [System.Diagnostics.DebuggerNonUserCode()]
+    public class StubIslogical : NPOI.SS.Formula.Functions.Islogical, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<NPOI.SS.Formula.Functions.Islogical>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>Specifies whether the the class' base methods should be invoked. If there is no explicitly set behavior that overrides the call, the base method will be called if this property is set to true. If this property is set to false, the base class method will not be called.</summary>
+        private bool ___callBase;
+        
+        /// <summary>Specifies whether the behavior of the stub instance</summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        
+        /// <summary>Specifies whether the observer to be able to observe stub instance events</summary>
+        private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>Stub of Islogical.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEval;
+        
+        /// <summary>Stub of Islogical.Evaluate(ValueEval ve)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval, bool> EvaluateValueEval;
+        
+        /// <summary>Initializes a new instance of the NPOI.SS.Formula.Functions.Fakes.StubIslogical class</summary>
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
+        public StubIslogical()
+        {
+            // InitializeStub is private and empty. A new StubIslogical begins with CallBase false
+            // and no behavior or observer of its own.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get
+            {
+                // The backing bool keeps its default false until a test sets it, so the base
+                // Islogical code is not run by default.
+                return this.___callBase;
+            }
+            set
+            {
+                // Affects later calls only. This class never resets it.
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>Initializes the stub</summary>
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // If no behavior was set on this instance, GetValueOrCurrent returns the current
+                // ambient behavior.
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior)));
+            }
+            set
+            {
+                // Null is accepted and returns the stub to the ambient fallback.
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // Without an observer of its own, this instance reports to the ambient observer.
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver)));
+            }
+            set
+            {
+                // Null detaches this instance's observer and restores the ambient one.
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.SS.Formula.Eval;
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+    /// <summary>Stub type of NPOI.SS.Formula.Functions.Cosh </summary>
+    [DebuggerDisplay("Stub of Cosh")]
+    [DebuggerNonUserCode]
+    [StubClass(typeof(Cosh))]
+    public class StubCosh : Cosh, IStub<Cosh>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>Sets the stub of OneArgNumericFunction.Evaluate(double d0)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> EvaluateDouble;
+        /// <summary>Sets the stub of Function1Arg.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEval;
+        /// <summary>
+        /// Starts false. The real Cosh implementation is used only when a test turns this on.
+        /// </summary>
+        private bool ___callBase;
+        public bool CallBase
+        {
+            get
+            {
+                return ___callBase;
+            }
+            set
+            {
+                ___callBase = value;
+            }
+        }
+        private void InitializeStub()
+        {
+        }
+        /// <summary>Initializes a new instance</summary>
+        public StubCosh()
+        {
+            // The empty InitializeStub leaves both delegate fields null, so nothing is replaced
+            // until a test assigns them.
+            this.InitializeStub();
+        }
+        private IStubBehavior ___instanceBehavior;
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // An unset instance behaviour falls back to the current StubBehaviors behaviour.
+                // Setting this overrides that fallback for this instance only.
+                return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+        private IStubObserver ___instanceObserver;
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                // An unset instance observer falls back to the current StubObservers observer. A
+                // null result means calls go unrecorded.
+                return StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.SS.Formula.Eval;
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+    /// <summary>Stub type of NPOI.SS.Formula.Functions.Dec2Hex </summary>
+    [DebuggerDisplay("Stub of Dec2Hex")]
+    [DebuggerNonUserCode]
+    [StubClass(typeof(Dec2Hex))]
+    public class StubDec2Hex : Dec2Hex, IStub<Dec2Hex>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>Sets the stub of Function1Arg.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEval;
+        /// <summary>Sets the stub of Function2Arg.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEvalValueEval;
+        /// <summary>
+        /// Starts false. The real Dec2Hex implementation is used only when a test turns this on.
+        /// </summary>
+        private bool ___callBase;
+        public bool CallBase
+        {
+            get
+            {
+                return ___callBase;
+            }
+            set
+            {
+                ___callBase = value;
+            }
+        }
+        private void InitializeStub()
+        {
+        }
+        /// <summary>Initializes a new instance</summary>
+        public StubDec2Hex()
+        {
+            // The empty InitializeStub leaves both delegates null. The one-argument and
+            // two-argument Evaluate forms are replaced separately, so a test may stub one and not
+            // the other.
+            this.InitializeStub();
+        }
+        private IStubBehavior ___instanceBehavior;
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // An unset instance behaviour falls back to the current StubBehaviors behaviour,
+                // so one global setting covers every stub.
+                return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+        private IStubObserver ___instanceObserver;
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                // An unset instance observer falls back to the current StubObservers observer. A
+                // null result means calls go unrecorded.
+                return StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+    }
+}

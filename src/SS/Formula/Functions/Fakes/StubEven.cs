@@ -1,0 +1,82 @@
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using NPOI.SS.Formula.Eval;
+    using System;
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    
+    
+    /// <summary>Stub type of NPOI.SS.Formula.Functions.Even</summary>
+    [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
+    [DebuggerDisplay("Stub of Even")]
+    [DebuggerNonUserCode()]
+    [StubClass(typeof(global::NPOI.SS.Formula.Functions.Even))]
+    public class StubEven : global::NPOI.SS.Formula.Functions.Even, IStub<global::NPOI.SS.Formula.Functions.Even>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>Gets or sets a value to indicate if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get {
+                // Plain flag, false by default; reading it changes nothing.
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>Initializes a new instance of the <see cref="StubEven"/> class.</summary>
+        public StubEven()
+        {
+            // No per-instance setup happens, since InitializeStub has an empty body.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Initializes the stub.</summary>
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get {
+                // With the field left null, this returns the shared current behavior, looked up on
+                // each access rather than captured at construction.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                // Setting a behavior applies to this instance only; setting null restores the
+                // shared one.
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get {
+                // A null field falls back to the shared current observer in the same way.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+        
+        /// <summary>Sets the stub of Evaluate(Double)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> EvaluateDouble;
+        
+        /// <summary>Sets the stub of Function.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEval;
+        
+        /// <summary>
+        /// Written only by the CallBase setter in this class.
+        /// </summary>
+        private bool ___callBase;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+    }
+}

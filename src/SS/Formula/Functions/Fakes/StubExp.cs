@@ -1,0 +1,82 @@
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using NPOI.SS.Formula.Eval;
+    using System;
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    
+    
+    /// <summary>Stub type of NPOI.SS.Formula.Functions.Exp</summary>
+    [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
+    [DebuggerDisplay("Stub of Exp")]
+    [DebuggerNonUserCode()]
+    [StubClass(typeof(global::NPOI.SS.Formula.Functions.Exp))]
+    public class StubExp : global::NPOI.SS.Formula.Functions.Exp, IStub<global::NPOI.SS.Formula.Functions.Exp>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>Gets or sets a value to indicate if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get {
+                // The flag is kept exactly as assigned; the default is false.
+                return this.___callBase;
+            }
+            set {
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>Initializes a new instance of the <see cref="StubExp"/> class.</summary>
+        public StubExp()
+        {
+            // Construction does nothing beyond calling an empty initializer, so the behavior and
+            // observer fields start null.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Initializes the stub.</summary>
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get {
+                // Each read checks the field first and falls back to the shared current behavior
+                // when it is null, so a later change to the shared one takes effect here.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                // Null is a valid value and means the shared behavior is used again.
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get {
+                // Same fallback rule, applied to the observer.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+        
+        /// <summary>Sets the stub of Evaluate(Double)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> EvaluateDouble;
+        
+        /// <summary>Sets the stub of Function.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEval;
+        
+        /// <summary>
+        /// Only the CallBase setter assigns this field.
+        /// </summary>
+        private bool ___callBase;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+    }
+}

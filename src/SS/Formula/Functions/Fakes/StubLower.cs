@@ -1,0 +1,60 @@
+using System;
+
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+	/// <summary>Stub type of NPOI.SS.Formula.Functions.Lower</summary>
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+	[global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NPOI.SS.Formula.Functions.Lower))]
+	[global::System.Diagnostics.DebuggerDisplayAttribute("Stub of Lower")]
+	public class StubLower : global::NPOI.SS.Formula.Functions.Lower, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NPOI.SS.Formula.Functions.Lower>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
+		/// <summary>Sets the stub of Function.EvaluateFunc(ValueEval[] args, Int32 srcRowIndex, Int32 srcColumnIndex)</summary>
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[], int, int, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateFuncValueEvalArrayInt32Int32;
+		/// <summary>Sets the stub of Function.Evaluate(String s)</summary>
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateString;
+		/// <summary>Gets or sets a value indicating whether the stub should call the base class implementation when a non-void method stub is called or
+		/// when a void method stub is called without a corresponding interaction expression.</summary>
+		private bool ___callBase;
+		/// <summary>Gets or sets a value indicating whether the stub should call the base class implementation when a non-void method stub is called or
+		/// when a void method stub is called without a corresponding interaction expression.</summary>
+		public bool CallBase {
+			get {
+				return ___callBase;
+			}
+			set {
+				___callBase = value;
+			}
+		}
+		/// <summary>Initializes a new instance of the StubLower class</summary>
+		public StubLower() {
+			// Any per-instance set-up runs here, so each new stub starts with CallBase false and
+			// with no delegate, behavior or observer of its own.
+			InitializeStub();
+		}
+		/// <summary>Initializes the stub</summary>
+		private void InitializeStub() {
+		}
+		/// <summary>
+		/// Null until a test assigns a behavior. The getter then falls back to the behavior current
+		/// for the running test, so stubs without their own behavior share that one.
+		/// </summary>
+		private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+
+		/// <summary>Gets or sets the behaviors associated with this stub instance.</summary>
+		public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior {
+			get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(___instanceBehavior); }
+			set { ___instanceBehavior = value; }
+		}
+
+		/// <summary>
+		/// Works the same way as the behavior field: while this is null, calls are reported to
+		/// whichever observer is current, if there is one.
+		/// </summary>
+		private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+		/// <summary>Gets or sets the instance observer that is invoked when a method is called</summary>
+		public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver {
+			get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver); }
+			set { ___instanceObserver = value; }
+		}
+	}
+}

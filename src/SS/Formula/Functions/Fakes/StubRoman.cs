@@ -1,0 +1,95 @@
+using System;
+using Microsoft.QualityTools.Testing.Fakes;
+
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+    /// <summary>
+    /// Stub type of NPOI.SS.Formula.Functions.Roman
+    /// </summary>
+    [global::System.Diagnostics.DebuggerDisplay("Stub of Roman")]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NPOI.SS.Formula.Functions.Roman))]
+    public class StubRoman : global::NPOI.SS.Formula.Functions.Roman, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NPOI.SS.Formula.Functions.Roman>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>
+        /// The Roman base constructor runs before this body.
+        /// </summary>
+        public StubRoman()
+        {
+            this.InitializeStub();
+        }
+
+        /// <summary>
+        /// Assigns nothing, so EvaluateInt32Int32ValueEvalValueEval starts null and CallBase starts
+        /// false.
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+
+        /// <summary>
+        /// Sets the stub of Function2Arg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEvalValueEval;
+
+        private bool ___callBase;
+        /// <summary>
+        /// Fakes reads this for members without a delegate. True runs the Roman code; false routes
+        /// the call to InstanceBehavior.
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+
+        /// <summary>
+        /// Null until assigned. Null selects the shared default.
+        /// </summary>
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+
+        /// <summary>
+        /// Gets or sets the instance behavior.
+        /// </summary>
+        /// <value>The instance behavior.</value>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // A null field falls back to the current StubBehaviors default, so an untouched
+                // stub follows the global setting.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                // Null undoes any earlier per-instance behaviour.
+                this.___instanceBehavior = value;
+            }
+        }
+
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>
+        /// Gets or sets the instance observer.
+        /// </summary>
+        /// <value>The instance observer.</value>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // A null field falls back to the current StubObservers default.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

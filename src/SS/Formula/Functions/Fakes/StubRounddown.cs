@@ -1,0 +1,101 @@
+using System;
+using Microsoft.QualityTools.Testing.Fakes;
+
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+    /// <summary>
+    /// Stub type of NPOI.SS.Formula.Functions.Rounddown
+    /// </summary>
+    [global::System.Diagnostics.DebuggerDisplay("Stub of Rounddown")]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NPOI.SS.Formula.Functions.Rounddown))]
+    public class StubRounddown : global::NPOI.SS.Formula.Functions.Rounddown, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::NPOI.SS.Formula.Functions.Rounddown>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>
+        /// Runs after the Rounddown base constructor.
+        /// </summary>
+        public StubRounddown()
+        {
+            this.InitializeStub();
+        }
+
+        /// <summary>
+        /// Empty, so EvaluateDoubleDouble and EvaluateInt32Int32ValueEvalValueEval both start null
+        /// and CallBase starts false.
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+
+        /// <summary>
+        /// Sets the stub of NumericFunction.Evaluate(Double d0, Double d1)
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double, double> EvaluateDoubleDouble;
+
+
+        /// <summary>
+        /// Sets the stub of Function2Arg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEvalValueEval;
+
+        private bool ___callBase;
+        /// <summary>
+        /// Fakes reads this flag for overloads with no delegate. True runs the Rounddown code;
+        /// false hands the call to InstanceBehavior.
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+
+        /// <summary>
+        /// Null until a test sets it. Null selects the shared default.
+        /// </summary>
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+
+        /// <summary>
+        /// Gets or sets the instance behavior.
+        /// </summary>
+        /// <value>The instance behavior.</value>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // A null field falls back to the current StubBehaviors default, so an unset stub
+                // tracks any change to that default.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                // Storing null restores the shared default.
+                this.___instanceBehavior = value;
+            }
+        }
+
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>
+        /// Gets or sets the instance observer.
+        /// </summary>
+        /// <value>The instance observer.</value>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // A null field falls back to the current StubObservers default.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.SS.Formula;
+using NPOI.SS.Formula.Eval;
+using System;
+using System.Diagnostics;
+
+namespace NPOI.SS.Formula.Functions.Fakes
+{
+    /// <summary>
+    /// Stub type of NPOI.SS.Formula.Functions.Sign 
+    /// </summary>
+    [StubClass(typeof(Sign))]
+    [DebuggerDisplay("Stub of Sign")]
+    [DebuggerNonUserCode()]
+    public class StubSign : NPOI.SS.Formula.Functions.Sign, IStub<Sign>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>
+        /// Sets the stub of Sign.EvaluateDouble(Double d)
+        /// </summary>
+        public FakesDelegates.Func<Double, Double> EvaluateDouble;
+
+        /// <summary>
+        /// Sets the stub of Sign.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)
+        /// </summary>
+        public FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval> EvaluateInt32Int32ValueEval;
+
+        private bool ___callBase;
+        /// <summary>
+        /// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+        /// </summary>
+        public bool CallBase
+        {
+            get { return ___callBase; }
+            set { ___callBase = value; }
+        }
+        /// <summary>
+        /// Initializes a new instance of the StubSign
+        /// </summary>
+        public StubSign() { this.InitializeStub(); }
+
+
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>
+        /// Null until assigned; the getter then defers to the behavior current for the test.
+        /// </summary>
+        private IStubBehavior ___instanceBehavior;
+
+        /// <summary>
+        /// Gets or sets the instance behavior.
+        /// </summary>
+        public IStubBehavior InstanceBehavior
+        {
+            // Resolved on every read, so a later change to the current default reaches a stub with
+            // no behavior of its own.
+            get { return StubBehaviors.GetValueOrCurrent(___instanceBehavior); }
+            set { ___instanceBehavior = value; }
+        }
+
+        /// <summary>
+        /// Null until assigned; the getter then returns the current observer, possibly null.
+        /// </summary>
+        private IStubObserver ___instanceObserver;
+
+        /// <summary>
+        /// Gets or sets the instance observer.
+        /// </summary>
+        public IStubObserver InstanceObserver
+        {
+            // Looked up on each read, so an observer installed after construction still applies.
+            get { return StubObservers.GetValueOrCurrent(___instanceObserver); }
+            set { ___instanceObserver = value; }
+        }
+    }
+}

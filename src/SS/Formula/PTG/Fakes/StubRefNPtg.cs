@@ -1,0 +1,227 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace NPOI.SS.Formula.PTG.Fakes
+{
+    /// <summary>Stub type of NPOI.SS.Formula.PTG.RefNPtg</summary>
+    [DebuggerNonUserCode]
+    [DebuggerDisplay("Stub of RefNPtg")]
+    [StubClass(typeof(global::NPOI.SS.Formula.PTG.RefNPtg))]
+    public class StubRefNPtg : global::NPOI.SS.Formula.PTG.RefNPtg, IStub<global::NPOI.SS.Formula.PTG.RefNPtg>, IStubObservable, IStub, IPartialStub
+    {
+        /// <summary>Sets the stub of Clone()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
+        
+        /// <summary>Sets the stub of RefPtgBase.DefaultOperandClass.Get()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> DefaultOperandClassGet;
+        
+        /// <summary>Sets the stub of OperandPtg.IsBaseToken.Get()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsBaseTokenGet;
+        
+        /// <summary>Sets the stub of RefNPtg.Sid.Get()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> SidGet;
+        
+        /// <summary>Sets the stub of Ref2DPtgBase.Size.Get()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> SizeGet;
+        
+        /// <summary>Sets the stub of ToFormulaString()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToFormulaString01;
+        
+        /// <summary>Sets the stub of Ref2DPtgBase.ToString()</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
+        
+        /// <summary>Sets the stub of Write(NPOI.Util.ILittleEndianOutput out)</summary>
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> WriteILittleEndianOutput;
+        /// <summary>
+        /// Starts false, so a member with no delegate set goes to the instance behavior, not to the
+        /// RefNPtg member.
+        /// </summary>
+        private bool ___callBase;
+        private IStubBehavior ___instanceBehavior;
+        /// <summary>
+        /// Stays null until set; the InstanceObserver getter then supplies the current shared
+        /// observer instead.
+        /// </summary>
+        private IStubObserver ___instanceObserver;
+        
+        /// <summary>Initializes a new instance of the StubRefNPtg type</summary>
+        public StubRefNPtg(global::NPOI.Util.ILittleEndianInput in1)
+                : base(in1)
+        {
+            // This is the only constructor, so every instance is read from an ILittleEndianInput.
+            // It runs after the base constructor has read the stream. Any overridden member called
+            // during that read sees no delegate and CallBase false.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Gets or sets a value indicating whether to call the base members when a member of the type has no behavior attached.</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return ___callBase;
+            }
+            set
+            {
+                ___callBase = value;
+            }
+        }
+        
+        /// <summary>Sets the stub of RefPtgBase.get_DefaultOperandClass()</summary>
+        public override byte DefaultOperandClass
+        {
+            get
+            {
+                // When an observer is present it is told of the call before any delegate, base
+                // member or behavior runs.
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                var func = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte>);
+                if ((object)observer != null)
+                {
+                    // DefaultOperandClass is bound under RefPtgBase, its declaring type, so the
+                    // observer records it there and not under RefNPtg.
+                    var handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte>), this, typeof(global::NPOI.SS.Formula.PTG.RefPtgBase), "DefaultOperandClass", true, typeof(byte));
+                    observer.Enter(typeof(global::NPOI.SS.Formula.PTG.RefPtgBase), handler);
+                }
+                // A set delegate wins even when CallBase is true. The base getter runs only when
+                // no delegate is set.
+                func = this.DefaultOperandClassGet;
+                if ((object)func != null)
+                    return func();
+                else if (___callBase)
+                    return base.DefaultOperandClass;
+                // This is reached only when no delegate is set and CallBase is false. The string
+                // is the accessor name the behavior receives.
+                return ((IStub)this).InstanceBehavior.Result<StubRefNPtg, byte>(this, "get_DefaultOperandClass");
+            }
+        }
+        
+        /// <summary>
+        /// It is empty, but the constructor calls it once after base construction.
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // The lookup happens on every read, so an unset instance follows whichever
+                // behavior is current at the time of the call.
+                return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                return StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+        
+        /// <summary>Sets the stub of OperandPtg.get_IsBaseToken()</summary>
+        public override bool IsBaseToken
+        {
+            get
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                var func = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>);
+                if ((object)observer != null)
+                {
+                    // IsBaseToken is reported under OperandPtg, where it is declared.
+                    var handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::NPOI.SS.Formula.PTG.OperandPtg), "IsBaseToken", true, typeof(bool));
+                    observer.Enter(typeof(global::NPOI.SS.Formula.PTG.OperandPtg), handler);
+                }
+                func = this.IsBaseTokenGet;
+                if ((object)func != null)
+                    return func();
+                else if (___callBase)
+                    return base.IsBaseToken;
+                return ((IStub)this).InstanceBehavior.Result<StubRefNPtg, bool>(this, "get_IsBaseToken");
+            }
+        }
+        
+        /// <summary>Sets the stub of RefNPtg.get_Sid()</summary>
+        protected override byte Sid
+        {
+            // Sid stays protected here, so a test changes its value only through the public SidGet
+            // delegate or CallBase.
+            get
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                var func = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte>);
+                if ((object)observer != null)
+                {
+                    // Sid is bound under RefNPtg, which declares this getter.
+                    var handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte>), this, typeof(global::NPOI.SS.Formula.PTG.RefNPtg), "Sid", true, typeof(byte));
+                    observer.Enter(typeof(global::NPOI.SS.Formula.PTG.RefNPtg), handler);
+                }
+                func = this.SidGet;
+                if ((object)func != null)
+                    return func();
+                else if (___callBase)
+                    return base.Sid;
+                return ((IStub)this).InstanceBehavior.Result<StubRefNPtg, byte>(this, "get_Sid");
+            }
+        }
+        
+        /// <summary>Sets the stub of Ref2DPtgBase.get_Size()</summary>
+        public override int Size
+        {
+            get
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                var func = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>);
+                if ((object)observer != null)
+                {
+                    // Size is reported under Ref2DPtgBase, the type that declares it, not under
+                    // RefNPtg.
+                    var handler = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NPOI.SS.Formula.PTG.Ref2DPtgBase), "Size", true, typeof(int));
+                    observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ref2DPtgBase), handler);
+                }
+                func = this.SizeGet;
+                if ((object)func != null)
+                    return func();
+                else if (___callBase)
+                    return base.Size;
+                return ((IStub)this).InstanceBehavior.Result<StubRefNPtg, int>(this, "get_Size");
+            }
+        }
+        
+        /// <summary>Sets the stub of Ref2DPtgBase.ToString()</summary>
+        public override string ToString()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            var func = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>);
+            if ((object)observer != null)
+            {
+                // The observer gets a delegate to this override itself. func is then replaced by
+                // ToString01, so the observer's delegate plays no part in the result.
+                func = this.ToString;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ref2DPtgBase), func);
+            }
+            func = this.ToString01;
+            if ((object)func != null)
+                return func();
+            else if (___callBase)
+                return base.ToString();
+            // This is reached only with no ToString01 and CallBase false.
+            return ((IStub)this).InstanceBehavior.Result<StubRefNPtg, string>(this, "ToString");
+        }
+    }
+}
