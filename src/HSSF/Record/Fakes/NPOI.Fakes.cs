@@ -62,7 +62,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.Clone_emulated 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Func<object> Clone {
-            [ShimMethod("Clone", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("Clone", 20)]
             set {
                 // Uncurrify adds the leading instance argument the runtime expects. Passing
                 // Instance limits the shim to the wrapped record, so other records keep their own
@@ -76,7 +76,7 @@ namespace NPOI.HSSF.Record.Fakes {
         /// <summary>FtPioGrbitSubRecord.FtPioGrbitSubRecord_emulated 的确切签名的静态填充类型定义。</summary>
         public static FakesDelegates.Action<FtPioGrbitSubRecord> Constructor {
             // Static because the shim must be in place before the instance it applies to exists.
-            [ShimMethod(".ctor", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod(".ctor", 20)]
             set {
                 // A null instance makes this apply to every record built with the parameterless
                 // constructor. The delegate receives the new object and replaces the real
@@ -88,7 +88,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.FtPioGrbitSubRecord_emulated 的确切签名的静态填充类型定义。</summary>
         public static FakesDelegates.Action<FtPioGrbitSubRecord, NPOI.Util.ILittleEndianInput, int> ConstructorILittleEndianInputInt32 {
-            [ShimMethod(".ctor", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod(".ctor", 20)]
             set {
                 // Both constructor shims share the name ".ctor". Only this list of parameter
                 // types, in this order, picks the overload taking an input stream and an int.
@@ -99,7 +99,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.DataSize.get_DataSize 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Func<int> DataSizeGet {
-            [ShimMethod("get_DataSize", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("get_DataSize", 20)]
             set {
                 // The return type is part of the signature the runtime matches, so it must stay
                 // int for the getter to be found.
@@ -109,7 +109,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.Flags.get_Flags 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Func<short> FlagsGet {
-            [ShimMethod("get_Flags", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("get_Flags", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtPioGrbitSubRecord, short>(), typeof(FtPioGrbitSubRecord), Instance, "get_Flags", typeof(short));
             }
@@ -117,7 +117,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.Flags.set_Flags 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Action<short> FlagsSetInt16 {
-            [ShimMethod("set_Flags", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("set_Flags", 20)]
             set {
                 // The return type comes first and the parameter types follow, so void then short
                 // selects the setter.
@@ -127,7 +127,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.GetFlagByBit_emulated 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Func<int, bool> GetFlagByBitInt32 {
-            [ShimMethod("GetFlagByBit", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("GetFlagByBit", 20)]
             set {
                 // Here bool is the return type and int the single parameter. Swapping them would
                 // look for a different signature.
@@ -137,7 +137,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.Serialize_emulated 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput {
-            [ShimMethod("Serialize", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("Serialize", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtPioGrbitSubRecord, NPOI.Util.ILittleEndianOutput>(), typeof(FtPioGrbitSubRecord), Instance, "Serialize", typeof(void), typeof(NPOI.Util.ILittleEndianOutput));
             }
@@ -145,7 +145,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.SetFlagByBit_emulated 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Action<int, bool> SetFlagByBitInt32Boolean {
-            [ShimMethod("SetFlagByBit", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("SetFlagByBit", 20)]
             set {
                 // Two parameter types follow void, in declaration order: the bit index, then the
                 // value.
@@ -155,7 +155,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.Sid.get_Sid 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Func<short> SidGet {
-            [ShimMethod("get_Sid", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("get_Sid", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtPioGrbitSubRecord, short>(), typeof(FtPioGrbitSubRecord), Instance, "get_Sid", typeof(short));
             }
@@ -163,7 +163,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.cctor 的确切签名的静态填充类型定义。</summary>
         public static FakesDelegates.Action StaticConstructor {
-            [ShimMethod(".cctor", ShimTargetAccessFlags.Static | ShimTargetAccessFlags.NonPublic)]
+            [ShimMethod(".cctor", 40)]
             set {
                 // The type initializer is private and static, hence the non-public static call
                 // with no instance. It runs at most once per app domain, so this only takes effect
@@ -174,7 +174,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>FtPioGrbitSubRecord.ToString_emulated 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Func<string> ToString {
-            [ShimMethod("ToString", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("ToString", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtPioGrbitSubRecord, string>(), typeof(FtPioGrbitSubRecord), Instance, "ToString", typeof(string));
             }
@@ -185,7 +185,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>FtPioGrbitSubRecord.Clone_emulated 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Func<FtPioGrbitSubRecord, object> Clone {
-                [ShimMethod("Clone", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("Clone", 20)]
                 set {
                     // Passing null instead of an instance applies the delegate to all records. The
                     // delegate already takes the record as its first argument, so no Uncurrify is
@@ -196,7 +196,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>FtPioGrbitSubRecord.DataSize.get_DataSize 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Func<FtPioGrbitSubRecord, int> DataSizeGet {
-                [ShimMethod("get_DataSize", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("get_DataSize", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(FtPioGrbitSubRecord), null, "get_DataSize", typeof(int));
                 }
@@ -204,7 +204,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>FtPioGrbitSubRecord.Flags.get_Flags 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Func<FtPioGrbitSubRecord, short> FlagsGet {
-                [ShimMethod("get_Flags", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("get_Flags", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(FtPioGrbitSubRecord), null, "get_Flags", typeof(short));
                 }
@@ -212,7 +212,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>FtPioGrbitSubRecord.Flags.set_Flags 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Action<FtPioGrbitSubRecord, short> FlagsSetInt16 {
-                [ShimMethod("set_Flags", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("set_Flags", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(FtPioGrbitSubRecord), null, "set_Flags", typeof(void), typeof(short));
                 }
@@ -220,7 +220,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>FtPioGrbitSubRecord.GetFlagByBit_emulated 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Func<FtPioGrbitSubRecord, int, bool> GetFlagByBitInt32 {
-                [ShimMethod("GetFlagByBit", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("GetFlagByBit", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(FtPioGrbitSubRecord), null, "GetFlagByBit", typeof(bool), typeof(int));
                 }
@@ -228,7 +228,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>FtPioGrbitSubRecord.Serialize_emulated 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Action<FtPioGrbitSubRecord, NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput {
-                [ShimMethod("Serialize", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("Serialize", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(FtPioGrbitSubRecord), null, "Serialize", typeof(void), typeof(NPOI.Util.ILittleEndianOutput));
                 }
@@ -236,7 +236,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>FtPioGrbitSubRecord.SetFlagByBit_emulated 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Action<FtPioGrbitSubRecord, int, bool> SetFlagByBitInt32Boolean {
-                [ShimMethod("SetFlagByBit", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("SetFlagByBit", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(FtPioGrbitSubRecord), null, "SetFlagByBit", typeof(void), typeof(int), typeof(bool));
                 }
@@ -244,7 +244,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>FtPioGrbitSubRecord.Sid.get_Sid 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Func<FtPioGrbitSubRecord, short> SidGet {
-                [ShimMethod("get_Sid", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("get_Sid", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(FtPioGrbitSubRecord), null, "get_Sid", typeof(short));
                 }
@@ -254,7 +254,7 @@ namespace NPOI.HSSF.Record.Fakes {
             public static FakesDelegates.Func<FtPioGrbitSubRecord, string> ToString01 {
                 // The suffix keeps this name apart from the ToString method every type inherits
                 // from object.
-                [ShimMethod("ToString", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("ToString", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(FtPioGrbitSubRecord), null, "ToString", typeof(string));
                 }
@@ -298,7 +298,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>GridsetRecord.Clone_emulated 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Func<object> Clone {
-            [ShimMethod("Clone", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("Clone", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<GridsetRecord, object>(), typeof(GridsetRecord), Instance, "Clone", typeof(object));
             }
@@ -310,7 +310,7 @@ namespace NPOI.HSSF.Record.Fakes {
         public static FakesDelegates.Action<GridsetRecord> Constructor {
             // Static for the same reason as the other constructor shims: it must be registered
             // before any GridsetRecord is created.
-            [ShimMethod(".ctor", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod(".ctor", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value, typeof(GridsetRecord), null, ".ctor", typeof(void));
             }
@@ -320,7 +320,7 @@ namespace NPOI.HSSF.Record.Fakes {
         public static FakesDelegates.Action<GridsetRecord, RecordInputStream> ConstructorRecordInputStream {
             // Selects the constructor that reads from a RecordInputStream. The parameterless
             // overload is matched separately by its empty parameter list.
-            [ShimMethod(".ctor", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod(".ctor", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value, typeof(GridsetRecord), null, ".ctor", typeof(void), typeof(RecordInputStream));
             }
@@ -332,7 +332,7 @@ namespace NPOI.HSSF.Record.Fakes {
             // Unlike the other members here, the DataSize getter of GridsetRecord is not public.
             // The flags therefore say NonPublic and the non-public setter is used, because flags
             // that do not match the method's access would not find it.
-            [ShimMethod("get_DataSize", ShimTargetAccessFlags.NonPublic | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("get_DataSize", 36)]
             set {
                 ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<GridsetRecord, int>(), typeof(GridsetRecord), Instance, "get_DataSize", typeof(int));
             }
@@ -340,7 +340,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>GridsetRecord.Gridset.get_Gridset 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Func<bool> GridsetGet {
-            [ShimMethod("get_Gridset", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("get_Gridset", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<GridsetRecord, bool>(), typeof(GridsetRecord), Instance, "get_Gridset", typeof(bool));
             }
@@ -348,7 +348,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>GridsetRecord.Gridset.set_Gridset 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Action<bool> GridsetSetBoolean {
-            [ShimMethod("set_Gridset", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("set_Gridset", 20)]
             set {
                 // The delegate receives only the value being assigned. Uncurrify supplies the
                 // record, and the shim applies to the wrapped instance alone.
@@ -358,7 +358,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>GridsetRecord.Serialize_emulated 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput {
-            [ShimMethod("Serialize", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("Serialize", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<GridsetRecord, NPOI.Util.ILittleEndianOutput>(), typeof(GridsetRecord), Instance, "Serialize", typeof(void), typeof(NPOI.Util.ILittleEndianOutput));
             }
@@ -366,7 +366,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>GridsetRecord.Sid.get_Sid 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Func<short> SidGet {
-            [ShimMethod("get_Sid", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("get_Sid", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<GridsetRecord, short>(), typeof(GridsetRecord), Instance, "get_Sid", typeof(short));
             }
@@ -374,7 +374,7 @@ namespace NPOI.HSSF.Record.Fakes {
         
         /// <summary>GridsetRecord.ToString_emulated 的确切签名的实例填充类型定义。</summary>
         public FakesDelegates.Func<string> ToString {
-            [ShimMethod("ToString", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+            [ShimMethod("ToString", 20)]
             set {
                 ShimRuntime.SetShimPublicInstance(value.Uncurrify<GridsetRecord, string>(), typeof(GridsetRecord), Instance, "ToString", typeof(string));
             }
@@ -385,7 +385,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>GridsetRecord.Clone_emulated 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Func<GridsetRecord, object> Clone {
-                [ShimMethod("Clone", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("Clone", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(GridsetRecord), null, "Clone", typeof(object));
                 }
@@ -395,7 +395,7 @@ namespace NPOI.HSSF.Record.Fakes {
             public static FakesDelegates.Func<GridsetRecord, int> DataSizeGet {
                 // Non-public like the per-instance DataSize shim, so this must also use the
                 // non-public call with NonPublic flags.
-                [ShimMethod("get_DataSize", ShimTargetAccessFlags.NonPublic | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("get_DataSize", 36)]
                 set {
                     ShimRuntime.SetShimNonPublicInstance(value, typeof(GridsetRecord), null, "get_DataSize", typeof(int));
                 }
@@ -403,7 +403,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>GridsetRecord.Gridset.get_Gridset 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Func<GridsetRecord, bool> GridsetGet {
-                [ShimMethod("get_Gridset", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("get_Gridset", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(GridsetRecord), null, "get_Gridset", typeof(bool));
                 }
@@ -411,7 +411,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>GridsetRecord.Gridset.set_Gridset 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Action<GridsetRecord, bool> GridsetSetBoolean {
-                [ShimMethod("set_Gridset", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("set_Gridset", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(GridsetRecord), null, "set_Gridset", typeof(void), typeof(bool));
                 }
@@ -419,7 +419,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>GridsetRecord.Serialize_emulated 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Action<GridsetRecord, NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput {
-                [ShimMethod("Serialize", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("Serialize", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(GridsetRecord), null, "Serialize", typeof(void), typeof(NPOI.Util.ILittleEndianOutput));
                 }
@@ -427,7 +427,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>GridsetRecord.Sid.get_Sid 的确切签名的给定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Func<GridsetRecord, short> SidGet {
-                [ShimMethod("get_Sid", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("get_Sid", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(GridsetRecord), null, "get_Sid", typeof(short));
                 }
@@ -435,7 +435,7 @@ namespace NPOI.HSSF.Record.Fakes {
             
             /// <summary>GridsetRecord.ToString_emulated 的确切签名的指定类型的实例填充类型定义。</summary>
             public static FakesDelegates.Func<GridsetRecord, string> ToString01 {
-                [ShimMethod("ToString", ShimTargetAccessFlags.Public | ShimTargetAccessFlags.Instance)]
+                [ShimMethod("ToString", 20)]
                 set {
                     ShimRuntime.SetShimPublicInstance(value, typeof(GridsetRecord), null, "ToString", typeof(string));
                 }

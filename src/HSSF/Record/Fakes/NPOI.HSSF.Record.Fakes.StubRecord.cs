@@ -137,6 +137,27 @@ namespace NPOI.HSSF.Record.Fakes
             }
         }
 
+        /// <summary>Sets the stub of RecordBase.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], int> enterDelegate;
+                enterDelegate = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserver.Enter(typeof(RecordBase), enterDelegate, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> stub = this.SerializeInt32ByteArray;
+            if ((stub != null))
+            {
+                return stub(offset, data);
+            }
+            else
+            {
+                return this.InstanceBehavior.Result<StubRecord, int>(this, "Serialize");
+            }
+        }
+
         /// <summary>Sets the stub of Record.get_Sid()</summary>
         public override short Sid
         {

@@ -7,7 +7,6 @@ namespace NPOI.HSSF.Record.Fakes
     using NPOI.Util.Fakes;
     using System;
     using System.Diagnostics;
-    using System.Windows.Forms;
     
     
     /// <summary>

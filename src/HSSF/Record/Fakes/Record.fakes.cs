@@ -30,7 +30,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // Uncurrify adapts the delegate, which has no receiver, to the receiver-taking
                 // form the runtime expects. Passing base.Instance limits the detour to this one
                 // record, so other SelectionRecord objects keep their real accessor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_ActiveCellCol", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, int>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_ActiveCellCol", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -45,7 +45,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // The registration states a void return and a single int parameter to match
                 // set_ActiveCellCol(int). A mismatch in either means a different member is looked
                 // up.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "set_ActiveCellCol", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, int>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "set_ActiveCellCol", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -56,7 +56,7 @@ namespace NPOI.HSSF.Record.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ActiveCellRef", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_ActiveCellRef", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, int>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_ActiveCellRef", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -66,7 +66,7 @@ namespace NPOI.HSSF.Record.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ActiveCellRef", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "set_ActiveCellRef", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, int>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "set_ActiveCellRef", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -77,7 +77,7 @@ namespace NPOI.HSSF.Record.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ActiveCellRow", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_ActiveCellRow", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, int>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_ActiveCellRow", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -87,7 +87,7 @@ namespace NPOI.HSSF.Record.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ActiveCellRow", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "set_ActiveCellRow", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, int>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "set_ActiveCellRow", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -129,7 +129,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // The return type passed here is the array type, and a shim delegate returns that
                 // array to callers exactly as it built it. An empty or null array reaches code
                 // reading the selection unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_CellReferences", typeof(global::NPOI.SS.Util.CellRangeAddress8Bit[]), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, global::NPOI.SS.Util.CellRangeAddress8Bit[]>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_CellReferences", typeof(global::NPOI.SS.Util.CellRangeAddress8Bit[]), new global::System.Type[0]);
             }
         }
         
@@ -141,7 +141,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // The setter is matched by its array parameter type, not by element count. One
                 // registration covers any number of ranges.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "set_CellReferences", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, global::NPOI.SS.Util.CellRangeAddress8Bit[]>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "set_CellReferences", typeof(void), new global::System.Type[] {
                             typeof(global::NPOI.SS.Util.CellRangeAddress8Bit[])});
             }
         }
@@ -154,7 +154,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // Clone is declared to return object, so the delegate may hand back any object.
                 // The runtime matches on object as the return type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "Clone", typeof(object), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, object>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "Clone", typeof(object), new global::System.Type[0]);
             }
         }
         
@@ -202,7 +202,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // every other member here, it is not public. It also carries a different attribute
                 // value from the rest. Copying a public entry as a template for it would register
                 // a shim under the wrong visibility.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_DataSize", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, int>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_DataSize", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -214,7 +214,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // The Pane getter is matched with byte as its return type, so the delegate must
                 // produce a byte, not an int.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_Pane", typeof(byte), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, byte>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_Pane", typeof(byte), new global::System.Type[0]);
             }
         }
         
@@ -226,7 +226,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // Only the Pane setter is replaced. Pane values read afterwards come from the real
                 // getter unless PaneGet is also assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "set_Pane", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, byte>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "set_Pane", typeof(void), new global::System.Type[] {
                             typeof(byte)});
             }
         }
@@ -239,7 +239,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // With this set, the delegate receives the output in place of the record's own
                 // Serialize, so only what the delegate writes reaches the output.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "Serialize", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, global::NPOI.Util.ILittleEndianOutput>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "Serialize", typeof(void), new global::System.Type[] {
                             typeof(global::NPOI.Util.ILittleEndianOutput)});
             }
         }
@@ -252,7 +252,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // Sid has only a getter here, so this is the single registration point for the
                 // identifier this record reports.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_Sid", typeof(short), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, short>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "get_Sid", typeof(short), new global::System.Type[0]);
             }
         }
         
@@ -264,7 +264,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // This property shares its name with the inherited method, but the registration
                 // targets the record's "ToString", not the shim object's own text form.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "ToString", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.SelectionRecord, string>(value), typeof(global::NPOI.HSSF.Record.SelectionRecord), base.Instance, "ToString", typeof(string), new global::System.Type[0]);
             }
         }
         

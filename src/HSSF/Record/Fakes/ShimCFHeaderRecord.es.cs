@@ -2,7 +2,6 @@ namespace NPOI.HSSF.Record.Fakes {
     using System;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
-    using System.Windows.Forms;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes;

@@ -52,7 +52,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // Uncurrify turns the parameterless delegate into one that also receives the
                 // instance, and passing this.Instance limits the detour to the object this shim
                 // wraps.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "Clone", typeof(object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CalcModeRecord, object>(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "Clone", typeof(object));
             }
         }
         
@@ -85,21 +85,21 @@ namespace NPOI.HSSF.Record.Fakes
             set {
                 // get_DataSize is non-public, so it uses SetShimNonPublicInstance and carries 36
                 // in its attribute where public members carry 20; change both together.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "get_DataSize", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CalcModeRecord, int>(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "get_DataSize", typeof(int));
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> GetCalcMode {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetCalcMode", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "GetCalcMode", typeof(short));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CalcModeRecord, short>(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "GetCalcMode", typeof(short));
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Serialize", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "Serialize", typeof(void), typeof(NPOI.Util.ILittleEndianOutput));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CalcModeRecord, NPOI.Util.ILittleEndianOutput>(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "Serialize", typeof(void), typeof(NPOI.Util.ILittleEndianOutput));
             }
         }
         
@@ -108,14 +108,14 @@ namespace NPOI.HSSF.Record.Fakes
             set {
                 // The type list after the return type picks the overload, so typeof(short) has to
                 // match the delegate's short parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "SetCalcMode", typeof(void), typeof(short));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CalcModeRecord, short>(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "SetCalcMode", typeof(void), typeof(short));
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> SidGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Sid", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "get_Sid", typeof(short));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CalcModeRecord, short>(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "get_Sid", typeof(short));
             }
         }
         
@@ -126,7 +126,7 @@ namespace NPOI.HSSF.Record.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "ToString", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CalcModeRecord, string>(), typeof(global::NPOI.HSSF.Record.CalcModeRecord), this.Instance, "ToString", typeof(string));
             }
         }
 

@@ -74,7 +74,7 @@ namespace NPOI.HSSF.Record.Fakes
             set {
                 // Uncurrify supplies the wrapped instance as the receiver, and this.Instance keeps
                 // the detour to that one object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "get_Column", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, int>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "get_Column", typeof(int));
             }
         }
         
@@ -83,7 +83,7 @@ namespace NPOI.HSSF.Record.Fakes
             set {
                 // A setter detour returns void; typeof(int) after typeof(void) selects set_Column
                 // by its int parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "set_Column", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, int>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "set_Column", typeof(void), typeof(int));
             }
         }
         
@@ -92,7 +92,7 @@ namespace NPOI.HSSF.Record.Fakes
             set {
                 // typeof(object) selects CompareTo(object); the delegate's object parameter must
                 // stay in step with it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "CompareTo", typeof(int), typeof(object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, object, int>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "CompareTo", typeof(int), typeof(object));
             }
         }
         
@@ -123,14 +123,14 @@ namespace NPOI.HSSF.Record.Fakes
             set {
                 // The delegate receives only the other CellRecord; Uncurrify supplies the wrapped
                 // instance as receiver. Non-public, hence SetShimNonPublicInstance and 36.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "CopyBaseFields", typeof(void), typeof(global::NPOI.HSSF.Record.CellRecord));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, global::NPOI.HSSF.Record.CellRecord>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "CopyBaseFields", typeof(void), typeof(global::NPOI.HSSF.Record.CellRecord));
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> DataSizeGet {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_DataSize", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "get_DataSize", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, int>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "get_DataSize", typeof(int));
             }
         }
         
@@ -140,7 +140,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // Equals and GetHashCode are detoured separately; if a test replaces one, keep the
                 // other consistent, because hashed collections expect equal objects to give equal
                 // hash codes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "Equals", typeof(bool), typeof(object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, object, bool>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "Equals", typeof(bool), typeof(object));
             }
         }
         
@@ -149,7 +149,7 @@ namespace NPOI.HSSF.Record.Fakes
             set {
                 // Replaces GetHashCode for the wrapped instance only; the all-instances
                 // counterpart is GetHashCode01.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "GetHashCode", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, int>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "GetHashCode", typeof(int));
             }
         }
         
@@ -158,28 +158,28 @@ namespace NPOI.HSSF.Record.Fakes
             set {
                 // Row and Column each have separate getter and setter detours, so replacing a
                 // getter leaves the matching setter on its current behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "get_Row", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, int>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "get_Row", typeof(int));
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> RowSetInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Row", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "set_Row", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, int>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "set_Row", typeof(void), typeof(int));
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Serialize", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "Serialize", typeof(void), typeof(NPOI.Util.ILittleEndianOutput));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, NPOI.Util.ILittleEndianOutput>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "Serialize", typeof(void), typeof(NPOI.Util.ILittleEndianOutput));
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "ToString", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, string>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "ToString", typeof(string));
             }
         }
         
@@ -188,7 +188,7 @@ namespace NPOI.HSSF.Record.Fakes
             set {
                 // XFIndex is a short here, unlike Row and Column; typeof(short) must match the
                 // delegate's return type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "get_XFIndex", typeof(short));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, short>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "get_XFIndex", typeof(short));
             }
         }
         
@@ -197,7 +197,7 @@ namespace NPOI.HSSF.Record.Fakes
             set {
                 // The setter's parameter type is short as well, and typeof(short) selects
                 // set_XFIndex.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "set_XFIndex", typeof(void), typeof(short));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.CellRecord, short>(), typeof(global::NPOI.HSSF.Record.CellRecord), this.Instance, "set_XFIndex", typeof(void), typeof(short));
             }
         }
 

@@ -1,4 +1,5 @@
 namespace NPOI.HSSF.Record.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;

@@ -64,7 +64,7 @@ namespace NPOI.HSSF.Record.Fakes {
                 // Uncurrify adapts this delegate, which takes no receiver, to the runtime's form
                 // that does take one. Passing Instance limits the detour to this one object, so
                 // other objects are not affected by it.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCblsSubRecord), ((object)(Instance)), "Clone", typeof(object));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCblsSubRecord, object>(), typeof(FtCblsSubRecord), ((object)(Instance)), "Clone", typeof(object));
             }
         }
         
@@ -95,7 +95,7 @@ namespace NPOI.HSSF.Record.Fakes {
             set {
                 // The string names the compiled getter, get_DataSize, and must match it exactly
                 // along with its return type.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCblsSubRecord), ((object)(Instance)), "get_DataSize", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCblsSubRecord, int>(), typeof(FtCblsSubRecord), ((object)(Instance)), "get_DataSize", typeof(int));
             }
         }
         
@@ -103,7 +103,7 @@ namespace NPOI.HSSF.Record.Fakes {
         public FakesDelegates.Action<ILittleEndianOutput> SerializeILittleEndianOutput {
             [ShimMethodAttribute("Serialize", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCblsSubRecord), ((object)(Instance)), "Serialize", typeof(void), typeof(ILittleEndianOutput));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCblsSubRecord, ILittleEndianOutput>(), typeof(FtCblsSubRecord), ((object)(Instance)), "Serialize", typeof(void), typeof(ILittleEndianOutput));
             }
         }
         
@@ -111,7 +111,7 @@ namespace NPOI.HSSF.Record.Fakes {
         public FakesDelegates.Func<short> SidGet {
             [ShimMethodAttribute("get_Sid", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCblsSubRecord), ((object)(Instance)), "get_Sid", typeof(short));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCblsSubRecord, short>(), typeof(FtCblsSubRecord), ((object)(Instance)), "get_Sid", typeof(short));
             }
         }
         
@@ -119,7 +119,7 @@ namespace NPOI.HSSF.Record.Fakes {
         public FakesDelegates.Func<string> ToString {
             [ShimMethodAttribute("ToString", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCblsSubRecord), ((object)(Instance)), "ToString", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCblsSubRecord, string>(), typeof(FtCblsSubRecord), ((object)(Instance)), "ToString", typeof(string));
             }
         }
         

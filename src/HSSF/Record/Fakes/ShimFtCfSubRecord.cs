@@ -61,7 +61,7 @@ namespace NPOI.HSSF.Record.Fakes {
         public FakesDelegates.Func<object> Clone {
             [ShimMethodAttribute("Clone", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCfSubRecord), ((object)(Instance)), "Clone", typeof(object));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCfSubRecord, object>(), typeof(FtCfSubRecord), ((object)(Instance)), "Clone", typeof(object));
             }
         }
         
@@ -93,7 +93,7 @@ namespace NPOI.HSSF.Record.Fakes {
                 // Uncurrify adapts this delegate, which takes no receiver, to the runtime's form
                 // that does take one. Passing Instance limits the detour to this one object, so
                 // other FtCfSubRecord objects are not affected by it.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCfSubRecord), ((object)(Instance)), "get_DataSize", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCfSubRecord, int>(), typeof(FtCfSubRecord), ((object)(Instance)), "get_DataSize", typeof(int));
             }
         }
         
@@ -103,7 +103,7 @@ namespace NPOI.HSSF.Record.Fakes {
             set {
                 // The string names the compiled getter, get_Flags, and must match it exactly along
                 // with its short return type.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCfSubRecord), ((object)(Instance)), "get_Flags", typeof(short));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCfSubRecord, short>(), typeof(FtCfSubRecord), ((object)(Instance)), "get_Flags", typeof(short));
             }
         }
         
@@ -114,7 +114,7 @@ namespace NPOI.HSSF.Record.Fakes {
                 // get_Flags and set_Flags are detoured separately. Shimming only the setter leaves
                 // the getter running its own code, so a value written here is not read back unless
                 // FlagsGet is shimmed too.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCfSubRecord), ((object)(Instance)), "set_Flags", typeof(void), typeof(short));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCfSubRecord, short>(), typeof(FtCfSubRecord), ((object)(Instance)), "set_Flags", typeof(void), typeof(short));
             }
         }
         
@@ -122,7 +122,7 @@ namespace NPOI.HSSF.Record.Fakes {
         public FakesDelegates.Action<ILittleEndianOutput> SerializeILittleEndianOutput {
             [ShimMethodAttribute("Serialize", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCfSubRecord), ((object)(Instance)), "Serialize", typeof(void), typeof(ILittleEndianOutput));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCfSubRecord, ILittleEndianOutput>(), typeof(FtCfSubRecord), ((object)(Instance)), "Serialize", typeof(void), typeof(ILittleEndianOutput));
             }
         }
         
@@ -130,7 +130,7 @@ namespace NPOI.HSSF.Record.Fakes {
         public FakesDelegates.Func<short> SidGet {
             [ShimMethodAttribute("get_Sid", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCfSubRecord), ((object)(Instance)), "get_Sid", typeof(short));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCfSubRecord, short>(), typeof(FtCfSubRecord), ((object)(Instance)), "get_Sid", typeof(short));
             }
         }
         
@@ -149,7 +149,7 @@ namespace NPOI.HSSF.Record.Fakes {
         public FakesDelegates.Func<string> ToString {
             [ShimMethodAttribute("ToString", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FtCfSubRecord), ((object)(Instance)), "ToString", typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FtCfSubRecord, string>(), typeof(FtCfSubRecord), ((object)(Instance)), "ToString", typeof(string));
             }
         }
         

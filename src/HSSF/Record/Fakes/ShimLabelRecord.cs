@@ -5,10 +5,8 @@ namespace NPOI.HSSF.Record.Fakes
     using global::System.Diagnostics.CodeAnalysis;
     using global::System.Drawing;
     using global::System.Reflection;
-    using global::System.Windows.Forms;
     using global::System.Xml.XPath;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
 
     /// <summary>

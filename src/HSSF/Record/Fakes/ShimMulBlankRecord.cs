@@ -3,7 +3,6 @@ using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
-using Microsoft.QualityTools.Testing.Fakes.Sdk;
 using NPOI.HSSF.Record.Fakes;
 namespace NPOI.HSSF.Record.Fakes
 {

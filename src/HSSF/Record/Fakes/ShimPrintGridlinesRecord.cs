@@ -12,7 +12,6 @@ namespace NPOI.HSSF.Record.Fakes
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using System.Runtime.CompilerServices;
-    using System.Windows.Forms;
     
     
     /// <summary>PrintGridlinesRecord 的填充码</summary>

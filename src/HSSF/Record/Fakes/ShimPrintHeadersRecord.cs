@@ -13,7 +13,6 @@ namespace NPOI.HSSF.Record.Fakes
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using System.Runtime.CompilerServices;
-    using System.Windows.Forms;
     
     
     /// <summary>PrintHeadersRecord 的填充码</summary>

@@ -1,4 +1,5 @@
 using System;
+using Microsoft.QualityTools.Testing.Fakes;
 /* === Generated on: 2016-6-6-16:44:12 Code generated with Microsoft Shim Generator version 4.0.2 === */
 
 #pragma warning disable 1591

@@ -83,7 +83,7 @@ namespace NPOI.HSSF.Record.Fakes
         /// <summary>
         /// 设置 SubRecord.CreateSubRecord(ILittleEndianInput, CommonObjectType) 的填充。
         /// </summary>
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.Util.ILittleEndianInput, global::NPOI.HSSF.Record.Common.CommonObjectType, global::NPOI.HSSF.Record.SubRecord> CreateSubRecordILittleEndianInputCommonObjectType
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.Util.ILittleEndianInput, global::NPOI.HSSF.Record.CommonObjectType, global::NPOI.HSSF.Record.SubRecord> CreateSubRecordILittleEndianInputCommonObjectType
         {
             // The 24 is Static (8) plus Public (16), and no instance is passed. The delegate takes
             // the input and the object type and returns the SubRecord to hand back, so a test can
@@ -93,7 +93,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate) value, typeof(global::NPOI.HSSF.Record.SubRecord), "CreateSubRecord", typeof(global::NPOI.HSSF.Record.SubRecord), new global::System.Type[] {
                                 typeof(global::NPOI.Util.ILittleEndianInput),
-                                typeof(global::NPOI.HSSF.Record.Common.CommonObjectType)});
+                                typeof(global::NPOI.HSSF.Record.CommonObjectType)});
             }
         }
 

@@ -59,7 +59,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // the return type first and then any parameter types; for this getter that is just
                 // Int32.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int32>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_ActiveSheetIndex",
@@ -86,7 +86,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // ActiveSheetIndex is Int32, while most tab and size members here are Int16, so
                 // the delegate type and this typeof must both say Int32.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int32>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_ActiveSheetIndex",
@@ -214,7 +214,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // registration call must match the getter's visibility, so if that visibility
                 // changes, this line has to change with it.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int32>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_DataSize",
@@ -241,7 +241,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // typeof(System.Boolean) here must match the real getter's return type. A Func
                 // with a different return type would not line up with the member being replaced.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Boolean>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_DisplayHorizontalScrollbar",
@@ -264,7 +264,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // anything is stored, so a later read reflects it only if the getter is stubbed to
                 // match or the delegate stores it.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Boolean>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_DisplayHorizontalScrollbar",
@@ -292,7 +292,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // Same Boolean getter shape as DisplayHorizontalScrollbar; only the name string
                 // differs, so a typo in it would target a different member or none.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Boolean>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_DisplayTabs",
@@ -314,7 +314,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // The value type is Boolean; the void return comes first in the type list, then
                 // the parameter.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Boolean>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_DisplayTabs",
@@ -341,7 +341,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // the horizontal one, but is registered separately, so stubbing one does not touch
                 // the other.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Boolean>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_DisplayVerticalScrollbar",
@@ -363,7 +363,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // The setter receives the assigned Boolean on the wrapped record only; other
                 // records keep their own setter.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Boolean>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_DisplayVerticalScrollbar",
@@ -389,7 +389,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_DisplayedTab",
@@ -411,7 +411,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // The Action<short> receives the Int16 the caller assigned. A caller's value wider
                 // than Int16 has to be converted before it reaches this stub.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_DisplayedTab",
@@ -438,7 +438,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int32>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_FirstVisibleTab",
@@ -460,7 +460,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // The type list is typeof(void) then typeof(System.Int32), matching the
                 // Action<int> above.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int32>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_FirstVisibleTab",
@@ -485,7 +485,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_Height",
@@ -506,7 +506,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // The Action<short> receives the assigned height value on the wrapped record.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_Height",
@@ -532,7 +532,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Boolean>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_Hidden",
@@ -554,7 +554,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // The setter stub receives the assigned Boolean; the getter is unaffected unless
                 // it is stubbed too.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Boolean>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_Hidden",
@@ -579,7 +579,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_HorizontalHold",
@@ -600,7 +600,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // The type list is void then Int16, matching the Action<short> above.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_HorizontalHold",
@@ -626,7 +626,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Boolean>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_Iconic",
@@ -647,7 +647,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // The Action<bool> receives the assigned flag for the wrapped record only.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Boolean>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_Iconic",
@@ -672,7 +672,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_NumSelectedTabs",
@@ -694,7 +694,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // The Action<short> receives the count the caller assigned; nothing here checks
                 // its range, so zero or a negative value is passed through as given.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_NumSelectedTabs",
@@ -721,7 +721,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_Options",
@@ -742,7 +742,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // The setter receives the whole Int16 Options value in one call.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_Options",
@@ -767,7 +767,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_SelectedTab",
@@ -788,7 +788,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // The type list is void then Int16 to match the real set_SelectedTab.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_SelectedTab",
@@ -817,7 +817,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // output the caller passed, and the real Serialize body does not run, so nothing
                 // is written unless the delegate writes it.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, global::NPOI.Util.ILittleEndianOutput>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "Serialize",
@@ -844,7 +844,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // The Int16 result replaces the value the real getter would return for the wrapped
                 // record.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_Sid",
@@ -896,7 +896,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_TabWidthRatio",
@@ -918,7 +918,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // The Action<short> receives the assigned ratio. The stub is responsible for any
                 // range handling the real setter would do.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_TabWidthRatio",
@@ -947,7 +947,7 @@ namespace NPOI.HSSF.Record.Fakes
                 // ToString takes no parameters, so the type list is only typeof(System.String) for
                 // the return.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.String>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "ToString",
@@ -971,7 +971,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_VerticalHold",
@@ -992,7 +992,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // The type list is void then Int16 for the assigned value.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_VerticalHold",
@@ -1018,7 +1018,7 @@ namespace NPOI.HSSF.Record.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "get_Width",
@@ -1039,7 +1039,7 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // The Action<short> receives the assigned width on the wrapped record only.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value),
+                    (global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.WindowOneRecord, System.Int16>(value),
                     typeof (global::NPOI.HSSF.Record.WindowOneRecord),
                     this.Instance,
                     "set_Width",

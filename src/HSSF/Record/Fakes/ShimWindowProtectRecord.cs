@@ -8,7 +8,6 @@ namespace NPOI.HSSF.Record.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;
-    using System.Windows.Forms;
     using NPOI.Util;
     
     

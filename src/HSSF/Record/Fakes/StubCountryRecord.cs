@@ -3,7 +3,6 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-using System.Windows.Forms;
 using System.Xml.Serialization;
 namespace NPOI.HSSF.Record.Fakes
 {

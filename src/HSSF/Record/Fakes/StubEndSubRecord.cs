@@ -4,7 +4,6 @@ namespace NPOI.HSSF.Record.Fakes {
     using System;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
-    using System.Windows.Forms;
     
     
     /// <summary>Stub type of NPOI.HSSF.Record.EndSubRecord </summary>

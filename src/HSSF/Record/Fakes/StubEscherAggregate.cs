@@ -8,7 +8,6 @@ namespace NPOI.HSSF.Record.Fakes
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
-    using System.Windows.Forms;
     
 
     /// <summary>

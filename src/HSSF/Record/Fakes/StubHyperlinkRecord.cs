@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using System.Xml.XPath;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using NPOI.HSSF;

@@ -24,7 +24,7 @@ namespace NPOI.HSSF.Record.Fakes
         /// The base constructor reads the stream before stubbing applies. With CallBase set, the
         /// real members then return values parsed from those bytes.
         /// </summary>
-        public StubTextObjectRecord(NPOI.Util.RecordInputStream in1) : 
+        public StubTextObjectRecord(NPOI.HSSF.Record.RecordInputStream in1) : 
                 base(in1)
         {
             this.InitializeStub();

@@ -24,7 +24,7 @@ namespace NPOI.HSSF.Record.Fakes
         /// The base constructor consumes the stream first. Values the real members return under
         /// CallBase come from those bytes.
         /// </summary>
-        public StubTextRecord(NPOI.Util.RecordInputStream in1) : 
+        public StubTextRecord(NPOI.HSSF.Record.RecordInputStream in1) : 
                 base(in1)
         {
             this.InitializeStub();

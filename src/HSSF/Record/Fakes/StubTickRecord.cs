@@ -24,7 +24,7 @@ namespace NPOI.HSSF.Record.Fakes
         /// The stream is consumed by the base constructor before InitializeStub runs. Stub fields
         /// cannot affect how the record is parsed.
         /// </summary>
-        public StubTickRecord(NPOI.Util.RecordInputStream in1) : 
+        public StubTickRecord(NPOI.HSSF.Record.RecordInputStream in1) : 
                 base(in1)
         {
             this.InitializeStub();

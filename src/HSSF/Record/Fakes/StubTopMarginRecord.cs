@@ -24,7 +24,7 @@ namespace NPOI.HSSF.Record.Fakes
         /// The base constructor parses the stream first. Stubbing applies only to later calls, not
         /// to how the bytes were read.
         /// </summary>
-        public StubTopMarginRecord(NPOI.Util.RecordInputStream in1) : 
+        public StubTopMarginRecord(NPOI.HSSF.Record.RecordInputStream in1) : 
                 base(in1)
         {
             this.InitializeStub();
