@@ -64,7 +64,7 @@ namespace NPOI.SS.Formula.Fakes
             {
                 // Equal keys must return equal hash codes. If Equals is shimmed, GetHashCode has
                 // to agree with it, or hash-based lookups keyed by BookSheetKey will miss entries.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BookSheetKey), base.Instance, "Equals", typeof(bool), new System.Type[]{ typeof(object) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BookSheetKey, object, bool>(), typeof(BookSheetKey), base.Instance, "Equals", typeof(bool), new System.Type[]{ typeof(object) });
             }
         }
 
@@ -76,7 +76,7 @@ namespace NPOI.SS.Formula.Fakes
             {
                 // This property is named GetHashCode, so it hides the inherited method on this
                 // shim class. Assigning it affects only the wrapped key.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BookSheetKey), base.Instance, "GetHashCode", typeof(int), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<BookSheetKey, int>(), typeof(BookSheetKey), base.Instance, "GetHashCode", typeof(int), new System.Type[0]);
             }
         }
 

@@ -119,7 +119,7 @@ namespace NPOI.SS.Formula.Fakes
         /// <summary>
         /// Binds the shim to a particular shimmed instance, overriding the previous instance.
         /// </summary>
-        public ShimLazyAreaEval Bind(global::NPOI.SS.Formula.Eval.ThreeDEval target)
+        public ShimLazyAreaEval Bind(global::NPOI.SS.Formula.ThreeDEval target)
         {
             if (target == null)
             {
@@ -127,20 +127,20 @@ namespace NPOI.SS.Formula.Fakes
             }
             // This overload follows the same null rule as the ISheetRange overload, with
             // ThreeDEval as the bound contract.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.LazyAreaEval, ShimLazyAreaEval, global::NPOI.SS.Formula.Eval.ThreeDEval>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.LazyAreaEval, ShimLazyAreaEval, global::NPOI.SS.Formula.ThreeDEval>(this, target);
             return this;
         }
 
         /// <summary>
         /// Binds the shim to a particular shimmed instance, overriding the previous instance.
         /// </summary>
-        public ShimLazyAreaEval Bind(global::NPOI.SS.Formula.Eval.TwoDEval target)
+        public ShimLazyAreaEval Bind(global::NPOI.SS.Formula.TwoDEval target)
         {
             if (target == null)
             {
                 throw new ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.LazyAreaEval, ShimLazyAreaEval, global::NPOI.SS.Formula.Eval.TwoDEval>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.LazyAreaEval, ShimLazyAreaEval, global::NPOI.SS.Formula.TwoDEval>(this, target);
             return this;
         }
 
@@ -225,18 +225,18 @@ typeof(global::NPOI.SS.Formula.SheetRangeEvaluator)});
         /// <summary>
         /// Sets the stub of <see cref="LazyAreaEval.GetColumn(int)"/>
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::NPOI.SS.Formula.Eval.TwoDEval> GetColumnInt32 {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::NPOI.SS.Formula.TwoDEval> GetColumnInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetColumn", 20)]
             set
             {
                 // The method name, return type and parameter types together form the lookup key.
                 // All three must match GetColumn(int) as declared.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    value.Uncurrify<global::NPOI.SS.Formula.LazyAreaEval, int, global::NPOI.SS.Formula.Eval.TwoDEval>(),
+                    value.Uncurrify<global::NPOI.SS.Formula.LazyAreaEval, int, global::NPOI.SS.Formula.TwoDEval>(),
                     typeof(global::NPOI.SS.Formula.LazyAreaEval),
                     Instance,
                     "GetColumn",
-                    typeof(global::NPOI.SS.Formula.Eval.TwoDEval),
+                    typeof(global::NPOI.SS.Formula.TwoDEval),
                     new global::System.Type[] { typeof(int)});
             }
         }
@@ -283,16 +283,16 @@ typeof(global::NPOI.SS.Formula.SheetRangeEvaluator)});
         /// <summary>
         /// Sets the stub of <see cref="LazyAreaEval.GetRow(int)"/>
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::NPOI.SS.Formula.Eval.TwoDEval> GetRowInt32 {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::NPOI.SS.Formula.TwoDEval> GetRowInt32 {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetRow", 20)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                    value.Uncurrify<global::NPOI.SS.Formula.LazyAreaEval, int, global::NPOI.SS.Formula.Eval.TwoDEval>(),
+                    value.Uncurrify<global::NPOI.SS.Formula.LazyAreaEval, int, global::NPOI.SS.Formula.TwoDEval>(),
                     typeof(global::NPOI.SS.Formula.LazyAreaEval),
                     Instance,
                     "GetRow",
-                    typeof(global::NPOI.SS.Formula.Eval.TwoDEval),
+                    typeof(global::NPOI.SS.Formula.TwoDEval),
                     new global::System.Type[] { typeof(int)});
             }
         }
@@ -373,7 +373,7 @@ typeof(int)});
             /// <summary>
             /// Sets the stub of <see cref="LazyAreaEval.GetColumn(int)"/>
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.LazyAreaEval, int, global::NPOI.SS.Formula.Eval.TwoDEval> GetColumnInt32 {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.LazyAreaEval, int, global::NPOI.SS.Formula.TwoDEval> GetColumnInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetColumn", 20)]
                 set
                 {
@@ -382,7 +382,7 @@ typeof(int)});
                         typeof(global::NPOI.SS.Formula.LazyAreaEval),
                         null,
                         "GetColumn",
-                        typeof(global::NPOI.SS.Formula.Eval.TwoDEval),
+                        typeof(global::NPOI.SS.Formula.TwoDEval),
                         new global::System.Type[] { typeof(int)});
                 }
             }
@@ -428,7 +428,7 @@ typeof(int)});
             /// <summary>
             /// Sets the stub of <see cref="LazyAreaEval.GetRow(int)"/>
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.LazyAreaEval, int, global::NPOI.SS.Formula.Eval.TwoDEval> GetRowInt32 {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.LazyAreaEval, int, global::NPOI.SS.Formula.TwoDEval> GetRowInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("GetRow", 20)]
                 set
                 {
@@ -437,7 +437,7 @@ typeof(int)});
                         typeof(global::NPOI.SS.Formula.LazyAreaEval),
                         null,
                         "GetRow",
-                        typeof(global::NPOI.SS.Formula.Eval.TwoDEval),
+                        typeof(global::NPOI.SS.Formula.TwoDEval),
                         new global::System.Type[] { typeof(int)});
                 }
             }

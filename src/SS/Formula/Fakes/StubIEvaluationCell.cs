@@ -1,5 +1,5 @@
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 using NPOI.SS.UserModel;
 
 namespace NPOI.SS.Formula.Fakes

@@ -1,6 +1,5 @@
 namespace NPOI.SS.Formula.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Types;
     using Microsoft.QualityTools.Testing.Fakes;
     
     

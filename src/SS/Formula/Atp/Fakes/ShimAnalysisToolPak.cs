@@ -75,7 +75,7 @@ namespace NPOI.SS.Formula.Atp.Fakes
                 // Only FindFunction on the wrapped instance is redirected. The delegate gets the
                 // name string and decides the FreeRefFunction, possibly null, that the caller
                 // receives.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.SS.Formula.Atp.AnalysisToolPak), this.Instance, "FindFunction", typeof(global::NPOI.SS.Formula.Functions.FreeRefFunction), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.Formula.Atp.AnalysisToolPak, string, global::NPOI.SS.Formula.Functions.FreeRefFunction>(value), typeof(global::NPOI.SS.Formula.Atp.AnalysisToolPak), this.Instance, "FindFunction", typeof(global::NPOI.SS.Formula.Functions.FreeRefFunction), new global::System.Type[] {
                             typeof(string)});
             }
         }

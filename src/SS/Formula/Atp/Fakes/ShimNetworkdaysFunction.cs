@@ -65,7 +65,7 @@ namespace NPOI.SS.Formula.Atp.Fakes
                 // Only the wrapped instance is redirected. The delegate gets the argument array
                 // and the evaluation context unchanged, and its ValueEval is returned as the
                 // result.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.SS.Formula.Atp.NetworkdaysFunction), this.Instance, "Evaluate", typeof(global::NPOI.SS.Formula.Eval.ValueEval), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.Formula.Atp.NetworkdaysFunction, global::NPOI.SS.Formula.Eval.ValueEval[], global::NPOI.SS.Formula.OperationEvaluationContext, global::NPOI.SS.Formula.Eval.ValueEval>(value), typeof(global::NPOI.SS.Formula.Atp.NetworkdaysFunction), this.Instance, "Evaluate", typeof(global::NPOI.SS.Formula.Eval.ValueEval), new global::System.Type[] {
                             typeof(global::NPOI.SS.Formula.Eval.ValueEval[]),
                             typeof(global::NPOI.SS.Formula.OperationEvaluationContext)});
             }

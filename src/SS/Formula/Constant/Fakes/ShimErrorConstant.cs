@@ -68,7 +68,7 @@ namespace NPOI.SS.Formula.Constant.Fakes
                 // Uncurrify adapts the parameterless delegate to one that takes the receiver.
                 // Passing this.Instance limits the detour to that one object, and other
                 // ErrorConstant objects keep the real getter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.SS.Formula.Constant.ErrorConstant), this.Instance, "get_ErrorCode", typeof(int), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.Formula.Constant.ErrorConstant, global::System.Int32>(value), typeof(global::NPOI.SS.Formula.Constant.ErrorConstant), this.Instance, "get_ErrorCode", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -92,7 +92,7 @@ namespace NPOI.SS.Formula.Constant.Fakes
             set
             {
                 // Scoped to the wrapped instance, as with ErrorCodeGet.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.SS.Formula.Constant.ErrorConstant), this.Instance, "get_Text", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.Formula.Constant.ErrorConstant, string>(value), typeof(global::NPOI.SS.Formula.Constant.ErrorConstant), this.Instance, "get_Text", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -104,7 +104,7 @@ namespace NPOI.SS.Formula.Constant.Fakes
             {
                 // Only the wrapped instance's ToString is redirected; other ErrorConstant objects
                 // still format normally.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.SS.Formula.Constant.ErrorConstant), this.Instance, "ToString", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.Formula.Constant.ErrorConstant, string>(value), typeof(global::NPOI.SS.Formula.Constant.ErrorConstant), this.Instance, "ToString", typeof(string), new global::System.Type[0]);
             }
         }
         

@@ -102,7 +102,7 @@ namespace NPOI.SS.Formula.Eval.Fakes
 		/// </summary>
 		/// <param name="target">Extension target: NPOI.SS.Formula.Eval.PercentEval</param>
 		/// <returns>Returns a shim instance that can be set to a variable of NPOI.SS.Formula.Eval.PercentEval type.</returns>
-		public ShimPercentEval Bind(Function target)
+		public ShimPercentEval Bind(Functions.Function target)
 		{
 			if (target == null)
 			{
@@ -110,7 +110,7 @@ namespace NPOI.SS.Formula.Eval.Fakes
 			}
 			// Function and Function1Arg are bound by separate calls, and each covers only the type
 			// named in its type argument.
-			ShimRuntime.Bind<PercentEval, ShimPercentEval, Function>(this, target);
+			ShimRuntime.Bind<PercentEval, ShimPercentEval, Functions.Function>(this, target);
 			return this;
 		}
 

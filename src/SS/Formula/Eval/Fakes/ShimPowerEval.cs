@@ -88,7 +88,7 @@ namespace NPOI.SS.Formula.Eval.Fakes
 		/// </summary>
 		/// <param name="target">Extension target: NPOI.SS.Formula.Eval.PowerEval</param>
 		/// <returns>Returns a shim instance that can be set to a variable of NPOI.SS.Formula.Eval.PowerEval type.</returns>
-		public ShimPowerEval Bind(Function target)
+		public ShimPowerEval Bind(Functions.Function target)
 		{
 			if (target == null)
 			{
@@ -96,7 +96,7 @@ namespace NPOI.SS.Formula.Eval.Fakes
 			}
 			// Each Bind overload binds through one type only, so Function and Function2Arg need
 			// separate calls.
-			ShimRuntime.Bind<PowerEval, ShimPowerEval, Function>(this, target);
+			ShimRuntime.Bind<PowerEval, ShimPowerEval, Functions.Function>(this, target);
 			return this;
 		}
 

@@ -122,13 +122,13 @@ namespace NPOI.SS.Formula.Eval.Fakes
 		/// </summary>
 		/// <param name="target">Extension target: NPOI.SS.Formula.Eval.RangeEval</param>
 		/// <returns>Returns a shim instance that can be set to a variable of NPOI.SS.Formula.Eval.RangeEval type.</returns>
-		public ShimRangeEval Bind(Function target)
+		public ShimRangeEval Bind(Functions.Function target)
 		{
 			if (target == null)
 			{
 				throw new ArgumentNullException("target");
 			}
-			ShimRuntime.Bind<RangeEval, ShimRangeEval, Function>(this, target);
+			ShimRuntime.Bind<RangeEval, ShimRangeEval, Functions.Function>(this, target);
 			return this;
 		}
 

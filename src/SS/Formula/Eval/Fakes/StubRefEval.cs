@@ -23,11 +23,6 @@ namespace NPOI.SS.Formula.Eval.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> FirstSheetIndexGet;
 
         /// <summary>
-        /// Stub of FirstSheetIndex
-        /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> FirstSheetIndexGet01;
-
-        /// <summary>
         /// Stub of GetInnerValueEval
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::NPOI.SS.Formula.Eval.ValueEval> GetInnerValueEvalInt32;
@@ -36,11 +31,6 @@ namespace NPOI.SS.Formula.Eval.Fakes
         /// Stub of LastSheetIndex
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> LastSheetIndexGet;
-
-        /// <summary>
-        /// Stub of LastSheetIndex
-        /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> LastSheetIndexGet01;
 
         /// <summary>
         /// Stub of NumberOfSheets
@@ -94,9 +84,7 @@ namespace NPOI.SS.Formula.Eval.Fakes
         }
 
         /// <summary>
-        /// ISheetRange.FirstSheetIndex reads FirstSheetIndexGet01, while RefEval.FirstSheetIndex
-        /// reads FirstSheetIndexGet. A test that sets only one of them still gets the behavior's
-        /// result when the value is read through the other interface.
+        /// ISheetRange.FirstSheetIndex reads FirstSheetIndexGet.
         /// </summary>
         int global::NPOI.SS.Formula.ISheetRange.FirstSheetIndex
         {
@@ -108,7 +96,7 @@ namespace NPOI.SS.Formula.Eval.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> instance = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NPOI.SS.Formula.ISheetRange), "FirstSheetIndex", true, typeof(int));
                     instanceObserver.Enter(typeof(global::NPOI.SS.Formula.ISheetRange), instance);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.FirstSheetIndexGet01;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.FirstSheetIndexGet;
                 if (func != null)
                     return func();
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.SS.Formula.Eval.Fakes.StubRefEval, int>(this, "NPOI.SS.Formula.ISheetRange.get_FirstSheetIndex");
@@ -116,51 +104,7 @@ namespace NPOI.SS.Formula.Eval.Fakes
         }
 
         /// <summary>
-        /// This reads FirstSheetIndexGet, the field without the suffix. See the note on the
-        /// ISheetRange version above.
-        /// </summary>
-        int global::NPOI.SS.Formula.Eval.RefEval.FirstSheetIndex
-        {
-            get
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (instanceObserver != null)
-                {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> instance = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NPOI.SS.Formula.Eval.RefEval), "FirstSheetIndex", true, typeof(int));
-                    instanceObserver.Enter(typeof(global::NPOI.SS.Formula.Eval.RefEval), instance);
-                }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.FirstSheetIndexGet;
-                if (func != null)
-                    return func();
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.SS.Formula.Eval.Fakes.StubRefEval, int>(this, "NPOI.SS.Formula.Eval.RefEval.get_FirstSheetIndex");
-            }
-        }
-
-        /// <summary>
-        /// The suffixes are the other way round from FirstSheetIndex. Here RefEval reads
-        /// LastSheetIndexGet and ISheetRange reads LastSheetIndexGet01. Set both when the value may
-        /// be read through either interface.
-        /// </summary>
-        int global::NPOI.SS.Formula.Eval.RefEval.LastSheetIndex
-        {
-            get
-            {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (instanceObserver != null)
-                {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> instance = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NPOI.SS.Formula.Eval.RefEval), "LastSheetIndex", true, typeof(int));
-                    instanceObserver.Enter(typeof(global::NPOI.SS.Formula.Eval.RefEval), instance);
-                }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.LastSheetIndexGet;
-                if (func != null)
-                    return func();
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.SS.Formula.Eval.Fakes.StubRefEval, int>(this, "NPOI.SS.Formula.Eval.RefEval.get_LastSheetIndex");
-            }
-        }
-
-        /// <summary>
-        /// This reads LastSheetIndexGet01. Its name is looked up separately from
-        /// RefEval.LastSheetIndex by the behavior.
+        /// ISheetRange.LastSheetIndex reads LastSheetIndexGet.
         /// </summary>
         int global::NPOI.SS.Formula.ISheetRange.LastSheetIndex
         {
@@ -172,7 +116,7 @@ namespace NPOI.SS.Formula.Eval.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> instance = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::NPOI.SS.Formula.ISheetRange), "LastSheetIndex", true, typeof(int));
                     instanceObserver.Enter(typeof(global::NPOI.SS.Formula.ISheetRange), instance);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.LastSheetIndexGet01;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.LastSheetIndexGet;
                 if (func != null)
                     return func();
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.SS.Formula.Eval.Fakes.StubRefEval, int>(this, "NPOI.SS.Formula.ISheetRange.get_LastSheetIndex");

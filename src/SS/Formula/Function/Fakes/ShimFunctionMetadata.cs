@@ -73,7 +73,7 @@ namespace NPOI.SS.Formula.Function.Fakes
                 // Uncurrify combined with base.Instance binds this shim to the one wrapped object,
                 // and other FunctionMetadata instances keep their own behavior. The empty type
                 // array selects the parameterless getter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FunctionMetadata), base.Instance, "get_HasFixedArgsLength", typeof(bool), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FunctionMetadata, bool>(), typeof(FunctionMetadata), base.Instance, "get_HasFixedArgsLength", typeof(bool), new System.Type[0]);
             }
         }
 
@@ -83,7 +83,7 @@ namespace NPOI.SS.Formula.Function.Fakes
             [ShimMethod("get_HasUnlimitedVarags", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FunctionMetadata), base.Instance, "get_HasUnlimitedVarags", typeof(bool), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FunctionMetadata, bool>(), typeof(FunctionMetadata), base.Instance, "get_HasUnlimitedVarags", typeof(bool), new System.Type[0]);
             }
         }
 
@@ -93,7 +93,7 @@ namespace NPOI.SS.Formula.Function.Fakes
             [ShimMethod("get_Index", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FunctionMetadata), base.Instance, "get_Index", typeof(int), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FunctionMetadata, int>(), typeof(FunctionMetadata), base.Instance, "get_Index", typeof(int), new System.Type[0]);
             }
         }
 
@@ -103,7 +103,7 @@ namespace NPOI.SS.Formula.Function.Fakes
             [ShimMethod("get_MaxParams", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FunctionMetadata), base.Instance, "get_MaxParams", typeof(int), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FunctionMetadata, int>(), typeof(FunctionMetadata), base.Instance, "get_MaxParams", typeof(int), new System.Type[0]);
             }
         }
 
@@ -113,7 +113,7 @@ namespace NPOI.SS.Formula.Function.Fakes
             [ShimMethod("get_MinParams", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FunctionMetadata), base.Instance, "get_MinParams", typeof(int), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FunctionMetadata, int>(), typeof(FunctionMetadata), base.Instance, "get_MinParams", typeof(int), new System.Type[0]);
             }
         }
 
@@ -123,7 +123,7 @@ namespace NPOI.SS.Formula.Function.Fakes
             [ShimMethod("get_Name", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FunctionMetadata), base.Instance, "get_Name", typeof(string), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FunctionMetadata, string>(), typeof(FunctionMetadata), base.Instance, "get_Name", typeof(string), new System.Type[0]);
             }
         }
 
@@ -135,7 +135,7 @@ namespace NPOI.SS.Formula.Function.Fakes
             {
                 // The registered return type must be byte[], not byte, so it is built with
                 // MakeArrayType.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FunctionMetadata), base.Instance, "get_ParameterClassCodes", typeof(byte).MakeArrayType(), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FunctionMetadata, byte[]>(), typeof(FunctionMetadata), base.Instance, "get_ParameterClassCodes", typeof(byte).MakeArrayType(), new System.Type[0]);
             }
         }
 
@@ -145,7 +145,7 @@ namespace NPOI.SS.Formula.Function.Fakes
             [ShimMethod("get_ReturnClassCode", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FunctionMetadata), base.Instance, "get_ReturnClassCode", typeof(byte), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FunctionMetadata, byte>(), typeof(FunctionMetadata), base.Instance, "get_ReturnClassCode", typeof(byte), new System.Type[0]);
             }
         }
 
@@ -157,7 +157,7 @@ namespace NPOI.SS.Formula.Function.Fakes
             {
                 // This property is named ToString, so it hides the inherited ToString method on
                 // this shim class. Assigning it replaces ToString only on the wrapped instance.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FunctionMetadata), base.Instance, "ToString", typeof(string), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FunctionMetadata, string>(), typeof(FunctionMetadata), base.Instance, "ToString", typeof(string), new System.Type[0]);
             }
         }
 

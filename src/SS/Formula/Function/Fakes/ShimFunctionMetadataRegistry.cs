@@ -68,7 +68,7 @@ namespace NPOI.SS.Formula.Function.Fakes
             {
                 // This shim is bound to the wrapped registry only, through base.Instance, so other
                 // registries keep their behavior.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FunctionMetadataRegistry), base.Instance, "GetAllFunctionNames", typeof(ICollection), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FunctionMetadataRegistry, ICollection>(), typeof(FunctionMetadataRegistry), base.Instance, "GetAllFunctionNames", typeof(ICollection), new System.Type[0]);
             }
         }
 
@@ -94,7 +94,7 @@ namespace NPOI.SS.Formula.Function.Fakes
                 // GetFunctionByIndexInternal is non-public, so it is registered through
                 // SetShimNonPublicInstance. A shim on it and a shim on the public static
                 // GetFunctionByIndex are separate registrations.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FunctionMetadataRegistry), base.Instance, "GetFunctionByIndexInternal", typeof(FunctionMetadata), new System.Type[]{ typeof(int) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FunctionMetadataRegistry, int, FunctionMetadata>(), typeof(FunctionMetadataRegistry), base.Instance, "GetFunctionByIndexInternal", typeof(FunctionMetadata), new System.Type[]{ typeof(int) });
             }
         }
 
@@ -106,7 +106,7 @@ namespace NPOI.SS.Formula.Function.Fakes
             {
                 // The name-based internal lookup is registered separately from the static
                 // GetFunctionByName, and each one needs its own shim.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FunctionMetadataRegistry), base.Instance, "GetFunctionByNameInternal", typeof(FunctionMetadata), new Type[] { typeof(string) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FunctionMetadataRegistry, string, FunctionMetadata>(), typeof(FunctionMetadataRegistry), base.Instance, "GetFunctionByNameInternal", typeof(FunctionMetadata), new Type[] { typeof(string) });
             }
         }
 

@@ -131,5 +131,17 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubAggregateFunction, int>(this, "get_MaxNumOperands");
             }
         }
+        
+        /// <summary>Sets the stub of MultiOperandNumericFunction.Evaluate(Double[] values)</summary>
+        protected override double Evaluate(double[] values)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.MultiOperandNumericFunction), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double>(this.Evaluate), values);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> func = this.EvaluateDoubleArray;
+            if (func != null)
+                return func.Invoke(values);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubAggregateFunction, double>(this, "Evaluate");
+        }
     }
 }

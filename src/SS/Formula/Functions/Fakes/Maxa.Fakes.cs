@@ -37,11 +37,11 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// A null target is rejected before anything is registered. Returns this so calls can be
         /// chained.
         /// </summary>
-        public ShimMaxa Bind(global::NPOI.SS.Formula.Function target) {
+        public ShimMaxa Bind(global::NPOI.SS.Formula.Functions.Function target) {
             if ((object)target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Maxa, global::NPOI.SS.Formula.Functions.Fakes.ShimMaxa, global::NPOI.SS.Formula.Function>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Maxa, global::NPOI.SS.Formula.Functions.Fakes.ShimMaxa, global::NPOI.SS.Formula.Functions.Function>(this, target);
             return this;
         }
         /// <summary>
@@ -72,7 +72,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Evaluate", 36)]
                 set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                value.Uncurrify(),
+                value.Uncurrify<global::NPOI.SS.Formula.Functions.Maxa, double[], double>(),
                 typeof(global::NPOI.SS.Formula.Functions.Maxa),
                 base.Instance,
                 "Evaluate",

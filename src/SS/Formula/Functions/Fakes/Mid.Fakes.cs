@@ -35,11 +35,11 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// Binds the Function interface members of the wrapped Mid to this shim's delegates. A null
         /// target throws before registration. Returns this for chaining.
         /// </summary>
-        public ShimMid Bind(global::NPOI.SS.Formula.Function target) {
+        public ShimMid Bind(global::NPOI.SS.Formula.Functions.Function target) {
             if ((object)target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Mid, global::NPOI.SS.Formula.Functions.Fakes.ShimMid, global::NPOI.SS.Formula.Function>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Mid, global::NPOI.SS.Formula.Functions.Fakes.ShimMid, global::NPOI.SS.Formula.Functions.Function>(this, target);
             return this;
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EvaluateFunc", 20)]
                 set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(
-                value.Uncurrify(),
+                value.Uncurrify<global::NPOI.SS.Formula.Functions.Mid, global::NPOI.SS.Formula.Eval.ValueEval[], int, int, global::NPOI.SS.Formula.Eval.ValueEval>(),
                 typeof(global::NPOI.SS.Formula.Functions.Mid),
                 base.Instance,
                 "EvaluateFunc",

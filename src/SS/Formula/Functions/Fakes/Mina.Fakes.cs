@@ -35,11 +35,11 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// Binds the Function interface members of the wrapped Mina to this shim's delegates. A
         /// null target throws before registration. Returns this for chaining.
         /// </summary>
-        public ShimMina Bind(global::NPOI.SS.Formula.Function target) {
+        public ShimMina Bind(global::NPOI.SS.Formula.Functions.Function target) {
             if ((object)target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Mina, global::NPOI.SS.Formula.Functions.Fakes.ShimMina, global::NPOI.SS.Formula.Function>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Mina, global::NPOI.SS.Formula.Functions.Fakes.ShimMina, global::NPOI.SS.Formula.Functions.Function>(this, target);
             return this;
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Evaluate", 36)]
                 set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                value.Uncurrify(),
+                value.Uncurrify<global::NPOI.SS.Formula.Functions.Mina, double[], double>(),
                 typeof(global::NPOI.SS.Formula.Functions.Mina),
                 base.Instance,
                 "Evaluate",

@@ -32,11 +32,11 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// This shim has no parameterless constructor, so it always wraps an existing MinaMaxa, and
         /// Bind redirects that instance. A null target throws first.
         /// </summary>
-        public ShimMinaMaxa Bind(global::NPOI.SS.Formula.Function target) {
+        public ShimMinaMaxa Bind(global::NPOI.SS.Formula.Functions.Function target) {
             if ((object)target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.MinaMaxa, global::NPOI.SS.Formula.Functions.Fakes.ShimMinaMaxa, global::NPOI.SS.Formula.Function>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.MinaMaxa, global::NPOI.SS.Formula.Functions.Fakes.ShimMinaMaxa, global::NPOI.SS.Formula.Functions.Function>(this, target);
             return this;
         }
         /// <summary>

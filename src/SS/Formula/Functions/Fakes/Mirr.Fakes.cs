@@ -35,11 +35,11 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// Binds the Function interface members of the wrapped Mirr to this shim's delegates. A
         /// null target throws before registration. Returns this for chaining.
         /// </summary>
-        public ShimMirr Bind(global::NPOI.SS.Formula.Function target) {
+        public ShimMirr Bind(global::NPOI.SS.Formula.Functions.Function target) {
             if ((object)target == null) {
                 throw new global::System.ArgumentNullException("target");
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Mirr, global::NPOI.SS.Formula.Functions.Fakes.ShimMirr, global::NPOI.SS.Formula.Function>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Mirr, global::NPOI.SS.Formula.Functions.Fakes.ShimMirr, global::NPOI.SS.Formula.Functions.Function>(this, target);
             return this;
         }
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.Formula.Functions.Mirr> Constructor
@@ -65,7 +65,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Evaluate", 36)]
                 set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                value.Uncurrify(),
+                value.Uncurrify<global::NPOI.SS.Formula.Functions.Mirr, double[], double>(),
                 typeof(global::NPOI.SS.Formula.Functions.Mirr),
                 base.Instance,
                 "Evaluate",
@@ -84,7 +84,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaxNumOperands", 36)]
                 set {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(
-                value.Uncurrify(),
+                value.Uncurrify<global::NPOI.SS.Formula.Functions.Mirr, int>(),
                 typeof(global::NPOI.SS.Formula.Functions.Mirr),
                 base.Instance,
                 "get_MaxNumOperands",

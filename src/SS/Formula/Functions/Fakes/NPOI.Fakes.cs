@@ -4,7 +4,6 @@ namespace NPOI.SS.Formula.Functions.Fakes {
     using System;
     using System.Diagnostics;
     using System.Resources;
-    using System.Windows.Forms;
 
     # pragma warning disable 1591
 

@@ -4,7 +4,6 @@ namespace NPOI.SS.Formula.Functions.Fakes {
     using System;
     using System.Drawing.Drawing2D;
     using System.Linq.Expressions;
-    using System.Windows.Forms;
     using System.Xml.XPath;
     using NPOI.Util;
     using NPOI.SS.Formula.Eval;

@@ -8,8 +8,6 @@ namespace NPOI.SS.Formula.Functions.Fakes
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
-    using Microsoft.QualityTools.Testing.Fakes.ExceptionExtensions;
 
 
     /// <summary>

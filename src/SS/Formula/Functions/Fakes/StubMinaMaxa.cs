@@ -117,5 +117,20 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 return this.InstanceBehavior.Result<global::NPOI.SS.Formula.Functions.Fakes.StubMinaMaxa, int>(this, "get_MaxNumOperands");
             }
         }
+
+        /// <summary>Sets the stub of MultiOperandNumericFunction.Evaluate(Double[] values)</summary>
+        protected override double Evaluate(double[] values)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            if ((observer = this.InstanceObserver) != null)
+            {
+                var value = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double>(this.Evaluate);
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.MultiOperandNumericFunction), value, values);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> func;
+            if ((func = this.EvaluateDoubleArray) != null)
+                return func(values);
+            return this.InstanceBehavior.Result<global::NPOI.SS.Formula.Functions.Fakes.StubMinaMaxa, double>(this, "Evaluate");
+        }
     }
 }

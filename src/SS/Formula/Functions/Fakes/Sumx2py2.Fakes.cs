@@ -90,7 +90,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.Formula.Functions.Sumx2py2> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Constructor))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::NPOI.SS.Formula.Functions.Sumx2py2), null, ".ctor", typeof(void));
@@ -102,7 +102,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Functions.Accumulator> CreateAccumulator
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateAccumulator", (global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Public))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateAccumulator", 20)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<global::NPOI.SS.Formula.Functions.Sumx2py2, global::NPOI.SS.Formula.Functions.Accumulator>(), typeof(global::NPOI.SS.Formula.Functions.Sumx2py2), this.Instance, "CreateAccumulator", typeof(global::NPOI.SS.Formula.Functions.Accumulator));
@@ -114,7 +114,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action StaticConstructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", (global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Constructor | global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Static))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::NPOI.SS.Formula.Functions.Sumx2py2), ".cctor", typeof(void));
@@ -131,7 +131,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Functions.Sumx2py2, global::NPOI.SS.Formula.Functions.Accumulator> CreateAccumulator
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateAccumulator", (global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Public))]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateAccumulator", 20)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::NPOI.SS.Formula.Functions.Sumx2py2), null, "CreateAccumulator", typeof(global::NPOI.SS.Formula.Functions.Accumulator));
@@ -209,7 +209,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             /// </summary>
             public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double, double> AccumulateDoubleDouble
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accumulate", (global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Public))]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accumulate", 20)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<global::NPOI.SS.Formula.Functions.Sumx2py2.Accumulator3, double, double, double>(), typeof(global::NPOI.SS.Formula.Functions.Sumx2py2.Accumulator3), this.Instance, "Accumulate", typeof(double), typeof(double), typeof(double));
@@ -221,7 +221,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.Formula.Functions.Sumx2py2.Accumulator3> Constructor
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Constructor))]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::NPOI.SS.Formula.Functions.Sumx2py2.Accumulator3), null, ".ctor", typeof(void));
@@ -238,7 +238,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 /// </summary>
                 public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Functions.Sumx2py2.Accumulator3, double, double, double> AccumulateDoubleDouble
                 {
-                    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accumulate", (global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Public))]
+                    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accumulate", 20)]
                     set
                     {
                         global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::NPOI.SS.Formula.Functions.Sumx2py2.Accumulator3), null, "Accumulate", typeof(double), typeof(double), typeof(double));

@@ -90,7 +90,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.Formula.Functions.Tanh> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", (global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Constructor))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::NPOI.SS.Formula.Functions.Tanh), null, ".ctor", typeof(void));
@@ -102,7 +102,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> EvaluateDouble
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Evaluate", (global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Public))]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Evaluate", 20)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value.Uncurrify<global::NPOI.SS.Formula.Functions.Tanh, double, double>(), typeof(global::NPOI.SS.Formula.Functions.Tanh), this.Instance, "Evaluate", typeof(double), typeof(double));
@@ -119,7 +119,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Functions.Tanh, double, double> EvaluateDouble
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Evaluate", (global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Instance | global::Microsoft.QualityTools.Testing.Fakes.Shims.MemberAttribute.Public))]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Evaluate", 20)]
                 set
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::NPOI.SS.Formula.Functions.Tanh), null, "Evaluate", typeof(double), typeof(double));

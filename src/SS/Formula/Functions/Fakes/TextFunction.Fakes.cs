@@ -76,7 +76,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             
             // The target is passed to ShimRuntime.Bind statically typed as Function, which is the
             // only binding overload this shim offers.
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.TextFunction, ShimTextFunction, global::NPOI.SS.Formula.Functions.Function>(this, target);
             // Returning this shim lets the call be chained with further setup.
             return this;
         }

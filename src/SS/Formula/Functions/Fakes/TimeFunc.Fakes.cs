@@ -80,7 +80,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 throw new ArgumentNullException("target");
             
             // This binding uses the target's Function view.
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.TimeFunc, ShimTimeFunc, global::NPOI.SS.Formula.Functions.Function>(this, target);
             // Returning this shim allows chaining.
             return this;
         }
@@ -98,7 +98,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 throw new ArgumentNullException("target");
             
             // This binding uses the target's Function3Arg view.
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.TimeFunc, ShimTimeFunc, global::NPOI.SS.Formula.Functions.Function3Arg>(this, target);
             // As with the Function overload, this shim is returned for chaining.
             return this;
         }

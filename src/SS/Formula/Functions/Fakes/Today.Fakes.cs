@@ -79,7 +79,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             if (target == null)
                 throw new ArgumentNullException("target");
             
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Today, ShimToday, global::NPOI.SS.Formula.Functions.Function>(this, target);
             // Returning this shim allows chaining.
             return this;
         }
@@ -95,7 +95,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             if (target == null)
                 throw new ArgumentNullException("target");
             
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Today, ShimToday, global::NPOI.SS.Formula.Functions.Function0Arg>(this, target);
             return this;
         }
         

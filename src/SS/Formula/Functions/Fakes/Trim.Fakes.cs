@@ -78,7 +78,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             if (target == null)
                 throw new ArgumentNullException("target");
             
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Trim, ShimTrim, global::NPOI.SS.Formula.Functions.Function>(this, target);
             // Returning this shim allows chaining.
             return this;
         }

@@ -78,7 +78,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             if (target == null)
                 throw new ArgumentNullException("target");
             
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Trunc, ShimTrunc, global::NPOI.SS.Formula.Functions.Function>(this, target);
             // Returning this shim allows chaining.
             return this;
         }
@@ -95,7 +95,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             if (target == null)
                 throw new ArgumentNullException("target");
             
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Trunc, ShimTrunc, global::NPOI.SS.Formula.Functions.Function1Arg>(this, target);
             // This shim is returned for chaining, as in every Bind overload.
             return this;
         }
@@ -112,7 +112,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
             if (target == null)
                 throw new ArgumentNullException("target");
             
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<global::NPOI.SS.Formula.Functions.Trunc, ShimTrunc, global::NPOI.SS.Formula.Functions.Function2Arg>(this, target);
             return this;
         }
         

@@ -419,6 +419,18 @@ namespace NPOI.SS.Formula.PTG.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> WriteILittleEndianOutput;
         
+        public override void Write(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Write), out1);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> evaluator = WriteILittleEndianOutput;
+            if (evaluator != null)
+                evaluator(out1);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::NPOI.SS.Formula.PTG.Fakes.StubAbstractFunctionPtg>(this, "Write");
+        }
+        
         /// <summary>
         /// Initializes a new instance of the NPOI.SS.Formula.PTG.Fakes.StubAbstractFunctionPtg class
         /// </summary>

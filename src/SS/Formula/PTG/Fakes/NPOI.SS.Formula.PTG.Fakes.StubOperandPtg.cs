@@ -196,5 +196,43 @@ namespace NPOI.SS.Formula.PTG.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubOperandPtg, string>(this, "ToString");
 			}
         }
+        
+        /// <summary>Sets the stub of Ptg.ToFormulaString()</summary>
+        public override string ToFormulaString()
+        {
+            if (((IStubObservable)(this)).InstanceObserver != null)
+			{
+                FakesDelegates.Func<string> value = new FakesDelegates.Func<string>(this.ToFormulaString);
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(Ptg), value);
+			}
+            FakesDelegates.Func<string> callBase = this.ToFormulaString01;
+            if ((callBase != null))
+			{
+                return callBase();
+			}
+            else
+			{
+                return ((IStub)(this)).InstanceBehavior.Result<StubOperandPtg, string>(this, "ToFormulaString");
+			}
+        }
+        
+        /// <summary>Sets the stub of Ptg.Write(ILittleEndianOutput out1)</summary>
+        public override void Write(ILittleEndianOutput out1)
+        {
+            if (((IStubObservable)(this)).InstanceObserver != null)
+			{
+                FakesDelegates.Action<ILittleEndianOutput> value = new FakesDelegates.Action<ILittleEndianOutput>(this.Write);
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(Ptg), value, out1);
+			}
+            FakesDelegates.Action<ILittleEndianOutput> callBase = this.WriteILittleEndianOutput;
+            if ((callBase != null))
+			{
+                callBase(out1);
+			}
+            else
+			{
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubOperandPtg>(this, "Write");
+			}
+        }
     }
 }

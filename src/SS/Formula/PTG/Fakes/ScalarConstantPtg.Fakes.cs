@@ -215,5 +215,45 @@ namespace NPOI.SS.Formula.PTG.Fakes
                 return ((IStub)this).InstanceBehavior.Result<StubScalarConstantPtg, string>(this, "ToString");
             }
         }
+        
+        /// <summary>Sets the stub of Ptg.ToFormulaString()</summary>
+        public override string ToFormulaString()
+        {
+            IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+            if (stubObserver != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stringFunc = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToFormulaString);
+                stubObserver.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), stringFunc);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d = this.ToFormulaString01;
+            if ((object)d != null)
+            {
+                return d();
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubScalarConstantPtg, string>(this, "ToFormulaString");
+            }
+        }
+        
+        /// <summary>Sets the stub of Ptg.Write(ILittleEndianOutput out1)</summary>
+        public override void Write(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+            if (stubObserver != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> writeAction = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Write);
+                stubObserver.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), writeAction, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> d = this.WriteILittleEndianOutput;
+            if ((object)d != null)
+            {
+                d(out1);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubScalarConstantPtg>(this, "Write");
+            }
+        }
     }
 }

@@ -97,7 +97,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
                 // Uncurrify turns the argument-less delegate into the form that also takes the
                 // receiver, which SetShimPublicInstance expects. Passing Instance limits the
                 // detour to the wrapped token.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "get_DefaultOperandClass", typeof(byte), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AbstractFunctionPtg, byte>(), typeof(AbstractFunctionPtg), Instance, "get_DefaultOperandClass", typeof(byte), new System.Type[] {});
             }
         }
         /// <summary>
@@ -106,7 +106,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public FakesDelegates.Func<short> FunctionIndexGet {
             [ShimMethod("get_FunctionIndex", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "get_FunctionIndex", typeof(short), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AbstractFunctionPtg, short>(), typeof(AbstractFunctionPtg), Instance, "get_FunctionIndex", typeof(short), new System.Type[] {});
             }
         }
         /// <summary>
@@ -115,7 +115,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public FakesDelegates.Func<int, byte> GetParameterClassInt32 {
             [ShimMethod("GetParameterClass", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "GetParameterClass", typeof(byte), new System.Type[] {typeof(int)});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AbstractFunctionPtg, int, byte>(), typeof(AbstractFunctionPtg), Instance, "GetParameterClass", typeof(byte), new System.Type[] {typeof(int)});
             }
         }
         /// <summary>
@@ -124,7 +124,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public FakesDelegates.Func<bool> IsBaseTokenGet {
             [ShimMethod("get_IsBaseToken", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "get_IsBaseToken", typeof(bool), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AbstractFunctionPtg, bool>(), typeof(AbstractFunctionPtg), Instance, "get_IsBaseToken", typeof(bool), new System.Type[] {});
             }
         }
         /// <summary>
@@ -144,7 +144,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public FakesDelegates.Func<bool> IsExternalFunctionGet {
             [ShimMethod("get_IsExternalFunction", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "get_IsExternalFunction", typeof(bool), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AbstractFunctionPtg, bool>(), typeof(AbstractFunctionPtg), Instance, "get_IsExternalFunction", typeof(bool), new System.Type[] {});
             }
         }
         /// <summary>
@@ -165,7 +165,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
                 // This method is non-public, so it goes through SetShimNonPublicInstance with
                 // attribute value 36. Because Instance is passed, the delegate replaces it only on
                 // the wrapped token.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "LookupName", typeof(string), new System.Type[] {typeof(short)});
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<AbstractFunctionPtg, short, string>(), typeof(AbstractFunctionPtg), Instance, "LookupName", typeof(string), new System.Type[] {typeof(short)});
             }
         }
         /// <summary>
@@ -174,7 +174,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public FakesDelegates.Func<string> NameGet {
             [ShimMethod("get_Name", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "get_Name", typeof(string), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AbstractFunctionPtg, string>(), typeof(AbstractFunctionPtg), Instance, "get_Name", typeof(string), new System.Type[] {});
             }
         }
         /// <summary>
@@ -183,7 +183,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public FakesDelegates.Func<int> NumberOfOperandsGet {
             [ShimMethod("get_NumberOfOperands", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "get_NumberOfOperands", typeof(int), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AbstractFunctionPtg, int>(), typeof(AbstractFunctionPtg), Instance, "get_NumberOfOperands", typeof(int), new System.Type[] {});
             }
         }
         /// <summary>
@@ -195,7 +195,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
                 // This setter and the next both target ToFormulaString. Only the Type arrays,
                 // empty versus one string[], tell the overloads apart, so each must stay matched
                 // to its own delegate's parameters.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "ToFormulaString", typeof(string), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AbstractFunctionPtg, string>(), typeof(AbstractFunctionPtg), Instance, "ToFormulaString", typeof(string), new System.Type[] {});
             }
         }
         /// <summary>
@@ -204,7 +204,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public FakesDelegates.Func<string[], string> ToFormulaStringStringArray {
             [ShimMethod("ToFormulaString", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "ToFormulaString", typeof(string), new System.Type[] {typeof(string[])});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AbstractFunctionPtg, string[], string>(), typeof(AbstractFunctionPtg), Instance, "ToFormulaString", typeof(string), new System.Type[] {typeof(string[])});
             }
         }
         /// <summary>
@@ -214,7 +214,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
             [ShimMethod("ToString", 20)]
             set {
                 // This affects only ToString calls made on Instance.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AbstractFunctionPtg), Instance, "ToString", typeof(string), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AbstractFunctionPtg, string>(), typeof(AbstractFunctionPtg), Instance, "ToString", typeof(string), new System.Type[] {});
             }
         }
 

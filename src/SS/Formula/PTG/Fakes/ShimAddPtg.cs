@@ -76,7 +76,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public FakesDelegates.Func<int> NumberOfOperandsGet {
             [ShimMethod("get_NumberOfOperands", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AddPtg), Instance, "get_NumberOfOperands", typeof(int), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AddPtg, int>(), typeof(AddPtg), Instance, "get_NumberOfOperands", typeof(int), new System.Type[] {});
             }
         }
         /// <summary>
@@ -87,7 +87,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
             set {
                 // get_Sid is non-public, so it uses the NonPublicInstance variant and attribute
                 // value 36. The public getters beside it use 20.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(AddPtg), Instance, "get_Sid", typeof(byte), new System.Type[] {});
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<AddPtg, byte>(), typeof(AddPtg), Instance, "get_Sid", typeof(byte), new System.Type[] {});
             }
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
                 // The Type array holds a single string[], which selects the
                 // ToFormulaString(String[]) overload. It must stay in line with the delegate's
                 // parameter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(AddPtg), Instance, "ToFormulaString", typeof(string), new System.Type[] {typeof(string[])});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<AddPtg, string[], string>(), typeof(AddPtg), Instance, "ToFormulaString", typeof(string), new System.Type[] {typeof(string[])});
             }
         }
 

@@ -117,7 +117,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
             set {
                 // The argument-less delegate is turned into the receiver-taking form by Uncurrify,
                 // and Instance restricts it to the wrapped token.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Area2DPtgBase), Instance, "get_Size", typeof(int), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Area2DPtgBase, int>(), typeof(Area2DPtgBase), Instance, "get_Size", typeof(int), new System.Type[] {});
             }
         }
         /// <summary>
@@ -126,7 +126,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public FakesDelegates.Func<string> ToFormulaString {
             [ShimMethod("ToFormulaString", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Area2DPtgBase), Instance, "ToFormulaString", typeof(string), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Area2DPtgBase, string>(), typeof(Area2DPtgBase), Instance, "ToFormulaString", typeof(string), new System.Type[] {});
             }
         }
         /// <summary>
@@ -135,7 +135,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public FakesDelegates.Func<string> ToString {
             [ShimMethod("ToString", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Area2DPtgBase), Instance, "ToString", typeof(string), new System.Type[] {});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Area2DPtgBase, string>(), typeof(Area2DPtgBase), Instance, "ToString", typeof(string), new System.Type[] {});
             }
         }
         /// <summary>
@@ -146,7 +146,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
             set {
                 // For an Action delegate the return type is given as void. The Type array lists
                 // only the ILittleEndianOutput parameter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Area2DPtgBase), Instance, "Write", typeof(void), new System.Type[] {typeof(NPOI.Util.ILittleEndianOutput)});
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<Area2DPtgBase, NPOI.Util.ILittleEndianOutput>(), typeof(Area2DPtgBase), Instance, "Write", typeof(void), new System.Type[] {typeof(NPOI.Util.ILittleEndianOutput)});
             }
         }
 

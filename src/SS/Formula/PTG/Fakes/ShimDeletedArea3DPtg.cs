@@ -72,7 +72,7 @@ namespace NPOI.SS.Formula.PTG.Fakes {
             }
             // Redirects the WorkbookDependentFormula members of the shimmed object to target.
             // Members outside that interface are unaffected.
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<DeletedArea3DPtg, ShimDeletedArea3DPtg, NPOI.SS.Formula.WorkbookDependentFormula>(this, target);
             // Returns the shim itself, so the two Bind overloads can be chained on one object.
             return this;
         }
@@ -90,7 +90,7 @@ namespace NPOI.SS.Formula.PTG.Fakes {
             }
             // Only the ICloneable members are redirected here. Other members keep their own shims
             // or the type-wide behavior.
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<DeletedArea3DPtg, ShimDeletedArea3DPtg, System.ICloneable>(this, target);
             return this;
         }
         

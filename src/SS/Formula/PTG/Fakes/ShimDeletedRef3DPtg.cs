@@ -69,7 +69,7 @@ namespace NPOI.SS.Formula.PTG.Fakes {
                 throw new System.ArgumentNullException("target");
             }
             // Redirects only the WorkbookDependentFormula members of the shimmed object to target.
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<DeletedRef3DPtg, ShimDeletedRef3DPtg, NPOI.SS.Formula.WorkbookDependentFormula>(this, target);
             // Returns the shim so this call can be chained with the ICloneable overload.
             return this;
         }
@@ -87,7 +87,7 @@ namespace NPOI.SS.Formula.PTG.Fakes {
             }
             // Redirects only the ICloneable members. Everything else keeps its own shim or the
             // type behavior.
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<DeletedRef3DPtg, ShimDeletedRef3DPtg, System.ICloneable>(this, target);
             return this;
         }
         

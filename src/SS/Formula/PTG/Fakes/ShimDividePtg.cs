@@ -67,7 +67,7 @@ namespace NPOI.SS.Formula.PTG.Fakes {
                 throw new System.ArgumentNullException("target");
             }
             // Only the ICloneable members of the shimmed object go to target.
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<DividePtg, ShimDividePtg, System.ICloneable>(this, target);
             // Returns the shim for chaining.
             return this;
         }

@@ -818,6 +818,25 @@ namespace NPOI.SS.Formula.PTG.Fakes
             return ((IStub)(this)).InstanceBehavior.Result<StubAreaPtgBase, string>(this, "ToString");
         }
         
+        /// <summary>Sets the stub of Ptg.Write(ILittleEndianOutput out1)</summary>
+        public override void Write(ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<ILittleEndianOutput> action;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<ILittleEndianOutput> enterDelegate = new FakesDelegates.Action<ILittleEndianOutput>(this.Write);
+                observer.Enter(typeof(Ptg), enterDelegate, out1);
+            }
+            action = this.WriteILittleEndianOutput;
+            if ((action != null))
+            {
+                action(out1);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubAreaPtgBase>(this, "Write");
+        }
+        
         /// <summary>Sets the stub of AreaPtgBase.Clone()</summary>
         public FakesDelegates.Func<object> Clone01;
         

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
-using System.Windows.Forms;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 
 namespace NPOI.SS.Formula.PTG.Fakes

@@ -208,6 +208,22 @@ namespace NPOI.SS.Formula.PTG.Fakes
 			return ((IStub)this).InstanceBehavior.Result<StubValueOperatorPtg, string>(this, "ToString");
 		}
 
+		public override string ToFormulaString(string[] operands)
+		{
+			IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+			if (!object.ReferenceEquals(instanceObserver, null))
+			{
+				FakesDelegates.Func<string[], string> func = new FakesDelegates.Func<string[], string>(this.ToFormulaString);
+				instanceObserver.Enter(typeof(OperationPtg), func, operands);
+			}
+			FakesDelegates.Func<string[], string> toFormulaString = this.ToFormulaStringStringArray;
+			if (toFormulaString != null)
+			{
+				return toFormulaString(operands);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubValueOperatorPtg, string>(this, "ToFormulaString");
+		}
+
 		public FakesDelegates.Func<object> Clone01;
 
 		public FakesDelegates.Func<byte> DefaultOperandClassGet;

@@ -63,14 +63,14 @@ namespace NPOI.SS.Formula.PTG.Fakes
         /// 将实例填充绑定到点填充以模拟动态时态行为。
         /// </summary>
         /// <exception cref="System.ArgumentNullException">目标为 null。</exception>
-        public global::NPOI.SS.Formula.PTG.Fakes.ShimOffsetArea Bind(global::NPOI.SS.Formula.AreaI target)
+        public global::NPOI.SS.Formula.PTG.Fakes.ShimOffsetArea Bind(global::NPOI.SS.Formula.PTG.AreaI target)
         {
             // Rejects a null target before anything is bound. The exception names the parameter
             // "target".
             if ((object)target == null) { throw new global::System.ArgumentNullException("target"); }
             // Unlike the token shims, which bind through ICloneable, this binds through AreaI, so
             // target must implement AreaI.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<OffsetArea, NPOI.SS.Formula.PTG.Fakes.ShimOffsetArea, NPOI.SS.Formula.AreaI>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<OffsetArea, NPOI.SS.Formula.PTG.Fakes.ShimOffsetArea, NPOI.SS.Formula.PTG.AreaI>(this, target);
             // Returns this so Bind can be chained with the getter setters below.
             return this;
         }
