@@ -5,7 +5,6 @@ namespace NPOI.HSSF.Model.Fakes {
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
-    using System.Windows.Forms;
     
     
     /// <summary>

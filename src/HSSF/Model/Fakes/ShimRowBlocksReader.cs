@@ -69,7 +69,7 @@ namespace NPOI.HSSF.Model.Fakes {
                 // The null instance means this replaces the constructor for every construction.
                 // The delegate receives the new object first and the stream second. The type array
                 // must match the real constructor's parameters, or the constructor is not found.
-                ShimRuntime.SetShimPublicInstance(value, typeof(RowBlocksReader), null,".ctor",typeof(void),new Type[] { typeof(NPOI.HSSF.Record.RecordStream)});
+                ShimRuntime.SetShimPublicInstance(value, typeof(RowBlocksReader), null,".ctor",typeof(void),new Type[] { typeof(NPOI.HSSF.Model.RecordStream)});
             }
         }
 
@@ -97,7 +97,7 @@ namespace NPOI.HSSF.Model.Fakes {
             {
                 // This is bound to this shim's instance only. The empty type array marks a getter
                 // that takes no parameters.
-                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<RowBlocksReader, RecordStream>(value), typeof(RowBlocksReader), base.Instance,"get_PlainRecordStream",typeof(NPOI.HSSF.Record.RecordStream),new Type[] {});
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<RowBlocksReader, RecordStream>(value), typeof(RowBlocksReader), base.Instance,"get_PlainRecordStream",typeof(NPOI.HSSF.Model.RecordStream),new Type[] {});
             }
         }
 
@@ -142,7 +142,7 @@ namespace NPOI.HSSF.Model.Fakes {
                 [ShimMethodAttribute("get_PlainRecordStream", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(RowBlocksReader), null,"get_PlainRecordStream",typeof(NPOI.HSSF.Record.RecordStream),new Type[] {});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(RowBlocksReader), null,"get_PlainRecordStream",typeof(NPOI.HSSF.Model.RecordStream),new Type[] {});
                 }
             }
 

@@ -25,7 +25,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             // The string is the CLR accessor name get_AnchorType, not the C# property name. The
             // runtime finds the target by this name, the declaring type, the return type and the
             // empty parameter list passed below.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AnchorType", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AnchorType", 20)]
             set
             {
                 // Uncurrify turns the receiver-free Func<AnchorType> into a delegate that also
@@ -42,7 +42,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         {
             // set_AnchorType takes one AnchorType and returns void. The single-entry type array
             // below is what tells the runtime which accessor to replace.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AnchorType", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AnchorType", 20)]
             set
             {
                 // The delegate receives only the new AnchorType, because Uncurrify supplies the
@@ -105,7 +105,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.CheckRange(System.Int32,System.Int32,System.Int32,System.String)"/> shim method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, string> CheckRangeInt32Int32Int32String
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CheckRange", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.NonPublic)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CheckRange", 36)]
             set
             {
                 // CheckRange is non-public, so this goes through SetShimNonPublicInstance. That
@@ -123,7 +123,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Col1"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Col1Get
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Col1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Col1", 20)]
             set
             {
                 // Reads of Col1 on this one instance return whatever the delegate returns. The
@@ -136,7 +136,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Col1"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Col1SetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Col1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Col1", 20)]
             set
             {
                 // This replaces the write for this instance only. If only this setter is shimmed,
@@ -150,7 +150,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Col2"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Col2Get
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Col2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Col2", 20)]
             set
             {
                 // This follows the same split as Col1: the getter and setter are replaced
@@ -163,7 +163,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Col2"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Col2SetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Col2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Col2", 20)]
             set
             {
                 // Whatever checks the real Col2 setter performs do not run while this delegate is
@@ -176,7 +176,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.#ctor"/> shim constructor.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor> Constructor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // Constructor shims are static and register with a null instance, so they catch
@@ -193,7 +193,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.#ctor(NPOI.DDF.EscherClientAnchorRecord)"/> shim constructor.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, global::NPOI.DDF.EscherClientAnchorRecord> ConstructorEscherClientAnchorRecord
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // This has the same all-instance scope as the parameterless constructor shim. The
@@ -207,7 +207,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.#ctor(System.Int32,System.Int32,System.Int32,System.Int32,System.Int32,System.Int32,System.Int32,System.Int32)"/> shim constructor.</summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int, int, int, int, int, int, int, int> ConstructorInt32Int32Int32Int32Int32Int32Int32Int32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // The eight int entries must stay in this count and order to select the
@@ -229,7 +229,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.CreateEscherAnchor"/> shim method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action CreateEscherAnchor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEscherAnchor", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.NonPublic)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEscherAnchor", 36)]
             set
             {
                 // CreateEscherAnchor is non-public and takes no arguments.
@@ -242,7 +242,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dx1"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Dx1Get
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dx1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dx1", 20)]
             set
             {
                 // Reads of Dx1 on this instance come from the delegate. The real value stays as it
@@ -254,7 +254,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dx1"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Dx1SetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dx1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dx1", 20)]
             set
             {
                 // The int reaches the delegate as passed. No check in the real setter applies
@@ -267,7 +267,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dx2"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Dx2Get
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dx2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dx2", 20)]
             set
             {
                 // This is scoped to this instance only. Other anchors keep their real Dx2 getter
@@ -279,7 +279,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dx2"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Dx2SetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dx2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dx2", 20)]
             set
             {
                 // Replacing the Dx2 setter leaves the Dx2 getter real, so a write followed by a
@@ -292,7 +292,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dy1"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Dy1Get
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dy1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dy1", 20)]
             set
             {
                 // This is the same per-instance scope as the Dx getters; the delegate decides the
@@ -304,7 +304,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dy1"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Dy1SetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dy1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dy1", 20)]
             set
             {
                 // The value passes straight to the delegate, with no range handling from the real
@@ -317,7 +317,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dy2"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Dy2Get
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dy2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dy2", 20)]
             set
             {
                 // Dy2 reads on this instance come from the delegate alone.
@@ -328,7 +328,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dy2"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Dy2SetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dy2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dy2", 20)]
             set
             {
                 // Shimming only this setter leaves the real getter returning the unchanged stored
@@ -341,7 +341,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.Equals(System.Object)"/> shim method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> EqualsObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Equals", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Equals", 20)]
             set
             {
                 // Equals and GetHashCode should be replaced together. Anchors that compare equal
@@ -355,7 +355,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.GetAnchorHeightInPoints(NPOI.SS.UserModel.ISheet)"/> shim method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.UserModel.ISheet, float> GetAnchorHeightInPointsISheet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAnchorHeightInPoints", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAnchorHeightInPoints", 20)]
             set
             {
                 // GetAnchorHeightInPoints is public and takes one ISheet. The delegate receives
@@ -369,7 +369,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.GetEscherAnchor"/> shim method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.DDF.EscherRecord> GetEscherAnchor
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEscherAnchor", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.NonPublic)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEscherAnchor", 36)]
             set
             {
                 // GetEscherAnchor is non-public and returns EscherRecord. Whatever the delegate
@@ -381,7 +381,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.GetHashCode"/> shim method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> GetHashCode
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetHashCode", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetHashCode", 20)]
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int>(value), typeof(global::NPOI.HSSF.UserModel.HSSFClientAnchor), base.Instance, "GetHashCode", typeof(int), new global::System.Type[0]);
@@ -391,7 +391,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.GetRowHeightInPoints(NPOI.SS.UserModel.ISheet,System.Int32)"/> shim method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.UserModel.ISheet, int, float> GetRowHeightInPointsISheetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRowHeightInPoints", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.NonPublic)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRowHeightInPoints", 36)]
             set
             {
                 // GetRowHeightInPoints is non-public, and its type array must stay (ISheet, int)
@@ -405,7 +405,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.IsHorizontallyFlipped"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsHorizontallyFlippedGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsHorizontallyFlipped", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsHorizontallyFlipped", 20)]
             set
             {
                 // There is no setter shim for IsHorizontallyFlipped, so a test can force the flag
@@ -417,7 +417,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.IsVerticallyFlipped"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsVerticallyFlippedGet
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsVerticallyFlipped", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsVerticallyFlipped", 20)]
             set
             {
                 // Like the horizontal flag, this has getter-only scope, and it affects this one
@@ -429,7 +429,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Row1"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Row1Get
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Row1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Row1", 20)]
             set
             {
                 // Row1 reads come from the delegate for this instance; pair it with Row1SetInt32
@@ -441,7 +441,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Row1"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Row1SetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Row1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Row1", 20)]
             set
             {
                 // The real Row1 setter body does not run while this is set, so any checks it makes
@@ -454,7 +454,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Row2"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> Row2Get
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Row2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Row2", 20)]
             set
             {
                 // The delegate supplies every Row2 read on this instance.
@@ -465,7 +465,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Row2"/> shim property.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> Row2SetInt32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Row2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Row2", 20)]
             set
             {
                 // Writes to Row2 reach only the delegate; the real getter keeps its old value
@@ -478,7 +478,7 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.SetAnchor(System.Int16,System.Int32,System.Int32,System.Int32,System.Int16,System.Int32,System.Int32,System.Int32)"/> shim method.</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short, int, int, int, short, int, int, int> SetAnchorInt16Int32Int32Int32Int16Int32Int32Int32
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetAnchor", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetAnchor", 20)]
             set
             {
                 // The type list has short in the first and fifth positions and int elsewhere.
@@ -505,7 +505,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             {
                 // The CLR getter name is used here too. A wrong string or type list means the
                 // runtime cannot find the member to replace.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AnchorType", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AnchorType", 20)]
                 set
                 {
                     // No Uncurrify is needed here because the delegate already takes the
@@ -519,7 +519,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.AnchorType"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, global::NPOI.SS.UserModel.AnchorType> AnchorTypeSetAnchorType
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AnchorType", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AnchorType", 20)]
                 set
                 {
                     // For every instance, the delegate gets the anchor and then the new
@@ -532,7 +532,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.CheckRange(System.Int32,System.Int32,System.Int32,System.String)"/> shim method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int, int, int, string> CheckRangeInt32Int32Int32String
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CheckRange", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.NonPublic)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CheckRange", 36)]
                 set
                 {
                     // This is the all-instance form of the CheckRange detour, with the same
@@ -549,7 +549,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Col1"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Col1Get
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Col1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Col1", 20)]
                 set
                 {
                     // Col1 reads on every anchor come from this delegate while it is set.
@@ -560,7 +560,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Col1"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Col1SetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Col1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Col1", 20)]
                 set
                 {
                     // Col1 writes on every anchor reach this delegate instead of the real setter.
@@ -572,7 +572,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Col2"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Col2Get
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Col2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Col2", 20)]
                 set
                 {
                     // This has all-instance scope; the delegate's first argument tells it which
@@ -584,7 +584,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Col2"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Col2SetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Col2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Col2", 20)]
                 set
                 {
                     // The delegate gets the anchor and then the value, so it can keep per-anchor
@@ -597,7 +597,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.CreateEscherAnchor"/> shim method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor> CreateEscherAnchor
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEscherAnchor", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.NonPublic)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateEscherAnchor", 36)]
                 set
                 {
                     // This is the non-public, all-instance form; the delegate receives only the
@@ -609,7 +609,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dx1"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Dx1Get
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dx1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dx1", 20)]
                 set
                 {
                     // Dx1 reads for every anchor come from this delegate.
@@ -620,7 +620,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dx1"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Dx1SetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dx1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dx1", 20)]
                 set
                 {
                     // Dx1 writes for every anchor go to the delegate with the anchor first and the
@@ -633,7 +633,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dx2"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Dx2Get
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dx2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dx2", 20)]
                 set
                 {
                     // Dx2 reads for every anchor come from this delegate.
@@ -644,7 +644,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dx2"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Dx2SetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dx2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dx2", 20)]
                 set
                 {
                     // Dx2 writes for every anchor bypass the real setter.
@@ -656,7 +656,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dy1"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Dy1Get
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dy1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dy1", 20)]
                 set
                 {
                     // Dy1 reads for every anchor come from this delegate.
@@ -667,7 +667,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dy1"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Dy1SetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dy1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dy1", 20)]
                 set
                 {
                     // Dy1 writes for every anchor go to the delegate unchanged.
@@ -679,7 +679,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dy2"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Dy2Get
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dy2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Dy2", 20)]
                 set
                 {
                     // Dy2 reads for every anchor come from this delegate.
@@ -690,7 +690,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Dy2"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Dy2SetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dy2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Dy2", 20)]
                 set
                 {
                     // Dy2 writes for every anchor bypass the real setter.
@@ -702,7 +702,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.Equals(System.Object)"/> shim method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, object, bool> EqualsObject
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Equals", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Equals", 20)]
                 set
                 {
                     // The delegate gets the receiving anchor and the compared object, which may be
@@ -715,7 +715,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.GetAnchorHeightInPoints(NPOI.SS.UserModel.ISheet)"/> shim method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, global::NPOI.SS.UserModel.ISheet, float> GetAnchorHeightInPointsISheet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAnchorHeightInPoints", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAnchorHeightInPoints", 20)]
                 set
                 {
                     // The delegate gets the anchor and the sheet, null included.
@@ -727,7 +727,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.GetEscherAnchor"/> shim method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, global::NPOI.DDF.EscherRecord> GetEscherAnchor
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEscherAnchor", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.NonPublic)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEscherAnchor", 36)]
                 set
                 {
                     // This is the non-public getter of the Escher record for every anchor; the
@@ -739,7 +739,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.GetHashCode"/> shim method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> GetHashCode01
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetHashCode", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetHashCode", 20)]
                 set
                 {
                     // At this level the name is GetHashCode01, while the per-instance setter is
@@ -753,7 +753,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.GetRowHeightInPoints(NPOI.SS.UserModel.ISheet,System.Int32)"/> shim method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, global::NPOI.SS.UserModel.ISheet, int, float> GetRowHeightInPointsISheetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRowHeightInPoints", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.NonPublic)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetRowHeightInPoints", 36)]
                 set
                 {
                     // This is the non-public (ISheet, int) overload, with the anchor prepended to
@@ -767,7 +767,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.IsHorizontallyFlipped"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, bool> IsHorizontallyFlippedGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsHorizontallyFlipped", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsHorizontallyFlipped", 20)]
                 set
                 {
                     // This forces the horizontal flag that callers read on every anchor.
@@ -778,7 +778,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.IsVerticallyFlipped"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, bool> IsVerticallyFlippedGet
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsVerticallyFlipped", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsVerticallyFlipped", 20)]
                 set
                 {
                     // This forces the vertical flag that callers read on every anchor.
@@ -789,7 +789,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Row1"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Row1Get
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Row1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Row1", 20)]
                 set
                 {
                     // Row1 reads for every anchor come from this delegate.
@@ -800,7 +800,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Row1"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Row1SetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Row1", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Row1", 20)]
                 set
                 {
                     // Row1 writes for every anchor go to the delegate.
@@ -812,7 +812,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Row2"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Row2Get
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Row2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Row2", 20)]
                 set
                 {
                     // Row2 reads for every anchor come from this delegate.
@@ -823,7 +823,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="P:NPOI.HSSF.UserModel.HSSFClientAnchor.Row2"/> shim property.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, int> Row2SetInt32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Row2", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Row2", 20)]
                 set
                 {
                     // Row2 writes for every anchor go to the delegate.
@@ -835,7 +835,7 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>Sets the shim logic for the <see cref="M:NPOI.HSSF.UserModel.HSSFClientAnchor.SetAnchor(System.Int16,System.Int32,System.Int32,System.Int32,System.Int16,System.Int32,System.Int32,System.Int32)"/> shim method.</summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFClientAnchor, short, int, int, int, short, int, int, int> SetAnchorInt16Int32Int32Int32Int16Int32Int32Int32
             {
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetAnchor", MemberConstraint=global::Microsoft.QualityTools.Testing.Fakes.Shims.InstanceConstraintKind.Public)]
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetAnchor", 20)]
                 set
                 {
                     // The delegate gets the anchor followed by the eight values in the same short,

@@ -1,5 +1,6 @@
 namespace NPOI.HSSF.UserModel.Fakes
 {
+    using global::Microsoft.QualityTools.Testing.Fakes;
     /// <summary>Shim class for NPOI.HSSF.UserModel.HSSFConditionalFormatting.</summary>
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof(global::NPOI.HSSF.UserModel.HSSFConditionalFormatting))]
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -1,5 +1,6 @@
 namespace NPOI.HSSF.UserModel.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Shims;
+    using Microsoft.QualityTools.Testing.Fakes;
     
     
     /// <summary>NPOI.HSSF.UserModel.HSSFEvaluationCell 的填充类型</summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
 
 namespace NPOI.HSSF.UserModel.Fakes
 {

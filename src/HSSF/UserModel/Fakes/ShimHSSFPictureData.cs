@@ -91,7 +91,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
                 // Passing base.Instance limits this detour to the one wrapped object. Uncurrify
                 // adapts the delegate, which takes no receiver, to the form the runtime calls, so
                 // the delegate never sees that object.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPictureData), ((object)(base.Instance)), @"get_Data", typeof(System.Byte[]));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPictureData, Byte[]>(), typeof(HSSFPictureData), ((object)(base.Instance)), @"get_Data", typeof(System.Byte[]));
             }
         }
         
@@ -99,7 +99,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
         public FakesDelegates.Func<int> FormatGet {
             [ShimMethod("get_Format", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPictureData), ((object)(base.Instance)), @"get_Format", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPictureData, int>(), typeof(HSSFPictureData), ((object)(base.Instance)), @"get_Format", typeof(int));
             }
         }
         
@@ -107,7 +107,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
         public FakesDelegates.Func<String> MimeTypeGet {
             [ShimMethod("get_MimeType", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPictureData), ((object)(base.Instance)), @"get_MimeType", typeof(System.String));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPictureData, String>(), typeof(HSSFPictureData), ((object)(base.Instance)), @"get_MimeType", typeof(System.String));
             }
         }
         
@@ -115,7 +115,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
         public FakesDelegates.Func<NPOI.SS.UserModel.PictureType> PictureTypeGet {
             [ShimMethod("get_PictureType", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPictureData), ((object)(base.Instance)), @"get_PictureType", typeof(NPOI.SS.UserModel.PictureType));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPictureData, NPOI.SS.UserModel.PictureType>(), typeof(HSSFPictureData), ((object)(base.Instance)), @"get_PictureType", typeof(NPOI.SS.UserModel.PictureType));
             }
         }
         
@@ -123,7 +123,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
         public FakesDelegates.Func<String> SuggestFileExtension {
             [ShimMethod("SuggestFileExtension", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPictureData), ((object)(base.Instance)), @"SuggestFileExtension", typeof(System.String));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPictureData, String>(), typeof(HSSFPictureData), ((object)(base.Instance)), @"SuggestFileExtension", typeof(System.String));
             }
         }
         

@@ -39,7 +39,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
             set {
                 // AfterRemove is not public, so the non-public setter is required. The member is
                 // found by the name string, which must match the library's member exactly.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(HSSFPolygon), ((object)(base.Instance)), @"AfterRemove", typeof(void), typeof(NPOI.HSSF.UserModel.HSSFPatriarch));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<HSSFPolygon, HSSFPatriarch>(), typeof(HSSFPolygon), ((object)(base.Instance)), @"AfterRemove", typeof(void), typeof(NPOI.HSSF.UserModel.HSSFPatriarch));
             }
         }
         
@@ -99,7 +99,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
             set {
                 // Replaces the record factory for this one polygon. The delegate's result is
                 // returned to the caller in place of the record the real method would build.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(HSSFPolygon), ((object)(base.Instance)), @"CreateObjRecord", typeof(ObjRecord));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<HSSFPolygon, ObjRecord>(), typeof(HSSFPolygon), ((object)(base.Instance)), @"CreateObjRecord", typeof(ObjRecord));
             }
         }
         
@@ -107,7 +107,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
         public FakesDelegates.Func<EscherContainerRecord> CreateSpContainer {
             [ShimMethod("CreateSpContainer", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(HSSFPolygon), ((object)(base.Instance)), @"CreateSpContainer", typeof(EscherContainerRecord));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<HSSFPolygon, EscherContainerRecord>(), typeof(HSSFPolygon), ((object)(base.Instance)), @"CreateSpContainer", typeof(EscherContainerRecord));
             }
         }
         
@@ -115,7 +115,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
         public FakesDelegates.Func<TextObjectRecord> CreateTextObjRecord {
             [ShimMethod("CreateTextObjRecord", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(HSSFPolygon), ((object)(base.Instance)), @"CreateTextObjRecord", typeof(TextObjectRecord));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<HSSFPolygon, TextObjectRecord>(), typeof(HSSFPolygon), ((object)(base.Instance)), @"CreateTextObjRecord", typeof(TextObjectRecord));
             }
         }
         
@@ -125,7 +125,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
             set {
                 // get_DrawAreaHeight is the accessor the compiler emits for the DrawAreaHeight
                 // property. Detouring it changes every read of that property on this instance.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPolygon), ((object)(base.Instance)), @"get_DrawAreaHeight", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPolygon, int>(), typeof(HSSFPolygon), ((object)(base.Instance)), @"get_DrawAreaHeight", typeof(int));
             }
         }
         
@@ -133,7 +133,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
         public FakesDelegates.Func<int> DrawAreaWidthGet {
             [ShimMethod("get_DrawAreaWidth", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPolygon), ((object)(base.Instance)), @"get_DrawAreaWidth", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPolygon, int>(), typeof(HSSFPolygon), ((object)(base.Instance)), @"get_DrawAreaWidth", typeof(int));
             }
         }
         
@@ -144,7 +144,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
                 // The whole call is replaced for this instance, so nothing the real method does
                 // with the two arrays happens. The arrays arrive in the order the real method
                 // takes them.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPolygon), ((object)(base.Instance)), @"SetPoints", typeof(void), typeof(System.Int32[]), typeof(System.Int32[]));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPolygon, int[], int[]>(), typeof(HSSFPolygon), ((object)(base.Instance)), @"SetPoints", typeof(void), typeof(System.Int32[]), typeof(System.Int32[]));
             }
         }
         
@@ -152,7 +152,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
         public FakesDelegates.Action<int, int> SetPolygonDrawAreaInt32Int32 {
             [ShimMethod("SetPolygonDrawArea", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPolygon), ((object)(base.Instance)), @"SetPolygonDrawArea", typeof(void), typeof(int), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPolygon, int, int>(), typeof(HSSFPolygon), ((object)(base.Instance)), @"SetPolygonDrawArea", typeof(void), typeof(int), typeof(int));
             }
         }
         
@@ -170,7 +170,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
         public FakesDelegates.Func<Int32[]> XPointsGet {
             [ShimMethod("get_XPoints", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPolygon), ((object)(base.Instance)), @"get_XPoints", typeof(System.Int32[]));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPolygon, Int32[]>(), typeof(HSSFPolygon), ((object)(base.Instance)), @"get_XPoints", typeof(System.Int32[]));
             }
         }
         
@@ -178,7 +178,7 @@ namespace NPOI.HSSF.UserModel.Fakes {
         public FakesDelegates.Func<Int32[]> YPointsGet {
             [ShimMethod("get_YPoints", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(HSSFPolygon), ((object)(base.Instance)), @"get_YPoints", typeof(System.Int32[]));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<HSSFPolygon, Int32[]>(), typeof(HSSFPolygon), ((object)(base.Instance)), @"get_YPoints", typeof(System.Int32[]));
             }
         }
         

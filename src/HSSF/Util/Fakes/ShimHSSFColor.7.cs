@@ -97,7 +97,7 @@ namespace NPOI.HSSF.Util.Fakes
                     // Uncurrify turns the parameterless Func<string> into one that also takes the
                     // receiver. Passing base.Instance limits the detour to the object this shim
                     // wraps, so other PaleBlue objects keep their own behaviour.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.PaleBlue), base.Instance, "GetHexString", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.PaleBlue, string>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.PaleBlue), base.Instance, "GetHexString", typeof(string));
                 }
             }
             
@@ -110,7 +110,7 @@ namespace NPOI.HSSF.Util.Fakes
                     // This is the same per-instance binding as GetHexString, scoped to
                     // base.Instance. The byte[] return type again has to be built with
                     // MakeArrayType to match GetTriplet.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.PaleBlue), base.Instance, "GetTriplet", typeof(byte).MakeArrayType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.PaleBlue, byte[]>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.PaleBlue), base.Instance, "GetTriplet", typeof(byte).MakeArrayType());
                 }
             }
             
@@ -122,7 +122,7 @@ namespace NPOI.HSSF.Util.Fakes
                 {
                     // This only overrides Indexed for the wrapped instance. The all-instances
                     // IndexedGet in AllInstances covers the remaining objects.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.PaleBlue), base.Instance, "get_Indexed", typeof(short));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.PaleBlue, short>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.PaleBlue), base.Instance, "get_Indexed", typeof(short));
                 }
             }
         }
@@ -205,7 +205,7 @@ namespace NPOI.HSSF.Util.Fakes
                 {
                     // Uncurrify adapts Func<string> to take the receiver. base.Instance restricts
                     // the detour to the single Pink object this shim was created for.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Pink), base.Instance, "GetHexString", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Pink, string>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Pink), base.Instance, "GetHexString", typeof(string));
                 }
             }
             
@@ -215,7 +215,7 @@ namespace NPOI.HSSF.Util.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetTriplet", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Pink), base.Instance, "GetTriplet", typeof(byte).MakeArrayType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Pink, byte[]>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Pink), base.Instance, "GetTriplet", typeof(byte).MakeArrayType());
                 }
             }
             
@@ -225,7 +225,7 @@ namespace NPOI.HSSF.Util.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Indexed", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Pink), base.Instance, "get_Indexed", typeof(short));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Pink, short>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Pink), base.Instance, "get_Indexed", typeof(short));
                 }
             }
             
@@ -362,7 +362,7 @@ namespace NPOI.HSSF.Util.Fakes
                 {
                     // This setter is scoped to the wrapped Plum through base.Instance. Uncurrify
                     // supplies the receiver parameter that the parameterless delegate lacks.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Plum), base.Instance, "GetHexString", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Plum, string>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Plum), base.Instance, "GetHexString", typeof(string));
                 }
             }
             
@@ -372,7 +372,7 @@ namespace NPOI.HSSF.Util.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetTriplet", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Plum), base.Instance, "GetTriplet", typeof(byte).MakeArrayType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Plum, byte[]>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Plum), base.Instance, "GetTriplet", typeof(byte).MakeArrayType());
                 }
             }
             
@@ -382,7 +382,7 @@ namespace NPOI.HSSF.Util.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Indexed", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Plum), base.Instance, "get_Indexed", typeof(short));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Plum, short>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Plum), base.Instance, "get_Indexed", typeof(short));
                 }
             }
             
@@ -512,7 +512,7 @@ namespace NPOI.HSSF.Util.Fakes
                 {
                     // This is the per-instance GetHexString for the wrapped Red object. Other Red
                     // instances stay on the all-instances shim or the real method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Red), base.Instance, "GetHexString", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Red, string>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Red), base.Instance, "GetHexString", typeof(string));
                 }
             }
             
@@ -522,7 +522,7 @@ namespace NPOI.HSSF.Util.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetTriplet", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Red), base.Instance, "GetTriplet", typeof(byte).MakeArrayType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Red, byte[]>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Red), base.Instance, "GetTriplet", typeof(byte).MakeArrayType());
                 }
             }
             
@@ -532,7 +532,7 @@ namespace NPOI.HSSF.Util.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Indexed", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Red), base.Instance, "get_Indexed", typeof(short));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Red, short>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Red), base.Instance, "get_Indexed", typeof(short));
                 }
             }
             
@@ -656,7 +656,7 @@ namespace NPOI.HSSF.Util.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetHexString", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Rose), base.Instance, "GetHexString", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Rose, string>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Rose), base.Instance, "GetHexString", typeof(string));
                 }
             }
             
@@ -668,7 +668,7 @@ namespace NPOI.HSSF.Util.Fakes
                 {
                     // This is the per-instance GetTriplet for the wrapped Rose, keyed by
                     // base.Instance and matched on the byte[] return type.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Rose), base.Instance, "GetTriplet", typeof(byte).MakeArrayType());
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Rose, byte[]>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Rose), base.Instance, "GetTriplet", typeof(byte).MakeArrayType());
                 }
             }
             
@@ -678,7 +678,7 @@ namespace NPOI.HSSF.Util.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Indexed", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Rose), base.Instance, "get_Indexed", typeof(short));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.Rose, short>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.Rose), base.Instance, "get_Indexed", typeof(short));
                 }
             }
             
@@ -755,7 +755,7 @@ namespace NPOI.HSSF.Util.Fakes
                 {
                     // This redirects GetHexString only for the RoyalBlue this shim wraps.
                     // Uncurrify adds the receiver parameter the runtime expects.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(global::NPOI.HSSF.Util.HSSFColor.RoyalBlue), base.Instance, "GetHexString", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Util.HSSFColor.RoyalBlue, string>(value), typeof(global::NPOI.HSSF.Util.HSSFColor.RoyalBlue), base.Instance, "GetHexString", typeof(string));
                 }
             }
             

@@ -1,6 +1,7 @@
 namespace NPOI.HSSF.Util.Fakes {
     using NPOI.SS.UserModel;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
+    using Microsoft.QualityTools.Testing.Fakes;
     using NPOI.HSSF.Util;
     using System;
     using System.Diagnostics;

@@ -1,5 +1,6 @@
 namespace NPOI.HSSF.Util.Fakes
 {
+    using global::Microsoft.QualityTools.Testing.Fakes;
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof(global::NPOI.HSSF.Util.HSSFColor))]
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.DebuggerDisplay("HSSFColor 的填充码")]

@@ -1,11 +1,11 @@
 namespace NPOI.HSSF.Util.Fakes
 {
 
-    /// <summary>Stub type of NPOI.POIFS.Properties.LazilyConcatenatedByteArray</summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(NPOI.POIFS.Properties.LazilyConcatenatedByteArray))]
+    /// <summary>Stub type of NPOI.HSSF.Util.LazilyConcatenatedByteArray</summary>
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(NPOI.HSSF.Util.LazilyConcatenatedByteArray))]
     [global::System.Diagnostics.DebuggerDisplay("Stub of LazilyConcatenatedByteArray")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public class StubLazilyConcatenatedByteArray : NPOI.POIFS.Properties.LazilyConcatenatedByteArray, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<NPOI.POIFS.Properties.LazilyConcatenatedByteArray>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    public class StubLazilyConcatenatedByteArray : NPOI.HSSF.Util.LazilyConcatenatedByteArray, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<NPOI.HSSF.Util.LazilyConcatenatedByteArray>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
     {
         
         /// <summary>
