@@ -205,8 +205,8 @@ namespace NPOI.HSSF.UserModel.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> FontHeightGet
         {
             // Replacing a getter changes what every caller sees, including NPOI code that reads
-            // the property internally, not only the test. FontHeight is a double, while
-            // FontHeightInPoints is a short. Each has its own entry, so overriding this getter
+            // the property internally, not only the test. FontHeight and FontHeightInPoints
+            // are both doubles. Each has its own entry, so overriding this getter
             // does not by itself change FontHeightInPoints.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FontHeight", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
@@ -218,26 +218,26 @@ namespace NPOI.HSSF.UserModel.Fakes
         /// <summary>
         /// 获取或设置 <see cref="NPOI.HSSF.UserModel.HSSFFont.FontHeightInPoints"/> 函数的 Shim 替换。
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> FontHeightInPointsGet
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> FontHeightInPointsGet
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FontHeightInPoints", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
                 // This override covers only the points getter. If a test replaces only this,
                 // FontHeight still returns whatever its own entry gives.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.UserModel.HSSFFont, short>(), typeof(global::NPOI.HSSF.UserModel.HSSFFont), this.Instance, "get_FontHeightInPoints", typeof(short), new System.Type[] {  });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.UserModel.HSSFFont, double>(), typeof(global::NPOI.HSSF.UserModel.HSSFFont), this.Instance, "get_FontHeightInPoints", typeof(double), new System.Type[] {  });
             }
         }
 
         /// <summary>
         /// 获取或设置 <see cref="NPOI.HSSF.UserModel.HSSFFont.FontHeightInPoints"/> 函数的 Shim 替换。
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> FontHeightInPointsSetInt16
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> FontHeightInPointsSetInt16
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_FontHeightInPoints", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.UserModel.HSSFFont, short>(), typeof(global::NPOI.HSSF.UserModel.HSSFFont), this.Instance, "set_FontHeightInPoints", typeof(void), new System.Type[] { typeof(short) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.UserModel.HSSFFont, double>(), typeof(global::NPOI.HSSF.UserModel.HSSFFont), this.Instance, "set_FontHeightInPoints", typeof(void), new System.Type[] { typeof(double) });
             }
         }
 
@@ -249,8 +249,6 @@ namespace NPOI.HSSF.UserModel.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_FontHeight", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
             set
             {
-                // The parameter type here is double, unlike FontHeightInPointsSetInt16, which
-                // takes a short. Confusing the two selects a different setter.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.UserModel.HSSFFont, double>(), typeof(global::NPOI.HSSF.UserModel.HSSFFont), this.Instance, "set_FontHeight", typeof(void), new System.Type[] { typeof(double) });
             }
         }
@@ -587,24 +585,24 @@ namespace NPOI.HSSF.UserModel.Fakes
             /// <summary>
             /// 获取或设置 <see cref="NPOI.HSSF.UserModel.HSSFFont.FontHeightInPoints"/> 函数的 Shim 替换。
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFFont, short> FontHeightInPointsGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFFont, double> FontHeightInPointsGet
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FontHeightInPoints", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.UserModel.HSSFFont), null, "get_FontHeightInPoints", typeof(short), new System.Type[] {  });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.UserModel.HSSFFont), null, "get_FontHeightInPoints", typeof(double), new System.Type[] {  });
                 }
             }
 
             /// <summary>
             /// 获取或设置 <see cref="NPOI.HSSF.UserModel.HSSFFont.FontHeightInPoints"/> 函数的 Shim 替换。
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFFont, short> FontHeightInPointsSetInt16
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFFont, double> FontHeightInPointsSetInt16
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_FontHeightInPoints", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.UserModel.HSSFFont), null, "set_FontHeightInPoints", typeof(void), new System.Type[] { typeof(short) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.UserModel.HSSFFont), null, "set_FontHeightInPoints", typeof(void), new System.Type[] { typeof(double) });
                 }
             }
 

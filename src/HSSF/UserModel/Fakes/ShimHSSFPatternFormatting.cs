@@ -144,24 +144,24 @@ namespace NPOI.HSSF.UserModel.Fakes
 		/// <summary>
 		/// 安装用于 NPOI.HSSF.UserModel.HSSFPatternFormatting.FillPattern 属性的 Shim。
 		/// </summary>
-		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int16> FillPatternGet
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.UserModel.FillPattern> FillPatternGet
 		{
 			[ShimMethod("get_FillPattern", 20)]
 			set
 			{
-				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.UserModel.HSSFPatternFormatting, global::System.Int16>(), typeof(global::NPOI.HSSF.UserModel.HSSFPatternFormatting), Instance, "get_FillPattern", typeof(global::System.Int16), new Type[]{});
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.UserModel.HSSFPatternFormatting, global::NPOI.SS.UserModel.FillPattern>(), typeof(global::NPOI.HSSF.UserModel.HSSFPatternFormatting), Instance, "get_FillPattern", typeof(global::NPOI.SS.UserModel.FillPattern), new Type[]{});
 			}
 		}
 		
 		/// <summary>
 		/// 安装用于 NPOI.HSSF.UserModel.HSSFPatternFormatting.FillPattern 属性的 Shim。
 		/// </summary>
-		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Int16> FillPatternSetInt16
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.UserModel.FillPattern> FillPatternSetInt16
 		{
 			[ShimMethod("set_FillPattern", 20)]
 			set
 			{
-				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.UserModel.HSSFPatternFormatting, global::System.Int16>(), typeof(global::NPOI.HSSF.UserModel.HSSFPatternFormatting), Instance, "set_FillPattern", typeof(void), new Type[]{typeof(global::System.Int16)});
+				ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.UserModel.HSSFPatternFormatting, global::NPOI.SS.UserModel.FillPattern>(), typeof(global::NPOI.HSSF.UserModel.HSSFPatternFormatting), Instance, "set_FillPattern", typeof(void), new Type[]{typeof(global::NPOI.SS.UserModel.FillPattern)});
 			}
 		}
 		
@@ -243,24 +243,24 @@ namespace NPOI.HSSF.UserModel.Fakes
 			/// <summary>
 			/// 安装用于 NPOI.HSSF.UserModel.HSSFPatternFormatting.FillPattern 属性的 Shim。
 			/// </summary>
-			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFPatternFormatting, global::System.Int16> FillPatternGet
+			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.UserModel.HSSFPatternFormatting, global::NPOI.SS.UserModel.FillPattern> FillPatternGet
 			{
 				[ShimMethod("get_FillPattern", 20)]
 				set
 				{
-					ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.UserModel.HSSFPatternFormatting), null, "get_FillPattern", typeof(global::System.Int16), new Type[]{});
+					ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.UserModel.HSSFPatternFormatting), null, "get_FillPattern", typeof(global::NPOI.SS.UserModel.FillPattern), new Type[]{});
 				}
 			}
 			
 			/// <summary>
 			/// 安装用于 NPOI.HSSF.UserModel.HSSFPatternFormatting.FillPattern 属性的 Shim。
 			/// </summary>
-			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFPatternFormatting, global::System.Int16> FillPatternSetInt16
+			public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.UserModel.HSSFPatternFormatting, global::NPOI.SS.UserModel.FillPattern> FillPatternSetInt16
 			{
 				[ShimMethod("set_FillPattern", 20)]
 				set
 				{
-					ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.UserModel.HSSFPatternFormatting), null, "set_FillPattern", typeof(void), new Type[]{typeof(global::System.Int16)});
+					ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.UserModel.HSSFPatternFormatting), null, "set_FillPattern", typeof(void), new Type[]{typeof(global::NPOI.SS.UserModel.FillPattern)});
 				}
 			}
 			
