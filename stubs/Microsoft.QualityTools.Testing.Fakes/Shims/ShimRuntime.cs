@@ -132,6 +132,12 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             {
                 RequireContext();
                 MethodBase method = FindMember(target, methodName, typeArguments, returnType, parameterTypes ?? Type.EmptyTypes, flags);
+                if (typeArguments != null && typeArguments.Any(t => !t.IsValueType))
+                {
+                    // Closed over a reference type, the method runs NPOI's generic code shared by all
+                    // reference types, which a Lib.Harmony detour of the closed method doesn't reach.
+                    throw new NotSupportedException("Can't shim " + Describe(method) + " closed over a reference type: only value-type arguments can be detoured.");
+                }
                 bool passInstance = (flags & BindingFlags.Instance) != 0;
                 SetHandler(method, target, instance, handler == null ? null : new DelegateHandler(handler, passInstance));
             }
