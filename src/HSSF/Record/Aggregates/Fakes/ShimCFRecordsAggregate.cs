@@ -304,14 +304,14 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes{
         /// <summary>
         /// Sets the value of all applicable instance shim delegates
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.RecordVisitor> VisitContainedRecordsRecordVisitor
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.RecordVisitor> VisitContainedRecordsRecordVisitor
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("VisitContainedRecords", 20)]
             set
             {
                 // Only the wrapped object's VisitContainedRecords is replaced. With the detour
                 // set, the visitor passed in sees only what the delegate gives it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.Aggregates.CFRecordsAggregate, global::NPOI.HSSF.Record.RecordVisitor>(), typeof(global::NPOI.HSSF.Record.Aggregates.CFRecordsAggregate), base.Instance, "VisitContainedRecords", typeof(void), new Type[] { typeof(global::NPOI.HSSF.Record.RecordVisitor) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.Aggregates.CFRecordsAggregate, global::NPOI.HSSF.Record.Aggregates.RecordVisitor>(), typeof(global::NPOI.HSSF.Record.Aggregates.CFRecordsAggregate), base.Instance, "VisitContainedRecords", typeof(void), new Type[] { typeof(global::NPOI.HSSF.Record.Aggregates.RecordVisitor) });
             } 
         }
         
@@ -470,12 +470,12 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes{
             /// <summary>
             /// Sets the value of all applicable instance shim delegates
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.CFRecordsAggregate, global::NPOI.HSSF.Record.RecordVisitor> VisitContainedRecordsRecordVisitor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.CFRecordsAggregate, global::NPOI.HSSF.Record.Aggregates.RecordVisitor> VisitContainedRecordsRecordVisitor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("VisitContainedRecords", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.Record.Aggregates.CFRecordsAggregate), null, "VisitContainedRecords", typeof(void), new Type[] { typeof(global::NPOI.HSSF.Record.RecordVisitor) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.Record.Aggregates.CFRecordsAggregate), null, "VisitContainedRecords", typeof(void), new Type[] { typeof(global::NPOI.HSSF.Record.Aggregates.RecordVisitor) });
                 } 
             }
         }

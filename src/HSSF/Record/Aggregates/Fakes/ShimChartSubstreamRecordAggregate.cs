@@ -60,14 +60,14 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes{
         /// <summary>
         /// Sets the value of all applicable instance shim delegates
         /// </summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.RecordVisitor> VisitContainedRecordsRecordVisitor
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.RecordVisitor> VisitContainedRecordsRecordVisitor
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("VisitContainedRecords", 20)]
             set
             {
                 // Uncurrify adds the wrapped object as the first delegate argument, and
                 // base.Instance confines the detour to that object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.Aggregates.ChartSubstreamRecordAggregate, global::NPOI.HSSF.Record.RecordVisitor>(), typeof(global::NPOI.HSSF.Record.Aggregates.ChartSubstreamRecordAggregate), base.Instance, "VisitContainedRecords", typeof(void), new Type[] { typeof(global::NPOI.HSSF.Record.RecordVisitor) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.HSSF.Record.Aggregates.ChartSubstreamRecordAggregate, global::NPOI.HSSF.Record.Aggregates.RecordVisitor>(), typeof(global::NPOI.HSSF.Record.Aggregates.ChartSubstreamRecordAggregate), base.Instance, "VisitContainedRecords", typeof(void), new Type[] { typeof(global::NPOI.HSSF.Record.Aggregates.RecordVisitor) });
             } 
         }
         
@@ -94,7 +94,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes{
             /// <summary>
             /// Sets the value of all applicable instance shim delegates
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.ChartSubstreamRecordAggregate, global::NPOI.HSSF.Record.RecordVisitor> VisitContainedRecordsRecordVisitor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.ChartSubstreamRecordAggregate, global::NPOI.HSSF.Record.Aggregates.RecordVisitor> VisitContainedRecordsRecordVisitor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("VisitContainedRecords", 20)]
                 set
@@ -102,7 +102,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes{
                     // A null instance makes this detour apply to VisitContainedRecords on every
                     // ChartSubstreamRecordAggregate, including objects created inside the code
                     // under test.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.Record.Aggregates.ChartSubstreamRecordAggregate), null, "VisitContainedRecords", typeof(void), new Type[] { typeof(global::NPOI.HSSF.Record.RecordVisitor) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.HSSF.Record.Aggregates.ChartSubstreamRecordAggregate), null, "VisitContainedRecords", typeof(void), new Type[] { typeof(global::NPOI.HSSF.Record.Aggregates.RecordVisitor) });
                 } 
             }
         }

@@ -128,7 +128,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 // Passing this shim's Instance limits the replacement to that one object, so other
                 // FormulaRecordAggregate objects keep running the real Clone. The trailing
                 // typeof(object) is the return type used to pick the method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, object>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "Clone", typeof(object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, object>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "Clone", typeof(object));
             } 
         }
         #endregion
@@ -147,7 +147,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 // After the method name, the first type is the return type and the rest are the
                 // parameter types in order. typeof(void) marks a method that returns nothing. If
                 // any of these drifts from the real signature, the method is not matched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "set_Column", typeof(void), typeof(global::System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "set_Column", typeof(void), typeof(global::System.Int32));
             } 
         }
         #endregion
@@ -165,7 +165,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The getter is replaced independently of set_Column. A delegate returning 3 makes
                 // every read of Column on this object give 3, whatever was assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "get_Column", typeof(global::System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "get_Column", typeof(global::System.Int32));
             } 
         }
         #endregion
@@ -185,7 +185,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 // negative, zero or positive and agree with each other. For example, returning 0
                 // for every argument makes all objects compare equal, so a sort gives them no
                 // defined order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Object, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "CompareTo", typeof(int), typeof(global::System.Object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Object, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "CompareTo", typeof(int), typeof(global::System.Object));
             } 
         }
         #endregion
@@ -228,7 +228,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 // Equals and GetHashCode are replaced separately. If a test shims only one,
                 // objects it calls equal can still hash differently, and hash-based lookups then
                 // disagree with Equals.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Object, global::System.Boolean>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "Equals", typeof(bool), typeof(global::System.Object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Object, global::System.Boolean>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "Equals", typeof(bool), typeof(global::System.Object));
             } 
         }
         #endregion
@@ -247,7 +247,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 // Replacing the setter does not replace the getter. The real FormulaRecord getter
                 // keeps returning the object's own record unless FormulaRecordGet is shimmed as
                 // well.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.HSSF.Record.FormulaRecord>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "set_FormulaRecord", typeof(void), typeof(global::NPOI.HSSF.Record.FormulaRecord));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.HSSF.Record.FormulaRecord>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "set_FormulaRecord", typeof(void), typeof(global::NPOI.HSSF.Record.FormulaRecord));
             } 
         }
         #endregion
@@ -265,7 +265,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // Whatever record the delegate returns is what callers of this object's
                 // FormulaRecord getter see, including null if the delegate returns null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.HSSF.Record.FormulaRecord>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "get_FormulaRecord", typeof(global::NPOI.HSSF.Record.FormulaRecord));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.HSSF.Record.FormulaRecord>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "get_FormulaRecord", typeof(global::NPOI.HSSF.Record.FormulaRecord));
             } 
         }
         #endregion
@@ -283,7 +283,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The Ptg array the delegate returns goes to callers as the formula tokens of this
                 // object. An empty array gives them a formula with no tokens.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.SS.Formula.PTG.Ptg[]>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "get_FormulaTokens", typeof(global::NPOI.SS.Formula.PTG.Ptg[]));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.SS.Formula.PTG.Ptg[]>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "get_FormulaTokens", typeof(global::NPOI.SS.Formula.PTG.Ptg[]));
             } 
         }
         #endregion
@@ -301,7 +301,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // This is replaced independently of IsPartOfArrayFormulaGet, so a test that shims
                 // one usually needs the other to keep the two answers consistent.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.SS.Util.CellRangeAddress>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "GetArrayFormulaRange", typeof(global::NPOI.SS.Util.CellRangeAddress));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.SS.Util.CellRangeAddress>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "GetArrayFormulaRange", typeof(global::NPOI.SS.Util.CellRangeAddress));
             } 
         }
         #endregion
@@ -320,7 +320,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 // Anything that hashes this object, such as a dictionary key lookup, sees the
                 // delegate's value. Keep it consistent with any Equals delegate set on the same
                 // object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "GetHashCode", typeof(global::System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "GetHashCode", typeof(global::System.Int32));
             } 
         }
         #endregion
@@ -360,7 +360,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The delegate takes no arguments. Uncurrify with only the target type adds the
                 // shimmed object as the single parameter the runtime expects.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "NotifyFormulaChanging", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "NotifyFormulaChanging", typeof(void));
             } 
         }
         #endregion
@@ -378,7 +378,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // Returning true here while the real GetArrayFormulaRange still runs lets the
                 // range lookup answer from the object's real state, which may not agree.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Boolean>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "get_IsPartOfArrayFormula", typeof(global::System.Boolean));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Boolean>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "get_IsPartOfArrayFormula", typeof(global::System.Boolean));
             } 
         }
         #endregion
@@ -396,7 +396,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // RecordSize and Serialize are replaced separately. If a test shims only one, the
                 // other still reports the real record, and the two can disagree about its length.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "get_RecordSize", typeof(global::System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "get_RecordSize", typeof(global::System.Int32));
             } 
         }
         #endregion
@@ -415,7 +415,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 // The two Int32 parameters are matched in the order listed, followed by a
                 // CellRangeAddress return. Swapping the delegate's parameters changes which value
                 // arrives where, not which method is matched.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32, global::System.Int32, global::NPOI.SS.Util.CellRangeAddress>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "RemoveArrayFormula", typeof(NPOI.SS.Util.CellRangeAddress), typeof(global::System.Int32), typeof(global::System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32, global::System.Int32, global::NPOI.SS.Util.CellRangeAddress>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "RemoveArrayFormula", typeof(NPOI.SS.Util.CellRangeAddress), typeof(global::System.Int32), typeof(global::System.Int32));
             } 
         }
         #endregion
@@ -434,7 +434,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 // Setters and getters are replaced separately. If only set_Row is shimmed, the
                 // real getter still reads the object's own state, so a test that expects to read
                 // back the new row must shim RowGet too or write that state inside the delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "set_Row", typeof(void), typeof(global::System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "set_Row", typeof(void), typeof(global::System.Int32));
             } 
         }
         #endregion
@@ -452,7 +452,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // A delegate returning 0 makes every read of Row on this object give 0, even after
                 // a real set_Row call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "get_Row", typeof(global::System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "get_Row", typeof(global::System.Int32));
             } 
         }
         #endregion
@@ -472,7 +472,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 // The first Int32 is the return type and the second is the int parameter. With a
                 // delegate (i, data) => 0, every Serialize call on this object returns 0 and
                 // writes nothing into the array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32, global::System.Byte[], global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "Serialize", typeof(global::System.Int32), typeof(global::System.Int32), typeof(byte).MakeArrayType());
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32, global::System.Byte[], global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "Serialize", typeof(global::System.Int32), typeof(global::System.Int32), typeof(byte).MakeArrayType());
             } 
         }
         #endregion
@@ -490,7 +490,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The delegate takes a short. An int variable must be cast before it is passed,
                 // while a constant such as 15 converts implicitly.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int16>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "set_XFIndex", typeof(void), typeof(global::System.Int16));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int16>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "set_XFIndex", typeof(void), typeof(global::System.Int16));
             } 
         }
         #endregion
@@ -508,7 +508,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The returned short is handed straight back to callers of the XFIndex getter on
                 // this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int16>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "get_XFIndex", typeof(global::System.Int16));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int16>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "get_XFIndex", typeof(global::System.Int16));
             } 
         }
         #endregion
@@ -526,7 +526,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The record identifier is read through this getter, so a replaced value reaches
                 // anything on this object that asks for Sid.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int16>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "get_Sid", typeof(global::System.Int16));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int16>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "get_Sid", typeof(global::System.Int16));
             } 
         }
         #endregion
@@ -544,7 +544,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The parameter types are CellRangeAddress then Ptg[], built with MakeArrayType to
                 // match the real signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.SS.Util.CellRangeAddress, global::NPOI.SS.Formula.PTG.Ptg[]>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "SetArrayFormula", typeof(void), typeof(NPOI.SS.Util.CellRangeAddress), typeof(NPOI.SS.Formula.PTG.Ptg).MakeArrayType());
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.SS.Util.CellRangeAddress, global::NPOI.SS.Formula.PTG.Ptg[]>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "SetArrayFormula", typeof(void), typeof(NPOI.SS.Util.CellRangeAddress), typeof(NPOI.SS.Formula.PTG.Ptg).MakeArrayType());
             } 
         }
         #endregion
@@ -563,7 +563,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 // Each cached-result setter is replaced on its own. A test that shims
                 // SetCachedBooleanResult still runs the real double, error and string versions
                 // unless those are set too.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Boolean>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "SetCachedBooleanResult", typeof(void), typeof(global::System.Boolean));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Boolean>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "SetCachedBooleanResult", typeof(void), typeof(global::System.Boolean));
             } 
         }
         #endregion
@@ -580,7 +580,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetCachedDoubleResult", 20)]
             set { 
                 // typeof(double) here must match the Double parameter, or the method is not found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Double>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "SetCachedDoubleResult", typeof(void), typeof(double));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Double>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "SetCachedDoubleResult", typeof(void), typeof(double));
             } 
         }
         #endregion
@@ -597,7 +597,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("SetCachedErrorResult", 20)]
             set { 
                 // The error result arrives as an Int32, passed to the delegate unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "SetCachedErrorResult", typeof(void), typeof(global::System.Int32));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.Int32>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "SetCachedErrorResult", typeof(void), typeof(global::System.Int32));
             } 
         }
         #endregion
@@ -615,7 +615,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The string reaches the delegate as passed, including null, and the real method
                 // does not run on this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.String>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "SetCachedStringResult", typeof(void), typeof(global::System.String));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.String>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "SetCachedStringResult", typeof(void), typeof(global::System.String));
             } 
         }
         #endregion
@@ -633,7 +633,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The Ptg[] parameter type is built with MakeArrayType to match the real
                 // signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.SS.Formula.PTG.Ptg[]>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "SetParsedExpression", typeof(void), typeof(NPOI.SS.Formula.PTG.Ptg).MakeArrayType());
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.SS.Formula.PTG.Ptg[]>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "SetParsedExpression", typeof(void), typeof(NPOI.SS.Formula.PTG.Ptg).MakeArrayType());
             } 
         }
         #endregion
@@ -651,7 +651,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The StringRecord getter and setter are separate shims. Setting only one leaves
                 // the other running against the object's real state.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.HSSF.Record.StringRecord>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "get_StringRecord", typeof(global::NPOI.HSSF.Record.StringRecord));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.HSSF.Record.StringRecord>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "get_StringRecord", typeof(global::NPOI.HSSF.Record.StringRecord));
             } 
         }
         #endregion
@@ -669,7 +669,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // This replaces only the setter. A following StringRecordGet call on this object
                 // still returns the real field unless that getter is shimmed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.HSSF.Record.StringRecord>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "set_StringRecord", typeof(void), typeof(global::NPOI.HSSF.Record.StringRecord));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.HSSF.Record.StringRecord>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "set_StringRecord", typeof(void), typeof(global::NPOI.HSSF.Record.StringRecord));
             } 
         }
         #endregion
@@ -687,7 +687,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The text returned here is what callers get as the string value of this object.
                 // It is not tied to any StringRecord delegate set above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.String>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "get_StringValue", typeof(global::System.String));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.String>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "get_StringValue", typeof(global::System.String));
             } 
         }
         #endregion
@@ -705,7 +705,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // Anything that formats this object, including string interpolation and
                 // concatenation, gets the delegate's text.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.String>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "ToString", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::System.String>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "ToString", typeof(string));
             } 
         }
         #endregion
@@ -723,7 +723,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The delegate takes no arguments. Uncurrify supplies the shimmed object as the
                 // only parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "UnlinkSharedFormula", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "UnlinkSharedFormula", typeof(void));
             } 
         }
         #endregion
@@ -741,7 +741,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             set { 
                 // The RecordVisitor is handed to the delegate. If the delegate never calls it, no
                 // contained records are visited for this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.HSSF.Record.Aggregates.RecordVisitor>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), ((Microsoft.QualityTools.Testing.Fakes.Shims.IShim)(this)).Instance, "VisitContainedRecords", typeof(void), typeof(global::NPOI.HSSF.Record.Aggregates.RecordVisitor));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate, global::NPOI.HSSF.Record.Aggregates.RecordVisitor>(value), typeof(global::NPOI.HSSF.Record.Aggregates.FormulaRecordAggregate), this.Instance, "VisitContainedRecords", typeof(void), typeof(global::NPOI.HSSF.Record.Aggregates.RecordVisitor));
             } 
         }
         #endregion

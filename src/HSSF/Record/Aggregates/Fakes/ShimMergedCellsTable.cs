@@ -1,7 +1,6 @@
 namespace NPOI.HSSF.Record.Aggregates.Fakes
 {
     using global::Microsoft.QualityTools.Testing.Fakes;
-    using global::Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using global::Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Collections.Generic;

@@ -8,7 +8,6 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
-    using System.Windows.Forms;
 
     /// <summary>
     /// Binds this shim type to RowRecordsAggregate; the Fakes runtime reads this attribute to know
@@ -462,12 +461,12 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("VisitContainedRecords", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NPOI.HSSF.Record.Aggregates.RowRecordsAggregate, NPOI.HSSF.Record.RecordVisitor>(value))), typeof(NPOI.HSSF.Record.Aggregates.RowRecordsAggregate), ((object)(this.Instance)), "VisitContainedRecords", typeof(void), new System.Type[] {
-                            typeof(NPOI.HSSF.Record.RecordVisitor)});
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NPOI.HSSF.Record.Aggregates.RowRecordsAggregate, NPOI.HSSF.Record.Aggregates.RecordVisitor>(value))), typeof(NPOI.HSSF.Record.Aggregates.RowRecordsAggregate), ((object)(this.Instance)), "VisitContainedRecords", typeof(void), new System.Type[] {
+                            typeof(NPOI.HSSF.Record.Aggregates.RecordVisitor)});
             }
         }
         
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, NPOI.HSSF.Record.RecordVisitor, int> VisitRowRecordsForBlockInt32RecordVisitor
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, NPOI.HSSF.Record.Aggregates.RecordVisitor, int> VisitRowRecordsForBlockInt32RecordVisitor
         {
             // VisitRowRecordsForBlock is non-public, so it carries 36 and uses the non-public
             // registration; the delegate takes the block index and the visitor and returns an int
@@ -475,9 +474,9 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("VisitRowRecordsForBlock", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NPOI.HSSF.Record.Aggregates.RowRecordsAggregate, int, NPOI.HSSF.Record.RecordVisitor, int>(value))), typeof(NPOI.HSSF.Record.Aggregates.RowRecordsAggregate), ((object)(this.Instance)), "VisitRowRecordsForBlock", typeof(int), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NPOI.HSSF.Record.Aggregates.RowRecordsAggregate, int, NPOI.HSSF.Record.Aggregates.RecordVisitor, int>(value))), typeof(NPOI.HSSF.Record.Aggregates.RowRecordsAggregate), ((object)(this.Instance)), "VisitRowRecordsForBlock", typeof(int), new System.Type[] {
                             typeof(int),
-                            typeof(NPOI.HSSF.Record.RecordVisitor)});
+                            typeof(NPOI.HSSF.Record.Aggregates.RecordVisitor)});
             }
         }
         
@@ -783,17 +782,17 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HSSF.Record.Aggregates.RowRecordsAggregate, NPOI.HSSF.Record.RecordVisitor> VisitContainedRecordsRecordVisitor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<HSSF.Record.Aggregates.RowRecordsAggregate, NPOI.HSSF.Record.Aggregates.RecordVisitor> VisitContainedRecordsRecordVisitor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("VisitContainedRecords", 20)]
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(NPOI.HSSF.Record.Aggregates.RowRecordsAggregate), null, "VisitContainedRecords", typeof(void), new System.Type[] {
-                                typeof(NPOI.HSSF.Record.RecordVisitor)});
+                                typeof(NPOI.HSSF.Record.Aggregates.RecordVisitor)});
                 }
             }
             
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HSSF.Record.Aggregates.RowRecordsAggregate, int, NPOI.HSSF.Record.RecordVisitor, int> VisitRowRecordsForBlockInt32RecordVisitor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<HSSF.Record.Aggregates.RowRecordsAggregate, int, NPOI.HSSF.Record.Aggregates.RecordVisitor, int> VisitRowRecordsForBlockInt32RecordVisitor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("VisitRowRecordsForBlock", 36)]
                 set
@@ -803,7 +802,7 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                     // order.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(NPOI.HSSF.Record.Aggregates.RowRecordsAggregate), null, "VisitRowRecordsForBlock", typeof(int), new System.Type[] {
                                 typeof(int),
-                                typeof(NPOI.HSSF.Record.RecordVisitor)});
+                                typeof(NPOI.HSSF.Record.Aggregates.RecordVisitor)});
                 }
             }
             

@@ -70,7 +70,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
                 // instance-taking form the runtime expects. Because base.Instance is passed, only
                 // this one object is detoured and other FontFormatting objects keep their own
                 // behavior.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "Clone", typeof(object)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, object>(), typeof(FontFormatting), base.Instance, "Clone", typeof(object)
                         );
             }
         }
@@ -128,7 +128,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
                 // Property accessors are targeted by their compiler-generated names,
                 // get_EscapementType and set_EscapementType. The return type passed here has to be
                 // exactly FontSuperScript for the getter to be matched.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_EscapementType", typeof(FontSuperScript)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, FontSuperScript>(), typeof(FontFormatting), base.Instance, "get_EscapementType", typeof(FontSuperScript)
                         );
             }
         }
@@ -141,7 +141,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // The setter takes the FontSuperScript value, so typeof(FontSuperScript) comes
                 // after the void return.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_EscapementType", typeof(void), typeof(FontSuperScript));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, FontSuperScript>(), typeof(FontFormatting), base.Instance, "set_EscapementType", typeof(void), typeof(FontSuperScript));
             }
         }
         
@@ -153,7 +153,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // FontColorIndex returns short, and the typeof here must match it for the getter
                 // to be found.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_FontColorIndex", typeof(short)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, short>(), typeof(FontFormatting), base.Instance, "get_FontColorIndex", typeof(short)
                         );
             }
         }
@@ -166,7 +166,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // The setter's parameter is a short. Passing typeof(int) would not describe
                 // set_FontColorIndex.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_FontColorIndex", typeof(void), typeof(short));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, short>(), typeof(FontFormatting), base.Instance, "set_FontColorIndex", typeof(void), typeof(short));
             }
         }
         
@@ -179,7 +179,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
                 // FontHeight is an int, while FontWeight and FontColorIndex are shorts. The return
                 // type passed here must follow the real getter's type, so int and short cannot be
                 // swapped.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_FontHeight", typeof(int)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, int>(), typeof(FontFormatting), base.Instance, "get_FontHeight", typeof(int)
                         );
             }
         }
@@ -191,7 +191,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             set
             {
                 // The setter takes an int, the same type the getter returns.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_FontHeight", typeof(void), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, int>(), typeof(FontFormatting), base.Instance, "set_FontHeight", typeof(void), typeof(int));
             }
         }
         
@@ -201,7 +201,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_FontWeight", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_FontWeight", typeof(short)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, short>(), typeof(FontFormatting), base.Instance, "get_FontWeight", typeof(short)
                         );
             }
         }
@@ -214,7 +214,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // The setter takes a short, matching FontWeight's getter rather than FontHeight's
                 // int.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_FontWeight", typeof(void), typeof(short));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, short>(), typeof(FontFormatting), base.Instance, "set_FontWeight", typeof(void), typeof(short));
             }
         }
         
@@ -227,7 +227,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
                 // GetFontOption and GetOptionFlag share the signature bool(BitField) and differ
                 // only by name. The name string alone decides which of the two this detour
                 // replaces.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "GetFontOption", typeof(bool), typeof(BitField));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FontFormatting, BitField, bool>(), typeof(FontFormatting), base.Instance, "GetFontOption", typeof(bool), typeof(BitField));
             }
         }
         
@@ -239,7 +239,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // GetInt and GetShort both take one int. They differ by name and by the return
                 // type passed after the name, int here and short for GetShort.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "GetInt", typeof(int), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FontFormatting, int, int>(), typeof(FontFormatting), base.Instance, "GetInt", typeof(int), typeof(int));
             }
         }
         
@@ -251,7 +251,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // This method is non-public and has the same signature as GetFontOption, so the
                 // name string decides the match.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "GetOptionFlag", typeof(bool), typeof(BitField));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FontFormatting, BitField, bool>(), typeof(FontFormatting), base.Instance, "GetOptionFlag", typeof(bool), typeof(BitField));
             }
         }
         
@@ -264,7 +264,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
                 // The array the delegate returns is handed to the caller of GetRawRecord on this
                 // object. Real record bytes are only read if the delegate itself calls through to
                 // them.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "GetRawRecord", typeof(byte[])
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, byte[]>(), typeof(FontFormatting), base.Instance, "GetRawRecord", typeof(byte[])
                         );
             }
         }
@@ -277,7 +277,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // GetShort is non-public, so it uses the non-public registration with 36. It takes
                 // an int and returns a short.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "GetShort", typeof(short), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FontFormatting, int, short>(), typeof(FontFormatting), base.Instance, "GetShort", typeof(short), typeof(int));
             }
         }
         
@@ -290,7 +290,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
                 // Replacing only this getter leaves set_IsBold running the real code. A test that
                 // writes IsBold and reads it back then sees the delegate's value, so replace both
                 // accessors when a round trip matters.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsBold", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsBold", typeof(bool)
                         );
             }
         }
@@ -304,7 +304,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
                 // In a setter registration, typeof(void) fills the return slot and bool is the
                 // value parameter. The delegate receives only the new value because the instance
                 // is bound through Uncurrify.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsBold", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsBold", typeof(void), typeof(bool));
             }
         }
         
@@ -316,7 +316,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // The ...Modified accessors are separate members from IsItalic, IsShadowOn and the
                 // others. A detour on one of them leaves its paired flag accessor untouched.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsEscapementTypeModified", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsEscapementTypeModified", typeof(bool)
                         );
             }
         }
@@ -327,7 +327,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsEscapementTypeModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsEscapementTypeModified", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsEscapementTypeModified", typeof(void), typeof(bool));
             }
         }
         
@@ -337,7 +337,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_IsFontCancellationModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsFontCancellationModified", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsFontCancellationModified", typeof(bool)
                         );
             }
         }
@@ -348,7 +348,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsFontCancellationModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsFontCancellationModified", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsFontCancellationModified", typeof(void), typeof(bool));
             }
         }
         
@@ -358,7 +358,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_IsFontOutlineModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsFontOutlineModified", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsFontOutlineModified", typeof(bool)
                         );
             }
         }
@@ -369,7 +369,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsFontOutlineModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsFontOutlineModified", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsFontOutlineModified", typeof(void), typeof(bool));
             }
         }
         
@@ -379,7 +379,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_IsFontShadowModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsFontShadowModified", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsFontShadowModified", typeof(bool)
                         );
             }
         }
@@ -390,7 +390,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsFontShadowModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsFontShadowModified", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsFontShadowModified", typeof(void), typeof(bool));
             }
         }
         
@@ -400,7 +400,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_IsFontStyleModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsFontStyleModified", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsFontStyleModified", typeof(bool)
                         );
             }
         }
@@ -411,7 +411,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsFontStyleModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsFontStyleModified", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsFontStyleModified", typeof(void), typeof(bool));
             }
         }
         
@@ -421,7 +421,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_IsFontWeightModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsFontWeightModified", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsFontWeightModified", typeof(bool)
                         );
             }
         }
@@ -432,7 +432,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsFontWeightModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsFontWeightModified", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsFontWeightModified", typeof(void), typeof(bool));
             }
         }
         
@@ -442,7 +442,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_IsItalic", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsItalic", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsItalic", typeof(bool)
                         );
             }
         }
@@ -453,7 +453,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsItalic", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsItalic", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsItalic", typeof(void), typeof(bool));
             }
         }
         
@@ -463,7 +463,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_IsOutlineOn", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsOutlineOn", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsOutlineOn", typeof(bool)
                         );
             }
         }
@@ -474,7 +474,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsOutlineOn", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsOutlineOn", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsOutlineOn", typeof(void), typeof(bool));
             }
         }
         
@@ -484,7 +484,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_IsShadowOn", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsShadowOn", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsShadowOn", typeof(bool)
                         );
             }
         }
@@ -495,7 +495,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsShadowOn", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsShadowOn", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsShadowOn", typeof(void), typeof(bool));
             }
         }
         
@@ -505,7 +505,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_IsStruckout", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsStruckout", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsStruckout", typeof(bool)
                         );
             }
         }
@@ -516,7 +516,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsStruckout", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsStruckout", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsStruckout", typeof(void), typeof(bool));
             }
         }
         
@@ -526,7 +526,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("get_IsUnderlineTypeModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_IsUnderlineTypeModified", typeof(bool)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "get_IsUnderlineTypeModified", typeof(bool)
                         );
             }
         }
@@ -537,7 +537,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             [ShimMethodAttribute("set_IsUnderlineTypeModified", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_IsUnderlineTypeModified", typeof(void), typeof(bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, bool>(), typeof(FontFormatting), base.Instance, "set_IsUnderlineTypeModified", typeof(void), typeof(bool));
             }
         }
         
@@ -550,7 +550,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
                 // Parameter types are listed in declaration order, bool first and then BitField,
                 // matching SetFontOption(Boolean, BitField). Reversing them would describe a
                 // different signature.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "SetFontOption", typeof(void), typeof(bool), typeof(BitField));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FontFormatting, bool, BitField>(), typeof(FontFormatting), base.Instance, "SetFontOption", typeof(void), typeof(bool), typeof(BitField));
             }
         }
         
@@ -562,7 +562,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // SetInt has the same (int, int) parameter list as SetShort, so the name string is
                 // what picks the target.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "SetInt", typeof(void), typeof(int), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FontFormatting, int, int>(), typeof(FontFormatting), base.Instance, "SetInt", typeof(void), typeof(int), typeof(int));
             }
         }
         
@@ -574,7 +574,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // SetOptionFlag has the same (bool, BitField) parameters as SetFontOption, so only
                 // the name string tells them apart.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "SetOptionFlag", typeof(void), typeof(bool), typeof(BitField));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FontFormatting, bool, BitField>(), typeof(FontFormatting), base.Instance, "SetOptionFlag", typeof(void), typeof(bool), typeof(BitField));
             }
         }
         
@@ -586,7 +586,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // SetShort takes two int parameters, not a short. The type list typeof(int),
                 // typeof(int) has to match that signature exactly and in order.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "SetShort", typeof(void), typeof(int), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FontFormatting, int, int>(), typeof(FontFormatting), base.Instance, "SetShort", typeof(void), typeof(int), typeof(int));
             }
         }
         
@@ -614,7 +614,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
                 // This property has the same name as object.ToString, so within ShimFontFormatting
                 // it hides the inherited method. The all-instances counterpart is named
                 // ToString01. The target is still chosen by the "ToString" string.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "ToString", typeof(string)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, string>(), typeof(FontFormatting), base.Instance, "ToString", typeof(string)
                         );
             }
         }
@@ -627,7 +627,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             {
                 // The getter returns FontUnderlineType, and that exact enum type is passed as the
                 // return type.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "get_UnderlineType", typeof(FontUnderlineType)
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, FontUnderlineType>(), typeof(FontFormatting), base.Instance, "get_UnderlineType", typeof(FontUnderlineType)
                         );
             }
         }
@@ -639,7 +639,7 @@ namespace NPOI.HSSF.Record.CF.Fakes
             set
             {
                 // The setter takes a FontUnderlineType value and returns void.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontFormatting), base.Instance, "set_UnderlineType", typeof(void), typeof(FontUnderlineType));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontFormatting, FontUnderlineType>(), typeof(FontFormatting), base.Instance, "set_UnderlineType", typeof(void), typeof(FontUnderlineType));
             }
         }
         

@@ -4,7 +4,6 @@ using NPOI.HSSF.Record ;
 using NPOI.HSSF.Record.Chart ;
 using NPOI.Util ;
 using System ;
-using System.Windows.Forms ;
 
 namespace NPOI.HSSF.Record.Chart.Fakes
 {

@@ -23,7 +23,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
         /// <summary>初始化实例的新类型</summary>
         /// <param name="instance">设置 Shim 实例当前的行为</param>
         public ShimChart3DBarShapeRecord(Chart3DBarShapeRecord instance)
-            : base((object)instance)
+            : base(instance)
         {
         }
 

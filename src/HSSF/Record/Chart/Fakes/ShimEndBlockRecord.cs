@@ -104,7 +104,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 // public lookup would not find it. Uncurrify turns the delegate, which takes no
                 // instance, into the instance-first form the runtime calls, and this.Instance
                 // limits the detour to this one record.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndBlockRecord), this.Instance, "get_DataSize", typeof(int), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<EndBlockRecord, int>())), typeof(EndBlockRecord), this.Instance, "get_DataSize", typeof(int), new System.Type[0]);
             }
         }
         
@@ -114,7 +114,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             [ShimMethod("get_ObjectKind", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndBlockRecord), this.Instance, "get_ObjectKind", typeof(NPOI.HSSF.Record.Chart.ObjectKind), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<EndBlockRecord, NPOI.HSSF.Record.Chart.ObjectKind>())), typeof(EndBlockRecord), this.Instance, "get_ObjectKind", typeof(NPOI.HSSF.Record.Chart.ObjectKind), new System.Type[0]);
             }
         }
         
@@ -126,7 +126,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             {
                 // The setter is matched by its single ObjectKind parameter and void return, and
                 // the test delegate replaces the assignment only on this record.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndBlockRecord), this.Instance, "set_ObjectKind", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<EndBlockRecord, NPOI.HSSF.Record.Chart.ObjectKind>())), typeof(EndBlockRecord), this.Instance, "set_ObjectKind", typeof(void), new System.Type[] {
                             typeof(NPOI.HSSF.Record.Chart.ObjectKind)});
             }
         }
@@ -137,7 +137,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             [ShimMethod("Serialize", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndBlockRecord), this.Instance, "Serialize", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<EndBlockRecord, ILittleEndianOutput>())), typeof(EndBlockRecord), this.Instance, "Serialize", typeof(void), new System.Type[] {
                             typeof(ILittleEndianOutput)});
             }
         }
@@ -148,7 +148,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             [ShimMethod("get_Sid", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndBlockRecord), this.Instance, "get_Sid", typeof(short), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<EndBlockRecord, short>())), typeof(EndBlockRecord), this.Instance, "get_Sid", typeof(short), new System.Type[0]);
             }
         }
         
@@ -160,7 +160,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             {
                 // Only this record's ToString is replaced; use the AllInstances setter to change
                 // it for every record.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndBlockRecord), this.Instance, "ToString", typeof(string), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<EndBlockRecord, string>())), typeof(EndBlockRecord), this.Instance, "ToString", typeof(string), new System.Type[0]);
             }
         }
         
@@ -172,7 +172,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             {
                 // The lookup is case-sensitive and targets the lowercase clone that returns
                 // EndBlockRecord.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndBlockRecord), this.Instance, "clone", typeof(EndBlockRecord), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<EndBlockRecord, EndBlockRecord>())), typeof(EndBlockRecord), this.Instance, "clone", typeof(EndBlockRecord), new System.Type[0]);
             }
         }
         

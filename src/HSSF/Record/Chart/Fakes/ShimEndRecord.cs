@@ -62,7 +62,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             {
                 // Here the method is "Clone" with an object return, not the lowercase clone on
                 // EndBlockRecord. The name and the return type must match exactly.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndRecord), this.Instance, "Clone", typeof(object), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<EndRecord, object>())), typeof(EndRecord), this.Instance, "Clone", typeof(object), new System.Type[0]);
             }
         }
         
@@ -99,7 +99,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             {
                 // The getter is non-public, hence the non-public registration, and Uncurrify with
                 // this.Instance confines the detour to this one record.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndRecord), this.Instance, "get_DataSize", typeof(int), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<EndRecord, int>())), typeof(EndRecord), this.Instance, "get_DataSize", typeof(int), new System.Type[0]);
             }
         }
         
@@ -109,7 +109,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             [ShimMethod("Serialize", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndRecord), this.Instance, "Serialize", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<EndRecord, ILittleEndianOutput>())), typeof(EndRecord), this.Instance, "Serialize", typeof(void), new System.Type[] {
                             typeof(ILittleEndianOutput)});
             }
         }
@@ -120,7 +120,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             [ShimMethod("get_Sid", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndRecord), this.Instance, "get_Sid", typeof(short), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<EndRecord, short>())), typeof(EndRecord), this.Instance, "get_Sid", typeof(short), new System.Type[0]);
             }
         }
         
@@ -143,7 +143,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             [ShimMethod("ToString", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(EndRecord), this.Instance, "ToString", typeof(string), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<EndRecord, string>())), typeof(EndRecord), this.Instance, "ToString", typeof(string), new System.Type[0]);
             }
         }
         

@@ -75,7 +75,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             {
                 // get_DataSize is not public, so it goes through the non-public registration.
                 // Uncurrify and this.Instance confine the detour to this one record.
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(Fbi2Record), this.Instance, "get_DataSize", typeof(int), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<Fbi2Record, int>())), typeof(Fbi2Record), this.Instance, "get_DataSize", typeof(int), new System.Type[0]);
             }
         }
         
@@ -85,7 +85,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             [ShimMethod("Serialize", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(Fbi2Record), this.Instance, "Serialize", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<Fbi2Record, ILittleEndianOutput>())), typeof(Fbi2Record), this.Instance, "Serialize", typeof(void), new System.Type[] {
                             typeof(ILittleEndianOutput)});
             }
         }
@@ -96,7 +96,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             [ShimMethod("get_Sid", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify())), typeof(Fbi2Record), this.Instance, "get_Sid", typeof(short), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<Fbi2Record, short>())), typeof(Fbi2Record), this.Instance, "get_Sid", typeof(short), new System.Type[0]);
             }
         }
         

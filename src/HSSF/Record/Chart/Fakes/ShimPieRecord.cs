@@ -2,7 +2,6 @@ namespace NPOI.HSSF.Record.Chart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using System;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     

@@ -11,10 +11,10 @@ namespace NPOI.HSSF.Record.Chart.Fakes
     
     
     /// <summary>Stub type of NPOI.HSSF.Record.Chart.AxisLineRecord </summary>
-    [StubClass(typeof(AxisLineRecord))]
+    [StubClass(typeof(AxisLineFormatRecord))]
     [DebuggerDisplay("Stub of AxisLineRecord")]
     [DebuggerNonUserCode]
-    public class StubAxisLineRecord : AxisLineRecord, IStub<AxisLineRecord>, IStub, IStubObservable, IPartialStub
+    public class StubAxisLineRecord : AxisLineFormatRecord, IStub<AxisLineFormatRecord>, IStub, IStubObservable, IPartialStub
     {
         /// <summary>Memberwise clone</summary>
         public FakesDelegates.Func<object> Clone01;
@@ -94,8 +94,8 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 {
                     // The observer is given a delegate bound to this instance's DataSize getter so
                     // it can identify or repeat the call.
-                    FakesDelegates.Func<int> observerDelegate = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(AxisLineRecord), "DataSize", true, typeof(int))));
-                    observer.Enter(typeof(AxisLineRecord), observerDelegate);
+                    FakesDelegates.Func<int> observerDelegate = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(AxisLineFormatRecord), "DataSize", true, typeof(int))));
+                    observer.Enter(typeof(AxisLineFormatRecord), observerDelegate);
                 }
                 // This delegate overrides CallBase; for example DataSizeGet = () => 6 makes
                 // DataSize 6 whatever the record holds.
@@ -186,8 +186,8 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<short> observerDelegate = ((FakesDelegates.Func<short>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<short>), this, typeof(AxisLineRecord), "Sid", true, typeof(short))));
-                    observer.Enter(typeof(AxisLineRecord), observerDelegate);
+                    FakesDelegates.Func<short> observerDelegate = ((FakesDelegates.Func<short>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<short>), this, typeof(AxisLineFormatRecord), "Sid", true, typeof(short))));
+                    observer.Enter(typeof(AxisLineFormatRecord), observerDelegate);
                 }
                 // Same order as DataSize: observer, then SidGet, then the real Sid under CallBase,
                 // then the behavior for get_Sid.
@@ -216,7 +216,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 // The method group binds to this override, so invoking the observer's delegate
                 // passes through this method and the observer once more.
                 FakesDelegates.Func<string> observerDelegate = this.ToString;
-                observer.Enter(typeof(AxisLineRecord), observerDelegate);
+                observer.Enter(typeof(AxisLineFormatRecord), observerDelegate);
             }
             FakesDelegates.Func<string> handler = this.ToString01;
             if ((handler != null))

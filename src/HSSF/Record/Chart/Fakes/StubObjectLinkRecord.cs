@@ -3,9 +3,8 @@ using NPOI.Util;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 
 namespace NPOI.HSSF.Record.Chart.Fakes

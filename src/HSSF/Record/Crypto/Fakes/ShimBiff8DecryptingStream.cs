@@ -38,7 +38,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
                 // Passing this.Instance limits the detour to the one stream this shim wraps. The
                 // delegate has no receiver parameter, so Uncurrify adapts it to the receiver-first
                 // shape that the AllInstances setters take directly.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "Available", typeof(int) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, int>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "Available", typeof(int) );
             }
         }
 
@@ -127,7 +127,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             [ShimMethod("ReadByte", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadByte", typeof(int) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, int>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadByte", typeof(int) );
             }
         }
 
@@ -139,7 +139,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             [ShimMethod("ReadDataSize", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadDataSize", typeof(int) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, int>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadDataSize", typeof(int) );
             }
         }
 
@@ -151,7 +151,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             [ShimMethod("ReadDouble", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadDouble", typeof(double) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, double>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadDouble", typeof(double) );
             }
         }
 
@@ -166,7 +166,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
                 // Both ReadFully overloads share one name; only the trailing parameter types tell
                 // them apart. This property replaces the single-array overload alone, and the
                 // three-argument one keeps its behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadFully", typeof(void), typeof(byte[]) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, byte[]>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadFully", typeof(void), typeof(byte[]) );
             }
         }
 
@@ -180,7 +180,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             {
                 // Matches ReadFully(byte[], int, int) only; shimming it does not change
                 // ReadFully(byte[]).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadFully", typeof(void), typeof(byte[]), typeof(int), typeof(int) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, byte[], int, int>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadFully", typeof(void), typeof(byte[]), typeof(int), typeof(int) );
             }
         }
 
@@ -192,7 +192,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             [ShimMethod("ReadInt", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadInt", typeof(int) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, int>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadInt", typeof(int) );
             }
         }
 
@@ -204,7 +204,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             [ShimMethod("ReadLong", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadLong", typeof(long) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, long>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadLong", typeof(long) );
             }
         }
 
@@ -216,7 +216,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             [ShimMethod("ReadRecordSID", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadRecordSID", typeof(int) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, int>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadRecordSID", typeof(int) );
             }
         }
 
@@ -228,7 +228,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             [ShimMethod("ReadShort", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadShort", typeof(short) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, short>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadShort", typeof(short) );
             }
         }
 
@@ -240,7 +240,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             [ShimMethod("ReadUByte", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadUByte", typeof(int) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, int>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadUByte", typeof(int) );
             }
         }
 
@@ -252,7 +252,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             [ShimMethod("ReadUShort", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadUShort", typeof(int) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8DecryptingStream, int>(), typeof(NPOI.HSSF.Record.Crypto.Biff8DecryptingStream), this.Instance , "ReadUShort", typeof(int) );
             }
         }
 

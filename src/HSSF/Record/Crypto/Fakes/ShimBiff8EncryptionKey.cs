@@ -167,7 +167,7 @@ namespace NPOI.HSSF.Record.Crypto.Fakes
             {
                 // Bound to this.Instance, so only the wrapped key's Validate is replaced. Other
                 // keys keep the real check unless AllInstances is used.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(NPOI.HSSF.Record.Crypto.Biff8EncryptionKey), this.Instance , "Validate", typeof(bool), typeof(byte[]), typeof(byte[]) );
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NPOI.HSSF.Record.Crypto.Biff8EncryptionKey, byte[], byte[], bool>(), typeof(NPOI.HSSF.Record.Crypto.Biff8EncryptionKey), this.Instance , "Validate", typeof(bool), typeof(byte[]), typeof(byte[]) );
             }
         }
 

@@ -126,13 +126,10 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 return base.Serialize(offset, data);
             }
-            // Arguments reach the behavior boxed, in declaration order.
-            return ((StubAXMAggregate)(this)).InstanceBehavior.Result<StubAXMAggregate, int>(this, "Serialize", new object[] {
-                        offset,
-                        data});
+            return ((StubAXMAggregate)(this)).InstanceBehavior.Result<StubAXMAggregate, int>(this, "Serialize");
         }
         
-        public override bool ShoudWriteStartBlock()
+        protected override bool ShoudWriteStartBlock()
         {
             FakesDelegates.Func<bool> fShoudWriteStartBlock01 = this.ShoudWriteStartBlock01;
             if ((fShoudWriteStartBlock01 != null))
@@ -183,8 +180,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
                 base.VisitContainedRecords(rv);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.Run<StubAXMAggregate>(this, "VisitContainedRecords", new object[] {
-                        rv});
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubAXMAggregate>(this, "VisitContainedRecords");
         }
         
         /// <summary>

@@ -125,13 +125,10 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 return base.Serialize(offset, data);
             }
-            // Offset and data are passed boxed, in parameter order.
-            return ((StubAXSAggregate)(this)).InstanceBehavior.Result<StubAXSAggregate, int>(this, "Serialize", new object[] {
-                        offset,
-                        data});
+            return ((StubAXSAggregate)(this)).InstanceBehavior.Result<StubAXSAggregate, int>(this, "Serialize");
         }
         
-        public override bool ShoudWriteStartBlock()
+        protected override bool ShoudWriteStartBlock()
         {
             FakesDelegates.Func<bool> fShoudWriteStartBlock01 = this.ShoudWriteStartBlock01;
             if ((fShoudWriteStartBlock01 != null))
@@ -182,8 +179,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
                 base.VisitContainedRecords(rv);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.Run<StubAXSAggregate>(this, "VisitContainedRecords", new object[] {
-                        rv});
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubAXSAggregate>(this, "VisitContainedRecords");
         }
         
         /// <summary>

@@ -127,13 +127,10 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 return base.Serialize(offset, data);
             }
-            // Both arguments are boxed into the array in parameter order.
-            return ((StubAttachedLabelAggregate)(this)).InstanceBehavior.Result<StubAttachedLabelAggregate, int>(this, "Serialize", new object[] {
-                        offset,
-                        data});
+            return ((StubAttachedLabelAggregate)(this)).InstanceBehavior.Result<StubAttachedLabelAggregate, int>(this, "Serialize");
         }
         
-        public override bool ShoudWriteStartBlock()
+        protected override bool ShoudWriteStartBlock()
         {
             FakesDelegates.Func<bool> fShoudWriteStartBlock01 = this.ShoudWriteStartBlock01;
             if ((fShoudWriteStartBlock01 != null))
@@ -184,8 +181,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
                 base.VisitContainedRecords(rv);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.Run<StubAttachedLabelAggregate>(this, "VisitContainedRecords", new object[] {
-                        rv});
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubAttachedLabelAggregate>(this, "VisitContainedRecords");
         }
         
         /// <summary>

@@ -125,13 +125,10 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 return base.Serialize(offset, data);
             }
-            // Offset and data go to the behavior boxed, in declaration order.
-            return ((StubAxesAggregate)(this)).InstanceBehavior.Result<StubAxesAggregate, int>(this, "Serialize", new object[] {
-                        offset,
-                        data});
+            return ((StubAxesAggregate)(this)).InstanceBehavior.Result<StubAxesAggregate, int>(this, "Serialize");
         }
         
-        public override bool ShoudWriteStartBlock()
+        protected override bool ShoudWriteStartBlock()
         {
             FakesDelegates.Func<bool> fShoudWriteStartBlock01 = this.ShoudWriteStartBlock01;
             if ((fShoudWriteStartBlock01 != null))
@@ -182,8 +179,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
                 base.VisitContainedRecords(rv);
                 return;
             }
-            ((IStub)(this)).InstanceBehavior.Run<StubAxesAggregate>(this, "VisitContainedRecords", new object[] {
-                        rv});
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubAxesAggregate>(this, "VisitContainedRecords");
         }
         
         /// <summary>

@@ -143,6 +143,26 @@ public class StubChartRecordAggregate : ChartRecordAggregate, IStub<ChartRecordA
         return ((IStub)this).InstanceBehavior.Result<StubChartRecordAggregate, bool>(this, "ShoudWriteStartBlock");
     }
 
+    public override void VisitContainedRecords(RecordVisitor rv)
+    {
+        var behavior = ((IStubObservable)this).InstanceObserver;
+        if (behavior != null)
+        {
+            // Method observer
+            var ___VisitContainedRecordsHandler = new FakesDelegates.Action<RecordVisitor>(this.VisitContainedRecords);
+            behavior.Enter(typeof(RecordAggregate), ___VisitContainedRecordsHandler, rv);
+        }
+        var func = this.VisitContainedRecordsRecordVisitor;
+        if (func != null)
+        {
+            func(rv);
+            return;
+        }
+
+        // Abstract in RecordAggregate, so there is no base to call.
+        ((IStub)this).InstanceBehavior.VoidResult<StubChartRecordAggregate>(this, "VisitContainedRecords");
+    }
+
     #endregion
     #region Behind the scene
 

@@ -33,7 +33,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
         /// <summary>Initializes a new instance of the <see cref="StubTextPropsAggregate" /> class.</summary>
         /// <param name="rs"> RecordStream to initialize</param>
         /// <param name="container"> ChartRecordAggregate to initialize</param>
-        public StubTextPropsAggregate(global::NPOI.HSSF.Model.RecordStream rs, global::NPOI.HSSF.Record.Aggregates.ChartRecordAggregate container)
+        public StubTextPropsAggregate(global::NPOI.HSSF.Model.RecordStream rs, global::NPOI.HSSF.Record.Aggregates.Chart.ChartRecordAggregate container)
             : 
                 base(rs, container)
         {

@@ -72,7 +72,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 // Uncurrify adds the receiver parameter, and passing Instance limits the redirect
                 // to this one object.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(ShapePropsAggregate), this.Instance, "VisitContainedRecords", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ShapePropsAggregate, NPOI.HSSF.Record.Aggregates.RecordVisitor>(), typeof(ShapePropsAggregate), this.Instance, "VisitContainedRecords", typeof(void), new Type[] {
                             typeof(NPOI.HSSF.Record.Aggregates.RecordVisitor)});
             }
         }

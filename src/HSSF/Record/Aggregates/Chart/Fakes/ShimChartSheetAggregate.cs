@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using NPOI.POIFS.FileSystem;
 using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Model;

@@ -1,7 +1,6 @@
 namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using NPOI.HSSF.Model;
     using NPOI.HSSF.Record.Aggregates;
@@ -77,7 +76,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 // Uncurrify adapts the delegate, which has no receiver, to take the object first.
                 // Passing base.Instance then limits the detour to the wrapped object.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(CrtMlFrtAggregate), base.Instance, "VisitContainedRecords"
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<CrtMlFrtAggregate, RecordVisitor>(), typeof(CrtMlFrtAggregate), base.Instance, "VisitContainedRecords"
                             , typeof(void), new System.Type[] {
                             typeof(RecordVisitor)});
             }

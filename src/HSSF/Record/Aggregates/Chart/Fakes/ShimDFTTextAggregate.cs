@@ -1,7 +1,6 @@
 namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using NPOI.HSSF.Model;
     using NPOI.HSSF.Record.Aggregates;
@@ -81,7 +80,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
                 // "get_DefaultText" is the getter the DefaultText property compiles to. The empty
                 // type array means it takes no parameters, and the return type must be
                 // DefaultTextRecord for the lookup to match.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(DFTTextAggregate), base.Instance, "get_DefaultText"
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DFTTextAggregate, DefaultTextRecord>(), typeof(DFTTextAggregate), base.Instance, "get_DefaultText"
                             , typeof(DefaultTextRecord), new System.Type[0]);
             }
         }
@@ -92,7 +91,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             [ShimMethod("VisitContainedRecords", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(DFTTextAggregate), base.Instance, "VisitContainedRecords"
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DFTTextAggregate, RecordVisitor>(), typeof(DFTTextAggregate), base.Instance, "VisitContainedRecords"
                             , typeof(void), new System.Type[] {
                             typeof(RecordVisitor)});
             }

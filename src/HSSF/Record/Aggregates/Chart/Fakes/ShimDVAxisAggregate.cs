@@ -1,7 +1,6 @@
 namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using NPOI.HSSF.Model;
     using NPOI.HSSF.Record.Aggregates;
@@ -39,7 +38,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 // The detour is looked up by the getter name "get_Axis", no parameters and an
                 // AxisRecord return type. All three must match the real property.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(DVAxisAggregate), base.Instance, "get_Axis"
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DVAxisAggregate, AxisRecord>(), typeof(DVAxisAggregate), base.Instance, "get_Axis"
                             , typeof(AxisRecord), new System.Type[0]);
             }
         }
@@ -90,7 +89,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             [ShimMethod("VisitContainedRecords", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(DVAxisAggregate), base.Instance, "VisitContainedRecords"
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DVAxisAggregate, RecordVisitor>(), typeof(DVAxisAggregate), base.Instance, "VisitContainedRecords"
                             , typeof(void), new System.Type[] {
                             typeof(RecordVisitor)});
             }

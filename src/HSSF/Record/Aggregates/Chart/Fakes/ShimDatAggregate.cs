@@ -1,7 +1,6 @@
 namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using NPOI.HSSF.Model;
     using NPOI.HSSF.Record.Aggregates;
@@ -72,7 +71,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 // Passing base.Instance restricts the detour to the wrapped object; Uncurrify
                 // supplies that object as the first argument.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(DatAggregate), base.Instance, "VisitContainedRecords"
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DatAggregate, RecordVisitor>(), typeof(DatAggregate), base.Instance, "VisitContainedRecords"
                             , typeof(void), new System.Type[] {
                             typeof(RecordVisitor)});
             }

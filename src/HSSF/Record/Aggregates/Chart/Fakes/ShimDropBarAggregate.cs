@@ -1,7 +1,6 @@
 namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using NPOI.HSSF.Model;
     using NPOI.HSSF.Record.Aggregates;
@@ -75,7 +74,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 // Uncurrify turns the receiver-less delegate into one taking the object, and
                 // base.Instance confines the detour to it.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(DropBarAggregate), base.Instance, "VisitContainedRecords"
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DropBarAggregate, RecordVisitor>(), typeof(DropBarAggregate), base.Instance, "VisitContainedRecords"
                             , typeof(void), new System.Type[] {
                             typeof(RecordVisitor)});
             }

@@ -1,7 +1,6 @@
 namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using NPOI.HSSF.Model;
     using NPOI.HSSF.Record.Aggregates;
@@ -73,7 +72,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 // Limits the detour to base.Instance; Uncurrify supplies that object, which the
                 // delegate itself does not take.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FontListAggregate), base.Instance, "VisitContainedRecords"
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FontListAggregate, RecordVisitor>(), typeof(FontListAggregate), base.Instance, "VisitContainedRecords"
                             , typeof(void), new System.Type[] {
                             typeof(RecordVisitor)});
             }

@@ -1,7 +1,6 @@
 namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using NPOI.HSSF.Model;
     using System;
@@ -73,7 +72,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
                 // The non-public setter is needed for this member: the public lookup used by the
                 // other detours would not match it. The name must be spelled exactly as the real
                 // method, "ShoudWriteStartBlock", to be found.
-                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(FrameAggregate), base.Instance, "ShoudWriteStartBlock"
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<FrameAggregate, bool>(), typeof(FrameAggregate), base.Instance, "ShoudWriteStartBlock"
                             , typeof(bool), new System.Type[0]);
             }
         }
@@ -86,7 +85,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 // Uncurrify adds the receiver, and base.Instance limits the detour to the wrapped
                 // object.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(FrameAggregate), base.Instance, "VisitContainedRecords"
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<FrameAggregate, RecordVisitor>(), typeof(FrameAggregate), base.Instance, "VisitContainedRecords"
                             , typeof(void), new System.Type[] {
                             typeof(RecordVisitor)});
             }

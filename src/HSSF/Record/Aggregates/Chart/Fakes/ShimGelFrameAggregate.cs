@@ -1,7 +1,6 @@
 namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using NPOI.HSSF.Model;
     using NPOI.HSSF.Record.Aggregates;
@@ -72,7 +71,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             [ShimMethod("VisitContainedRecords", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(GelFrameAggregate), base.Instance, "VisitContainedRecords"
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<GelFrameAggregate, RecordVisitor>(), typeof(GelFrameAggregate), base.Instance, "VisitContainedRecords"
                             , typeof(void), new System.Type[] {
                             typeof(RecordVisitor)});
             }

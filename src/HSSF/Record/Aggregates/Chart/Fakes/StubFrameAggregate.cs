@@ -68,7 +68,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
         /// <summary>
         /// Initializes a new instance of the <see cref="StubFrameAggregate"/> class.
         /// </summary>
-        public StubFrameAggregate(NPOI.HSSF.Model.RecordStream rs, NPOI.HSSF.Record.Aggregates.ChartRecordAggregate container)
+        public StubFrameAggregate(NPOI.HSSF.Model.RecordStream rs, NPOI.HSSF.Record.Aggregates.Chart.ChartRecordAggregate container)
             : base(rs, container)
         {
             // The base constructor has already run here; any override it reached saw no delegate

@@ -68,7 +68,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
         /// <summary>
         /// Initializes a new instance of the <see cref="StubIVAxisAggregate"/> class.
         /// </summary>
-        public StubIVAxisAggregate(NPOI.HSSF.Model.RecordStream rs, NPOI.HSSF.Record.Aggregates.ChartRecordAggregate container, NPOI.HSSF.Record.Chart.AxisRecord axis)
+        public StubIVAxisAggregate(NPOI.HSSF.Model.RecordStream rs, NPOI.HSSF.Record.Aggregates.Chart.ChartRecordAggregate container, NPOI.HSSF.Record.Chart.AxisRecord axis)
             : base(rs, container, axis)
         {
             // The base constructor has already run with rs, container and axis; any override it

@@ -69,7 +69,7 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             {
                 // Uncurrify supplies the receiver slot, and Instance restricts the redirect to the
                 // wrapped object.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(TextPropsAggregate), this.Instance, "VisitContainedRecords", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<TextPropsAggregate, NPOI.HSSF.Record.Aggregates.RecordVisitor>(), typeof(TextPropsAggregate), this.Instance, "VisitContainedRecords", typeof(void), new Type[] {
                             typeof(NPOI.HSSF.Record.Aggregates.RecordVisitor)});
             }
         }
