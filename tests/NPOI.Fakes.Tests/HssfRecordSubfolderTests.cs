@@ -201,6 +201,31 @@ namespace NPOI.Fakes.Tests
             Assert.Same(collector, observer.Calls[0].Item2[0]);
         }
 
+        // The chart aggregate stubs whose fallbacks were mended to Result/VoidResult (with AttachedLabelAggregate's
+        // constructor shimmed away so NPOI's AXMAggregate constructor can read a short stream).
+        [Fact]
+        public void MendedChartAggregateStubsFallBackToTheirBehavior()
+        {
+            using (ShimsContext.Create())
+            {
+                ShimAttachedLabelAggregate.ConstructorRecordStreamChartRecordAggregate = (label, rs, container) => { };
+                var stream = new RecordStream(new List<Record> { new ShimYMultRecord().Instance, new ShimChartStartObjectRecord().Instance, new ShimChartEndObjectRecord().Instance }, 0);
+                var stubs = new ChartRecordAggregate[] { new StubAXMAggregate(stream, null), new StubAttachedLabelAggregate(null, null) };
+                foreach (ChartRecordAggregate stub in stubs)
+                {
+                    ((IStub)stub).InstanceBehavior = StubBehaviors.DefaultValue;
+                    Assert.Equal(0, stub.Serialize(0, new byte[16]));
+                    var collector = new Collector();
+                    stub.VisitContainedRecords(collector);
+                    Assert.Empty(collector.Records);
+
+                    ((IStub)stub).InstanceBehavior = StubBehaviors.NotImplemented;
+                    Assert.Contains("Serialize", Assert.Throws<StubNotImplementedException>(() => stub.Serialize(0, new byte[16])).Message);
+                    Assert.Contains("VisitContainedRecords", Assert.Throws<StubNotImplementedException>(() => stub.VisitContainedRecords(collector)).Message);
+                }
+            }
+        }
+
         // The stubs mended to AxisLineFormatRecord and to FakesDelegates (using static): NPOI's RecordSize
         // runs on the stubbed DataSize, CallBase gives the record's own size, and the observer's bound
         // delegate reads the property.
