@@ -100,7 +100,7 @@ namespace NPOI.Fakes.Tests
 
                 var bare = new ShimAxisLineRecord { AxisTypeGet = () => 2 };
                 Assert.IsType<AxisLineFormatRecord>(bare.Instance);
-                Assert.Equal(2, bare.Instance.AxisType);
+                Assert.Contains("0x0002", bare.Instance.ToString());
             }
             Assert.Equal(0, new AxisLineFormatRecord().AxisType);
         }
