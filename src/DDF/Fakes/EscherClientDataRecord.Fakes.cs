@@ -225,20 +225,20 @@ namespace NPOI.DDF.Fakes
         /// 获取/设置 要影响该实例的操作。
         /// </summary>
         /// <value>
-        /// 要设置的 System.Func`4[System.Int32,System.Byte[],NPOI.HSSF.Record.EscherSerializationListener,System.Int32] 类型的委托。
-        /// 执行此操作的结果就是针对该实例设置外壳程序中的 Serialize(System.Int32,System.Byte[],NPOI.HSSF.Record.EscherSerializationListener) 操作委托。
+        /// 要设置的 System.Func`4[System.Int32,System.Byte[],NPOI.DDF.EscherSerializationListener,System.Int32] 类型的委托。
+        /// 执行此操作的结果就是针对该实例设置外壳程序中的 Serialize(System.Int32,System.Byte[],NPOI.DDF.EscherSerializationListener) 操作委托。
         /// </value>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], global::NPOI.HSSF.Record.EscherSerializationListener, int> SerializeInt32ByteArrayEscherSerializationListener
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int> SerializeInt32ByteArrayEscherSerializationListener
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Serialize", 20)]
             set
             {
                 // The parameter order here is int, byte[], listener, which differs from
                 // FillFields, and the Type array must keep exactly that order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.DDF.EscherClientDataRecord, int, byte[], global::NPOI.HSSF.Record.EscherSerializationListener, int>(value), typeof(global::NPOI.DDF.EscherClientDataRecord), this.Instance, "Serialize", typeof(int), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.DDF.EscherClientDataRecord, int, byte[], global::NPOI.DDF.EscherSerializationListener, int>(value), typeof(global::NPOI.DDF.EscherClientDataRecord), this.Instance, "Serialize", typeof(int), new Type[] {
                             typeof(int),
                             typeof(byte).MakeArrayType(),
-                            typeof(global::NPOI.HSSF.Record.EscherSerializationListener)});
+                            typeof(global::NPOI.DDF.EscherSerializationListener)});
             }
         }
         
@@ -401,10 +401,10 @@ namespace NPOI.DDF.Fakes
             /// 获取/设置 要影响所有实例的操作。
             /// </summary>
             /// <value>
-            /// 要设置的 System.Func`5[NPOI.DDF.EscherClientDataRecord,System.Int32,System.Byte[],NPOI.HSSF.Record.EscherSerializationListener,System.Int32] 类型的委托。
-            /// 执行此操作的结果就是针对所有实例设置外壳程序中的 Serialize(System.Int32,System.Byte[],NPOI.HSSF.Record.EscherSerializationListener) 操作委托。
+            /// 要设置的 System.Func`5[NPOI.DDF.EscherClientDataRecord,System.Int32,System.Byte[],NPOI.DDF.EscherSerializationListener,System.Int32] 类型的委托。
+            /// 执行此操作的结果就是针对所有实例设置外壳程序中的 Serialize(System.Int32,System.Byte[],NPOI.DDF.EscherSerializationListener) 操作委托。
             /// </value>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.DDF.EscherClientDataRecord, int, byte[], global::NPOI.HSSF.Record.EscherSerializationListener, int> SerializeInt32ByteArrayEscherSerializationListener
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.DDF.EscherClientDataRecord, int, byte[], global::NPOI.DDF.EscherSerializationListener, int> SerializeInt32ByteArrayEscherSerializationListener
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Serialize", 20)]
                 set
@@ -414,7 +414,7 @@ namespace NPOI.DDF.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.DDF.EscherClientDataRecord), null, "Serialize", typeof(int), new Type[] {
                                 typeof(int),
                                 typeof(byte).MakeArrayType(),
-                                typeof(global::NPOI.HSSF.Record.EscherSerializationListener)});
+                                typeof(global::NPOI.DDF.EscherSerializationListener)});
                 }
             }
             

@@ -1,5 +1,6 @@
 namespace NPOI.DDF.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Shims;
     using NPOI.DDF;
     using System;
     using System.Diagnostics;

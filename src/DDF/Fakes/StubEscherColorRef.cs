@@ -6,7 +6,6 @@ namespace NPOI.DDF.Fakes {
     using System.Diagnostics.Contracts;
     using System.Runtime.CompilerServices;
     using System.Runtime.Versioning;
-    using System.Windows.Forms;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     

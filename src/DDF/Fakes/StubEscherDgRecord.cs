@@ -8,7 +8,6 @@ namespace NPOI.DDF.Fakes
     using System.Diagnostics.CodeAnalysis;
     using System.Drawing.Printing;
     using System.Security.Permissions;
-    using System.Windows.Forms;
 
     /// <summary>Stub type of NPOI.DDF.EscherDgRecord</summary>
     [StubClass(typeof(EscherDgRecord))]

@@ -84,7 +84,7 @@ namespace NPOI.DDF.Fakes
 					// StubRuntime.BindProperty, not a delegate to this getter. The member is
 					// identified by the string "Id", so that literal has to change together with
 					// the property name.
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.DDF.EscherProperty), "Id", isSettable: true, valueType: typeof(short))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.DDF.EscherProperty), "Id", isGetter: true, valueType: typeof(short))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				// A set delegate wins over CallBase. To get the real value back after setting
@@ -147,7 +147,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NPOI.DDF.EscherProperty), "IsBlipId", isSettable: true, valueType: typeof(bool))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NPOI.DDF.EscherProperty), "IsBlipId", isGetter: true, valueType: typeof(bool))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.IsBlipIdGet;
@@ -172,7 +172,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NPOI.DDF.EscherProperty), "IsComplex", isSettable: true, valueType: typeof(bool))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NPOI.DDF.EscherProperty), "IsComplex", isGetter: true, valueType: typeof(bool))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.IsComplexGet;
@@ -197,7 +197,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NPOI.DDF.EscherProperty), "Name", isSettable: true, valueType: typeof(string))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NPOI.DDF.EscherProperty), "Name", isGetter: true, valueType: typeof(string))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback1 = this.NameGet;
@@ -222,7 +222,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.DDF.EscherProperty), "PropertyNumber", isSettable: true, valueType: typeof(short))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.DDF.EscherProperty), "PropertyNumber", isGetter: true, valueType: typeof(short))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback1 = this.PropertyNumberGet;
@@ -247,7 +247,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.DDF.EscherProperty), "PropertySize", isSettable: true, valueType: typeof(int))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.DDF.EscherProperty), "PropertySize", isGetter: true, valueType: typeof(int))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback1 = this.PropertySizeGet;
@@ -566,7 +566,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.DDF.EscherProperty), "Id", isSettable: true, valueType: typeof(short))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.DDF.EscherProperty), "Id", isGetter: true, valueType: typeof(short))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback1 = this.IdGet;
@@ -616,7 +616,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NPOI.DDF.EscherProperty), "IsBlipId", isSettable: true, valueType: typeof(bool))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NPOI.DDF.EscherProperty), "IsBlipId", isGetter: true, valueType: typeof(bool))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.IsBlipIdGet;
@@ -641,7 +641,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NPOI.DDF.EscherProperty), "IsComplex", isSettable: true, valueType: typeof(bool))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(NPOI.DDF.EscherProperty), "IsComplex", isGetter: true, valueType: typeof(bool))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = this.IsComplexGet;
@@ -666,7 +666,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NPOI.DDF.EscherProperty), "Name", isSettable: true, valueType: typeof(string))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(NPOI.DDF.EscherProperty), "Name", isGetter: true, valueType: typeof(string))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback1 = this.NameGet;
@@ -691,7 +691,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.DDF.EscherProperty), "PropertyNumber", isSettable: true, valueType: typeof(short))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.DDF.EscherProperty), "PropertyNumber", isGetter: true, valueType: typeof(short))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callback1 = this.PropertyNumberGet;
@@ -716,7 +716,7 @@ namespace NPOI.DDF.Fakes
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.DDF.EscherProperty), "PropertySize", isSettable: true, valueType: typeof(int))));
+					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.DDF.EscherProperty), "PropertySize", isGetter: true, valueType: typeof(int))));
 					observer.Enter(typeof(NPOI.DDF.EscherProperty), callback);
                 }
 				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback1 = this.PropertySizeGet;

@@ -1,4 +1,5 @@
 using System;
+using Microsoft.QualityTools.Testing.Fakes;
 
 namespace NPOI.HPSF.Fakes
 {

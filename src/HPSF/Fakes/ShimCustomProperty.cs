@@ -3,6 +3,7 @@ using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
+using System.Reflection;
 using FakesDelegates = Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 
 namespace NPOI.HPSF.Fakes
@@ -41,7 +42,7 @@ namespace NPOI.HPSF.Fakes
 		/// <summary>设置要填充方法的的委托。</summary>
 		public static FakesDelegates.Action<CustomProperty> Constructor
 		{
-			[ShimMethod(".ctor", MethodBinding.Instance | MethodBinding.Public)]
+			[ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				// A null instance makes the shim cover every construction; the empty type array
@@ -53,7 +54,7 @@ namespace NPOI.HPSF.Fakes
 		/// <summary>设置要填充方法的的委托。</summary>
 		public static FakesDelegates.Action<CustomProperty, Property> ConstructorProperty
 		{
-			[ShimMethod(".ctor", MethodBinding.Instance | MethodBinding.Public)]
+			[ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				// Matches only the overload taking a single Property; the other constructors keep
@@ -65,7 +66,7 @@ namespace NPOI.HPSF.Fakes
 		/// <summary>设置要填充方法的的委托。</summary>
 		public static FakesDelegates.Action<CustomProperty, Property, string> ConstructorPropertyString
 		{
-			[ShimMethod(".ctor", MethodBinding.Instance | MethodBinding.Public)]
+			[ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				// Matches only the overload taking a Property and then a string, in that order.
@@ -76,7 +77,7 @@ namespace NPOI.HPSF.Fakes
 		/// <summary>设置要填充方法的的委托。</summary>
 		public FakesDelegates.Func<object, bool> EqualsContentsObject
 		{
-			[ShimMethod("EqualsContents", MethodBinding.Instance | MethodBinding.Public)]
+			[ShimMethod("EqualsContents", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				// base.Instance limits the shim to the wrapped object. Uncurrify adapts the
@@ -89,7 +90,7 @@ namespace NPOI.HPSF.Fakes
 		/// <summary>设置要填充方法的的委托。</summary>
 		public new FakesDelegates.Func<int> GetHashCode
 		{
-			[ShimMethod("GetHashCode", MethodBinding.Instance | MethodBinding.Public)]
+			[ShimMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				// The new modifier hides object.GetHashCode on this shim class only; hashing
@@ -101,7 +102,7 @@ namespace NPOI.HPSF.Fakes
 		/// <summary>设置要填充方法的的委托。</summary>
 		public FakesDelegates.Func<string> NameGet
 		{
-			[ShimMethod("get_Name", MethodBinding.Instance | MethodBinding.Public)]
+			[ShimMethod("get_Name", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CustomProperty, string>(value), typeof(CustomProperty), base.Instance, "get_Name", typeof(string), new Type[]{});
@@ -111,7 +112,7 @@ namespace NPOI.HPSF.Fakes
 		/// <summary>设置要填充方法的的委托。</summary>
 		public FakesDelegates.Action<string> NameSetString
 		{
-			[ShimMethod("set_Name", MethodBinding.Instance | MethodBinding.Public)]
+			[ShimMethod("set_Name", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CustomProperty, string>(value), typeof(CustomProperty), base.Instance, "set_Name", typeof(void), new Type[]{typeof(string)});
@@ -124,7 +125,7 @@ namespace NPOI.HPSF.Fakes
 			/// <summary>设置要填充方法的的委托。</summary>
 			public static FakesDelegates.Func<CustomProperty, object, bool> EqualsContentsObject
 			{
-				[ShimMethod("EqualsContents", MethodBinding.Instance | MethodBinding.Public)]
+				[ShimMethod("EqualsContents", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					// A null instance applies this delegate to every CustomProperty; it receives
@@ -136,7 +137,7 @@ namespace NPOI.HPSF.Fakes
 			/// <summary>设置要填充方法的的委托。</summary>
 			public static FakesDelegates.Func<CustomProperty, int> GetHashCode01
 			{
-				[ShimMethod("GetHashCode", MethodBinding.Instance | MethodBinding.Public)]
+				[ShimMethod("GetHashCode", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, typeof(CustomProperty), null, "GetHashCode", typeof(int), new Type[]{});
@@ -146,7 +147,7 @@ namespace NPOI.HPSF.Fakes
 			/// <summary>设置要填充方法的的委托。</summary>
 			public static FakesDelegates.Func<CustomProperty, string> NameGet
 			{
-				[ShimMethod("get_Name", MethodBinding.Instance | MethodBinding.Public)]
+				[ShimMethod("get_Name", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, typeof(CustomProperty), null, "get_Name", typeof(string), new Type[]{});
@@ -156,7 +157,7 @@ namespace NPOI.HPSF.Fakes
 			/// <summary>设置要填充方法的的委托。</summary>
 			public static FakesDelegates.Action<CustomProperty, string> NameSetString
 			{
-				[ShimMethod("set_Name", MethodBinding.Instance | MethodBinding.Public)]
+				[ShimMethod("set_Name", BindingFlags.Instance | BindingFlags.Public)]
 				set
 				{
 					ShimRuntime.SetShimPublicInstance(value, typeof(CustomProperty), null, "set_Name", typeof(void), new Type[]{typeof(string)});

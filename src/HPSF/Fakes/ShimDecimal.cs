@@ -3,6 +3,7 @@ using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
+using System.Reflection;
 using FakesDelegates = Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 
 namespace NPOI.HPSF.Fakes
@@ -39,7 +40,7 @@ namespace NPOI.HPSF.Fakes
 		/// <summary>设置要填充方法的的委托。</summary>
 		public static FakesDelegates.Action<Decimal, byte[], int> ConstructorByteArrayInt32
 		{
-			[ShimMethod(".ctor", MethodBinding.Instance | MethodBinding.Public)]
+			[ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
 			set
 			{
 				// A null instance applies the delegate to every construction through this overload

@@ -8,127 +8,102 @@ namespace NPOI.HPSF.Fakes
     {
         /// <summary>Sets the stub of SpecialPropertySet.AddSection(Section section)</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HPSF.Section> AddSectionSection;
 
         /// <summary>Sets the stub of SpecialPropertySet.get_ByteOrder()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ByteOrderGet;
 
         /// <summary>Sets the stub of SpecialPropertySet.set_ByteOrder(Int32 value)</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> ByteOrderSetInt32;
 
         /// <summary>Sets the stub of NPOI.HPSF.PropertySet.get_ClassID()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.Util.ClassID> ClassIDGet;
 
         /// <summary>Sets the stub of NPOI.HPSF.PropertySet.set_ClassID(ClassID value)</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ClassID> ClassIDSetClassID;
 
         /// <summary>Sets the stub of DocumentSummaryInformation.ClearSections()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ClearSections01;
 
         /// <summary>Sets the stub of NPOI.HPSF.PropertySet.Equals(Object o)</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> EqualsObject;
 
         /// <summary>Sets the stub of SpecialPropertySet.get_FirstSection()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HPSF.Section> FirstSectionGet;
 
         /// <summary>Sets the stub of SpecialPropertySet.get_Format()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> FormatGet;
 
         /// <summary>Sets the stub of SpecialPropertySet.set_Format(Int32 value)</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> FormatSetInt32;
 
         /// <summary>Sets the stub of NPOI.HPSF.PropertySet.GetHashCode()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> GetHashCode01;
 
         /// <summary>Sets the stub of NPOI.HPSF.PropertySet.GetPropertyBooleanValue(Int32 id)</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> GetPropertyBooleanValueInt32;
 
         /// <summary>Sets the stub of NPOI.HPSF.PropertySet.GetProperty(Int32 id)</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> GetPropertyInt32;
 
         /// <summary>Sets the stub of NPOI.HPSF.PropertySet.GetPropertyIntValue(Int32 id)</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> GetPropertyIntValueInt32;
 
         /// <summary>Sets the stub of SpecialPropertySet.get_IsDocumentSummaryInformation()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsDocumentSummaryInformationGet;
 
         /// <summary>Sets the stub of SpecialPropertySet.get_IsSummaryInformation()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsSummaryInformationGet;
 
         /// <summary>Sets the stub of SpecialPropertySet.get_OSVersion()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> OSVersionGet;
 
         /// <summary>Sets the stub of SpecialPropertySet.set_OSVersion(Int32 value)</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> OSVersionSetInt32;
 
         /// <summary>Sets the stub of NPOI.HPSF.PropertySet.get_Properties()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HPSF.Property[]> PropertiesGet;
 
         /// <summary>Sets the stub of DocumentSummaryInformation.get_PropertySetIDMap()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HPSF.Wellknown.PropertyIDMap> PropertySetIDMapGet;
 
         /// <summary>Sets the stub of DocumentSummaryInformation.get_SectionCount()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> SectionCountGet;
 
         /// <summary>Sets the stub of SpecialPropertySet.get_Sections()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.List<global::NPOI.HPSF.Section>> SectionsGet;
 
         /// <summary>Sets the stub of NPOI.HPSF.PropertySet.ToString()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01;
 
         /// <summary>Sets the stub of SpecialPropertySet.get_WasNull()</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> WasNullGet;
 
         /// <summary>Sets the stub of DocumentSummaryInformation.Write(DirectoryEntry dir, string streamName)</summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.POIFS.FileSystem.DirectoryEntry, string> WriteDirectoryEntryString;
 
         /// <summary>

@@ -111,7 +111,7 @@ namespace NPOI.Util.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Byte[]> ReadFromBytesByteArray {
             [ShimMethod("ReadFromBytes", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(ByteField), this.Instance, "ReadFromBytes", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ByteField, System.Byte[]>(), typeof(ByteField), this.Instance, "ReadFromBytes", typeof(void), new System.Type[] {
                             typeof(System.Byte).MakeArrayType()});
             }
         }
@@ -119,7 +119,7 @@ namespace NPOI.Util.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.IO.Stream> ReadFromStreamStream {
             [ShimMethod("ReadFromStream", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(ByteField), this.Instance, "ReadFromStream", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ByteField, System.IO.Stream>(), typeof(ByteField), this.Instance, "ReadFromStream", typeof(void), new System.Type[] {
                             typeof(System.IO.Stream)});
             }
         }
@@ -127,7 +127,7 @@ namespace NPOI.Util.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Byte, System.Byte[]> SetByteByteArray {
             [ShimMethod("Set", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(ByteField), this.Instance, "Set", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ByteField, System.Byte, System.Byte[]>(), typeof(ByteField), this.Instance, "Set", typeof(void), new System.Type[] {
                             typeof(System.Byte),
                             typeof(System.Byte).MakeArrayType()});
             }
@@ -142,7 +142,7 @@ namespace NPOI.Util.Fakes {
             set {
                 // The empty type array selects the overload with no parameters, and the String
                 // return type must match, or the method is not found.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(ByteField), this.Instance, "ToString", typeof(System.String), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ByteField, System.String>(), typeof(ByteField), this.Instance, "ToString", typeof(System.String), new System.Type[0]);
             }
         }
         
@@ -151,14 +151,14 @@ namespace NPOI.Util.Fakes {
             set {
                 // Getter and setter are detoured separately, through get_Value and set_Value.
                 // Shimming one leaves the other running the normal code.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(ByteField), this.Instance, "get_Value", typeof(System.Byte), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ByteField, System.Byte>(), typeof(ByteField), this.Instance, "get_Value", typeof(System.Byte), new System.Type[0]);
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Byte> ValueSetByte {
             [ShimMethod("set_Value", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(ByteField), this.Instance, "set_Value", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ByteField, System.Byte>(), typeof(ByteField), this.Instance, "set_Value", typeof(void), new System.Type[] {
                             typeof(System.Byte)});
             }
         }
@@ -166,7 +166,7 @@ namespace NPOI.Util.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Byte[]> WriteToBytesByteArray {
             [ShimMethod("WriteToBytes", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(ByteField), this.Instance, "WriteToBytes", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<ByteField, System.Byte[]>(), typeof(ByteField), this.Instance, "WriteToBytes", typeof(void), new System.Type[] {
                             typeof(System.Byte).MakeArrayType()});
             }
         }
@@ -273,7 +273,7 @@ namespace NPOI.Util.Fakes {
                 // ByteCRC takes its array by reference. MakeByRefType is required, because without
                 // it the signature would not match the real method. RefFunc is used because a
                 // plain Func cannot declare a ref parameter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(CRC32), this.Instance, "ByteCRC", typeof(System.UInt64), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<CRC32, System.Byte[], System.UInt64>(), typeof(CRC32), this.Instance, "ByteCRC", typeof(System.UInt64), new System.Type[] {
                             typeof(System.Byte).MakeArrayType().MakeByRefType()});
             }
         }
@@ -292,7 +292,7 @@ namespace NPOI.Util.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.Int64> FileCRCString {
             [ShimMethod("FileCRC", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(CRC32), this.Instance, "FileCRC", typeof(System.Int64), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<CRC32, System.String, System.Int64>(), typeof(CRC32), this.Instance, "FileCRC", typeof(System.Int64), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -300,7 +300,7 @@ namespace NPOI.Util.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IO.Stream, System.Int64> StreamCRCStream {
             [ShimMethod("StreamCRC", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(CRC32), this.Instance, "StreamCRC", typeof(System.Int64), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<CRC32, System.IO.Stream, System.Int64>(), typeof(CRC32), this.Instance, "StreamCRC", typeof(System.Int64), new System.Type[] {
                             typeof(System.IO.Stream)});
             }
         }
@@ -308,7 +308,7 @@ namespace NPOI.Util.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.UInt64> StringCRCString {
             [ShimMethod("StringCRC", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(CRC32), this.Instance, "StringCRC", typeof(System.UInt64), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<CRC32, System.String, System.UInt64>(), typeof(CRC32), this.Instance, "StringCRC", typeof(System.UInt64), new System.Type[] {
                             typeof(System.String)});
             }
         }

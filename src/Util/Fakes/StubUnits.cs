@@ -2,7 +2,6 @@ namespace NPOI.Util.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System.Diagnostics;
     using System.Drawing.Imaging;
-    using System.Windows.Forms;
     
     
     /// <summary>Units 的存根</summary>

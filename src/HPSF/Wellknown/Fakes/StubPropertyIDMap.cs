@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Runtime.Serialization;
-using System.Windows.Forms;
 
 namespace NPOI.HPSF.Wellknown.Fakes
 {

@@ -76,7 +76,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
                 // as its first argument. Passing this.Instance limits the detour to the one object
                 // this shim wraps. The AllInstances setters skip this step because their delegates
                 // already take the stream.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Available", typeof(int), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, int>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Available", typeof(int), new System.Type[0]);
             }
         }
         
@@ -85,7 +85,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             set {
                 // Close is matched by name with no parameters and a void return. Bind(IDisposable)
                 // reaches the disposal path by another route.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Close", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Close", typeof(void), new System.Type[0]);
             }
         }
         
@@ -136,7 +136,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             set {
                 // The target is the getter of the Length property, hence the member name
                 // get_Length. The return type given here must stay long to match it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "get_Length", typeof(long), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, long>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "get_Length", typeof(long), new System.Type[0]);
             }
         }
         
@@ -145,7 +145,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             set {
                 // Mark is matched by its single int argument. Reset has its own detour, so faking
                 // one does not change the other.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Mark", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, int>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Mark", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -155,7 +155,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             set {
                 // MarkSupported is separate from Mark and Reset, so a faked answer here does not
                 // make the real Mark or Reset behave differently.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "MarkSupported", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, bool>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "MarkSupported", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -165,7 +165,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
                 // Position has separate getter and setter detours. Replacing only one of them
                 // leaves the other on the real code, so a faked read can disagree with what the
                 // real setter stores.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "get_Position", typeof(long), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, long>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "get_Position", typeof(long), new System.Type[0]);
             }
         }
         
@@ -173,7 +173,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Position", 20)]
             set {
                 // The setter detour is matched by its single long argument and returns nothing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "set_Position", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, long>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "set_Position", typeof(void), new System.Type[] {
                             typeof(long)});
             }
         }
@@ -183,7 +183,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             set {
                 // This is the parameterless Read. It is a separate member from ReadByte even
                 // though both return int, so shimming one leaves the other running the real code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Read", typeof(int), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, int>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Read", typeof(int), new System.Type[0]);
             }
         }
         
@@ -192,7 +192,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             set {
                 // ReadByte is matched with no parameters and an int return, which is the same
                 // shape as the parameterless Read; only the member name separates them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadByte", typeof(int), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, int>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadByte", typeof(int), new System.Type[0]);
             }
         }
         
@@ -203,7 +203,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
                 // two registered under the name "Read". It must list exactly byte[] so the
                 // delegate lands on Read(byte[]) and not on the parameterless Read or the
                 // three-argument one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Read", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, byte[], int>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Read", typeof(int), new System.Type[] {
                             typeof(byte[])});
             }
         }
@@ -214,7 +214,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
                 // The name "Read" appears again here. The three-entry list byte[], int, int
                 // selects the buffer, offset and count overload. Reordering or dropping an entry
                 // would attach the delegate to a different overload, or to none.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Read", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, byte[], int, int, int>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Read", typeof(int), new System.Type[] {
                             typeof(byte[]),
                             typeof(int),
                             typeof(int)});
@@ -224,7 +224,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> ReadDouble {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReadDouble", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadDouble", typeof(double), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, double>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadDouble", typeof(double), new System.Type[0]);
             }
         }
         
@@ -233,7 +233,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             set {
                 // ReadFully has two overloads. This setter matches only the one taking a bare
                 // byte[].
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadFully", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, byte[]>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadFully", typeof(void), new System.Type[] {
                             typeof(byte[])});
             }
         }
@@ -243,7 +243,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             set {
                 // The list byte[], int, int selects the ReadFully overload with an offset and a
                 // count. The single-array overload is unaffected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadFully", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, byte[], int, int>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadFully", typeof(void), new System.Type[] {
                             typeof(byte[]),
                             typeof(int),
                             typeof(int)});
@@ -253,42 +253,42 @@ namespace NPOI.POIFS.FileSystem.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ReadInt {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReadInt", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadInt", typeof(int), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, int>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadInt", typeof(int), new System.Type[0]);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> ReadLong {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReadLong", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadLong", typeof(long), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, long>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadLong", typeof(long), new System.Type[0]);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> ReadShort {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReadShort", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadShort", typeof(short), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, short>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadShort", typeof(short), new System.Type[0]);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ReadUByte {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReadUByte", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadUByte", typeof(int), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, int>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadUByte", typeof(int), new System.Type[0]);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ReadUShort {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ReadUShort", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadUShort", typeof(int), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, int>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "ReadUShort", typeof(int), new System.Type[0]);
             }
         }
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Reset {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Reset", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Reset", typeof(void), new System.Type[0]);
             }
         }
         
@@ -297,7 +297,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             set {
                 // Both long and SeekOrigin must appear, in this order, to match Seek. The delegate
                 // returns a long.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Seek", typeof(long), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, long, System.IO.SeekOrigin, long>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Seek", typeof(long), new System.Type[] {
                             typeof(long),
                             typeof(System.IO.SeekOrigin)});
             }
@@ -307,7 +307,7 @@ namespace NPOI.POIFS.FileSystem.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Skip", 20)]
             set {
                 // Skip is matched by one long argument and returns a long.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Skip", typeof(long), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NPOI.POIFS.FileSystem.DocumentInputStream, long, long>(), typeof(global::NPOI.POIFS.FileSystem.DocumentInputStream), this.Instance, "Skip", typeof(long), new System.Type[] {
                             typeof(long)});
             }
         }

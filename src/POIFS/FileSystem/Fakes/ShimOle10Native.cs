@@ -74,7 +74,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
                 // Uncurrify turns the delegate without arguments into one that also takes the
                 // target object. Passing base.Instance limits the detour to the wrapped object.
                 // The member is found by name, then return type, then parameter types.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "get_Command", typeof(String));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, string>(), typeof(Ole10Native), base.Instance, "get_Command", typeof(String));
             }
         }
         
@@ -86,7 +86,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             {
                 // Setter delegates receive only the new value, because the wrapped object is
                 // implied by the shim instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "set_Command", typeof(void), typeof(String));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, string>(), typeof(Ole10Native), base.Instance, "set_Command", typeof(void), typeof(String));
             }
         }
         
@@ -162,7 +162,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
                 // A shimmed DataBuffer getter returns whatever array the delegate gives. DataSize
                 // and TotalSize are shimmed separately, so the values agree with each other only
                 // if the test keeps them in step.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "get_DataBuffer", typeof(Byte[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, byte[]>(), typeof(Ole10Native), base.Instance, "get_DataBuffer", typeof(Byte[]));
             }
         }
         
@@ -172,7 +172,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_DataBuffer", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "set_DataBuffer", typeof(void), typeof(Byte[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, byte[]>(), typeof(Ole10Native), base.Instance, "set_DataBuffer", typeof(void), typeof(Byte[]));
             }
         }
         
@@ -183,7 +183,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             set
             {
                 // Only the getter can be replaced here, as with TotalSize.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "get_DataSize", typeof(Int32));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, int>(), typeof(Ole10Native), base.Instance, "get_DataSize", typeof(Int32));
             }
         }
         
@@ -193,7 +193,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FileName", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "get_FileName", typeof(String));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, string>(), typeof(Ole10Native), base.Instance, "get_FileName", typeof(String));
             }
         }
         
@@ -203,7 +203,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FileName", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "set_FileName", typeof(void), typeof(String));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, string>(), typeof(Ole10Native), base.Instance, "set_FileName", typeof(void), typeof(String));
             }
         }
         
@@ -213,7 +213,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Flags1", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "get_Flags1", typeof(Int16));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, short>(), typeof(Ole10Native), base.Instance, "get_Flags1", typeof(Int16));
             }
         }
         
@@ -223,7 +223,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Flags1", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "set_Flags1", typeof(void), typeof(Int16));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, short>(), typeof(Ole10Native), base.Instance, "set_Flags1", typeof(void), typeof(Int16));
             }
         }
         
@@ -233,7 +233,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Flags2", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "get_Flags2", typeof(Int16));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, short>(), typeof(Ole10Native), base.Instance, "get_Flags2", typeof(Int16));
             }
         }
         
@@ -243,7 +243,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Flags2", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "set_Flags2", typeof(void), typeof(Int16));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, short>(), typeof(Ole10Native), base.Instance, "set_Flags2", typeof(void), typeof(Int16));
             }
         }
         
@@ -253,7 +253,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Flags3", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "get_Flags3", typeof(Int16));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, short>(), typeof(Ole10Native), base.Instance, "get_Flags3", typeof(Int16));
             }
         }
         
@@ -263,7 +263,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Flags3", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "set_Flags3", typeof(void), typeof(Int16));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, short>(), typeof(Ole10Native), base.Instance, "set_Flags3", typeof(void), typeof(Int16));
             }
         }
         
@@ -286,7 +286,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Label", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "get_Label", typeof(String));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, string>(), typeof(Ole10Native), base.Instance, "get_Label", typeof(String));
             }
         }
         
@@ -296,7 +296,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Label", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "set_Label", typeof(void), typeof(String));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, string>(), typeof(Ole10Native), base.Instance, "set_Label", typeof(void), typeof(String));
             }
         }
         
@@ -319,7 +319,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TotalSize", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "get_TotalSize", typeof(Int32));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, int>(), typeof(Ole10Native), base.Instance, "get_TotalSize", typeof(Int32));
             }
         }
         
@@ -329,7 +329,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Unknown1", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "get_Unknown1", typeof(Int16));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, short>(), typeof(Ole10Native), base.Instance, "get_Unknown1", typeof(Int16));
             }
         }
         
@@ -339,7 +339,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Unknown1", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "set_Unknown1", typeof(void), typeof(Int16));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, short>(), typeof(Ole10Native), base.Instance, "set_Unknown1", typeof(void), typeof(Int16));
             }
         }
         
@@ -352,7 +352,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
                 // The real WriteOut does not run while this is set, so anything written to the
                 // stream comes from the delegate alone. This lets a test capture or suppress the
                 // output.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(Ole10Native), base.Instance, "WriteOut", typeof(void), typeof(System.IO.Stream));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<Ole10Native, global::System.IO.Stream>(), typeof(Ole10Native), base.Instance, "WriteOut", typeof(void), typeof(System.IO.Stream));
             }
         }
         

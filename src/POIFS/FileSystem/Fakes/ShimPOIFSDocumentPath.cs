@@ -1,4 +1,5 @@
 using System;
+using Microsoft.QualityTools.Testing.Fakes;
 
 namespace NPOI.POIFS.FileSystem.Fakes
 {
@@ -28,7 +29,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
         /// 将填充类型设置为使用 Fake Framework 实现的 Current 实现
         /// </summary>
         public static void BehaveAsCurrent() {
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehavior behavior0 = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior behavior0 = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
             // Uses the framework's current-behaviour proxy for all POIFSDocumentPath members that
             // have no explicit detour.
             Behavior = behavior0;
@@ -38,7 +39,7 @@ namespace NPOI.POIFS.FileSystem.Fakes
         /// 将填充类型设置为使用 Fake Framework 实现的 NotImplemented 实现
         /// </summary>
         public static void BehaveAsNotImplemented() {
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehavior behavior0 = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior behavior0 = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented;
             // After this, calls to members without a detour of their own fail instead of running
             // the real code. This exposes paths a test forgot to shim.
             Behavior = behavior0;

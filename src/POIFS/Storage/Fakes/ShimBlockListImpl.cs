@@ -3,7 +3,6 @@ namespace NPOI.POIFS.Storage.Fakes {
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;
-    using Microsoft.VisualStudio.TestTools.UnitTesting;
     using Microsoft.QualityTools.Testing.Fakes;
     using NPOI;
     using NPOI.Util;
@@ -11,9 +10,7 @@ namespace NPOI.POIFS.Storage.Fakes {
     using NPOI.POIFS.FileSystem;
     using NPOI.POIFS.Storage;
     using NPOI.POIFS.Properties;
-    using NPOI.Util.IO.Fakes;
     using NPOI.Util.Fakes;
-    using NPOI.POIFS.Common.Fakes;
     using NPOI.POIFS.FileSystem.Fakes;
     using NPOI.POIFS.Storage.Fakes;
     using NPOI.POIFS.Properties.Fakes;

@@ -5,7 +5,6 @@ namespace NPOI.POIFS.Storage.Fakes
     using System;
     using System.IO;
     using System.Runtime.CompilerServices;
-    using System.Windows.Forms;
     using Microsoft.QualityTools.Testing.Fakes;
 
     /// <summary>

@@ -133,14 +133,14 @@ namespace NPOI.POIFS.Storage.Fakes
 		}
 		
 		/// <summary>Shim 与属性 <c>SBAT.Get</c> 绑定的方法。</summary>
-		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.POIFS.FileSystem.BlockAllocationTableWriter> SBATGet
+		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.POIFS.Storage.BlockAllocationTableWriter> SBATGet
 		{
-			// The result type is BlockAllocationTableWriter from the FileSystem namespace, and it
+			// The result type is BlockAllocationTableWriter from the Storage namespace, and it
 			// is part of the match.
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SBAT", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.POIFS.Storage.SmallBlockTableWriter, global::NPOI.POIFS.FileSystem.BlockAllocationTableWriter>(value), typeof(global::NPOI.POIFS.Storage.SmallBlockTableWriter), this.Instance, "get_SBAT", typeof(global::NPOI.POIFS.FileSystem.BlockAllocationTableWriter), Type.EmptyTypes);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.POIFS.Storage.SmallBlockTableWriter, global::NPOI.POIFS.Storage.BlockAllocationTableWriter>(value), typeof(global::NPOI.POIFS.Storage.SmallBlockTableWriter), this.Instance, "get_SBAT", typeof(global::NPOI.POIFS.Storage.BlockAllocationTableWriter), Type.EmptyTypes);
 			}
 		}
 		
@@ -195,14 +195,14 @@ namespace NPOI.POIFS.Storage.Fakes
 			}
 			
 			/// <summary>Shim 与属性 <c>SBAT.Get</c> 绑定的方法。</summary>
-			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.POIFS.Storage.SmallBlockTableWriter, global::NPOI.POIFS.FileSystem.BlockAllocationTableWriter> SBATGet
+			public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.POIFS.Storage.SmallBlockTableWriter, global::NPOI.POIFS.Storage.BlockAllocationTableWriter> SBATGet
 			{
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SBAT", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
 				set
 				{
 					// Applies to every instance. The delegate must return a
 					// BlockAllocationTableWriter.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.POIFS.Storage.SmallBlockTableWriter), null, "get_SBAT", typeof(global::NPOI.POIFS.FileSystem.BlockAllocationTableWriter), Type.EmptyTypes);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NPOI.POIFS.Storage.SmallBlockTableWriter), null, "get_SBAT", typeof(global::NPOI.POIFS.Storage.BlockAllocationTableWriter), Type.EmptyTypes);
 				}
 			}
 			
