@@ -1,9 +1,9 @@
+using System.Collections.Generic;
 namespace NPOI.Util.Collections.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Collections;
-    using System.Collections.Generic;
     using System.Diagnostics;
     
     

@@ -1,0 +1,10 @@
+using System;
+using Microsoft.QualityTools.Testing.Fakes;
+using Xunit;
+
+namespace NPOI.Fakes.Tests
+{
+    public class DdfPoifsUtilTests
+    {
+    }
+}
