@@ -6,7 +6,6 @@ using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using NPOI.DDF;
 using NPOI.DDF.Fakes;
-using NPOI.HPSF;
 using NPOI.HPSF.Fakes;
 using NPOI.POIFS.FileSystem;
 using NPOI.POIFS.FileSystem.Fakes;
@@ -189,7 +188,8 @@ namespace NPOI.Fakes.Tests
             Assert.Single(set);
         }
 
-        // Job 9: generic-method shims close on their type argument (value types: see the report).
+        // Job 9: generic-method shims close on their type argument (value-type arguments: the
+        // runtime's detours are not reached for reference-type instantiations of a generic method).
         [Fact]
         public void GenericMethodShimsCloseOnTheirTypeArgument()
         {
