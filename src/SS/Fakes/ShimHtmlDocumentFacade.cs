@@ -12,8 +12,8 @@ namespace NPOI.SS.Fakes
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("HtmlDocumentFacade 的填充码")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade))]
-    public partial class ShimHtmlDocumentFacade : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::NPOI.SS.UserModel.HtmlDocumentFacade>
+    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::NPOI.SS.HtmlDocumentFacade))]
+    public partial class ShimHtmlDocumentFacade : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::NPOI.SS.HtmlDocumentFacade>
     {
         /// <summary>
         /// 初始化新的填充码实例
@@ -25,7 +25,7 @@ namespace NPOI.SS.Fakes
         /// <summary>
         /// 为给定实例初始化新的填充码
         /// </summary>
-        public ShimHtmlDocumentFacade(global::NPOI.SS.UserModel.HtmlDocumentFacade instance) : base(instance)
+        public ShimHtmlDocumentFacade(global::NPOI.SS.HtmlDocumentFacade instance) : base(instance)
         {
         }
 
@@ -44,7 +44,7 @@ namespace NPOI.SS.Fakes
                 // that takes the facade first, the shape the runtime invokes. base.Instance limits
                 // the detour to the wrapped object. As with all Fakes shims, it only applies while
                 // a ShimsContext is open.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "AddAuthor", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "AddAuthor", typeof(void), new Type[] {
                         typeof(string)});
             }
         }
@@ -60,7 +60,7 @@ namespace NPOI.SS.Fakes
                 // An empty Type array selects the parameterless AddCharset. The array is how the
                 // runtime tells overloads apart, so it must list the real parameter types in
                 // order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "AddCharset", typeof(void), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "AddCharset", typeof(void), new Type[0]);
             }
         }
 
@@ -74,7 +74,7 @@ namespace NPOI.SS.Fakes
             {
                 // AddDescription takes one string and returns void. If the real method is renamed
                 // or retyped, the name, the return type and this array must change together.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "AddDescription", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "AddDescription", typeof(void), new Type[] {
                         typeof(string)});
             }
         }
@@ -89,7 +89,7 @@ namespace NPOI.SS.Fakes
             {
                 // Only calls on the instance this shim wraps are redirected. Other
                 // HtmlDocumentFacade objects keep running the library code for AddKeywords.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "AddKeywords", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "AddKeywords", typeof(void), new Type[] {
                         typeof(string)});
             }
         }
@@ -105,7 +105,7 @@ namespace NPOI.SS.Fakes
                 // AddMeta has two string parameters, so the array has two entries in declaration
                 // order. If the real parameter types change, this array must change with them or
                 // the match fails.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string, string>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "AddMeta", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string, string>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "AddMeta", typeof(void), new Type[] {
                         typeof(string),
                         typeof(string)});
             }
@@ -122,7 +122,7 @@ namespace NPOI.SS.Fakes
                 // The first Type entry is System.Xml.XmlElement, matching the delegate's first
                 // argument. The three entries must stay in the same order as the real
                 // AddStyleClass signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement, string, string>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "AddStyleClass", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement, string, string>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "AddStyleClass", typeof(void), new Type[] {
                         typeof(System.Xml.XmlElement),
                         typeof(string),
                         typeof(string)});
@@ -132,7 +132,7 @@ namespace NPOI.SS.Fakes
         /// <summary>
         /// 通过调用除已填充（或 NotImplementedException(System.String) 或
         /// NotSupportedException(System.String)）方法以外的方法来处理
-        ///  NPOI.SS.UserModel.HtmlDocumentFacade 实例的默认行为。
+        ///  NPOI.SS.HtmlDocumentFacade 实例的默认行为。
         /// </summary>
         public static new Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior Behavior
         {
@@ -142,11 +142,11 @@ namespace NPOI.SS.Fakes
             {
                 // AttachToType works on the type, not on one shim. Every HtmlDocumentFacade
                 // instance uses this behaviour for members that have no detour of their own.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::NPOI.SS.HtmlDocumentFacade), value);
             }
         }
         /// <summary>
-        /// 使用 ShimBehaviors.Current 处理 NPOI.SS.UserModel.HtmlDocumentFacade 实例。
+        /// 使用 ShimBehaviors.Current 处理 NPOI.SS.HtmlDocumentFacade 实例。
         /// </summary>
         public static void BehaveAsCurrent()
         {
@@ -155,7 +155,7 @@ namespace NPOI.SS.Fakes
             global::NPOI.SS.Fakes.ShimHtmlDocumentFacade.Behavior = Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
         }
         /// <summary>
-        /// 使用 ShimBehaviors.NotImplemented 处理 NPOI.SS.UserModel.HtmlDocumentFacade 实例。
+        /// 使用 ShimBehaviors.NotImplemented 处理 NPOI.SS.HtmlDocumentFacade 实例。
         /// </summary>
         public static void BehaveAsNotImplemented()
         {
@@ -177,7 +177,7 @@ namespace NPOI.SS.Fakes
                 // The return type passed here is XmlElement, matching the delegate's result.
                 // Whatever the delegate returns, including null, is what the code under test
                 // receives for Body.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "get_Body", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "get_Body", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -191,7 +191,7 @@ namespace NPOI.SS.Fakes
             {
                 // Whatever this delegate returns, null included, is handed to the code under test
                 // as the result of CreateBlock on this instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateBlock", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateBlock", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -205,7 +205,7 @@ namespace NPOI.SS.Fakes
             {
                 // The string argument reaches the delegate unchanged as its only parameter. The
                 // delegate's result replaces the element CreateBookmark would otherwise build.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateBookmark", typeof(System.Xml.XmlElement), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateBookmark", typeof(System.Xml.XmlElement), new Type[] {
                         typeof(string)});
             }
         }
@@ -220,7 +220,7 @@ namespace NPOI.SS.Fakes
             {
                 // CreateHeader1 and CreateHeader2 are separate members with separate detours.
                 // Replacing one leaves the other running library code.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateHeader1", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateHeader1", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -232,7 +232,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateHeader2", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateHeader2", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateHeader2", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -247,7 +247,7 @@ namespace NPOI.SS.Fakes
                 // CreateHyperlink has the same shape as CreateBookmark: one string in, one
                 // XmlElement out. Each has its own registration, so shimming one does not affect
                 // the other.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateHyperlink", typeof(System.Xml.XmlElement), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateHyperlink", typeof(System.Xml.XmlElement), new Type[] {
                         typeof(string)});
             }
         }
@@ -262,7 +262,7 @@ namespace NPOI.SS.Fakes
             {
                 // Only the single-string overload of CreateImage is matched by this Type array.
                 // Any overload with a different parameter list is left untouched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateImage", typeof(System.Xml.XmlElement), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateImage", typeof(System.Xml.XmlElement), new Type[] {
                         typeof(string)});
             }
         }
@@ -277,7 +277,7 @@ namespace NPOI.SS.Fakes
             {
                 // Parameterless methods returning XmlElement all register in the same way. Only
                 // the method name string distinguishes this detour from the other Create members.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateLineBreak", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateLineBreak", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -289,7 +289,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateListItem", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateListItem", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateListItem", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -301,7 +301,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateParagraph", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateParagraph", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateParagraph", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -315,7 +315,7 @@ namespace NPOI.SS.Fakes
             {
                 // Each table-building method has its own detour. Shimming CreateTable alone does
                 // not affect CreateTableRow, CreateTableCell or the other table members.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateTable", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateTable", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -327,7 +327,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateTableBody", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateTableBody", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateTableBody", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -339,7 +339,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateTableCell", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateTableCell", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateTableCell", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -353,7 +353,7 @@ namespace NPOI.SS.Fakes
             {
                 // CreateTableColumn and CreateTableColumnGroup differ only in name here. A
                 // misspelt name string would attach the delegate to the wrong member or to none.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateTableColumn", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateTableColumn", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -365,7 +365,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateTableColumnGroup", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateTableColumnGroup", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateTableColumnGroup", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -377,7 +377,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateTableHeader", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateTableHeader", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateTableHeader", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -389,7 +389,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateTableHeaderCell", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateTableHeaderCell", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateTableHeaderCell", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -401,7 +401,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateTableRow", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateTableRow", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateTableRow", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -416,7 +416,7 @@ namespace NPOI.SS.Fakes
                 // CreateText returns XmlText rather than XmlElement. For that reason, both the
                 // delegate type and the return type passed here differ from the other Create
                 // members.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string, XmlText>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateText", typeof(System.Xml.XmlText), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string, XmlText>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateText", typeof(System.Xml.XmlText), new Type[] {
                         typeof(string)});
             }
         }
@@ -429,7 +429,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateUnorderedList", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "CreateUnorderedList", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "CreateUnorderedList", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -443,7 +443,7 @@ namespace NPOI.SS.Fakes
             {
                 // The Document getter returns XmlDocument, so the return type passed is
                 // System.Xml.XmlDocument, not XmlElement.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlDocument>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "get_Document", typeof(System.Xml.XmlDocument), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlDocument>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "get_Document", typeof(System.Xml.XmlDocument), new Type[0]);
             }
         }
 
@@ -457,7 +457,7 @@ namespace NPOI.SS.Fakes
             {
                 // In Func<string, string, string, string>, the last type argument is the result.
                 // The three before it are the parameters listed in the Type array.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string, string, string, string>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "GetOrCreateCssClass", typeof(string), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string, string, string, string>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "GetOrCreateCssClass", typeof(string), new Type[] {
                         typeof(string),
                         typeof(string),
                         typeof(string)});
@@ -474,7 +474,7 @@ namespace NPOI.SS.Fakes
             {
                 // The Head and Body getters are shimmed independently. Replacing one does not
                 // change what the other returns.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "get_Head", typeof(System.Xml.XmlElement), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, XmlElement>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "get_Head", typeof(System.Xml.XmlElement), new Type[0]);
             }
         }
 
@@ -488,7 +488,7 @@ namespace NPOI.SS.Fakes
             {
                 // get_Title and set_Title have separate detours. Replacing the getter does not
                 // intercept assignments to Title, and the reverse holds as well.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "get_Title", typeof(string), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "get_Title", typeof(string), new Type[0]);
             }
         }
 
@@ -500,7 +500,7 @@ namespace NPOI.SS.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Title", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade, string>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "set_Title", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade, string>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "set_Title", typeof(void), new Type[] {
                         typeof(string)});
             }
         }
@@ -515,7 +515,7 @@ namespace NPOI.SS.Fakes
             {
                 // Action without type arguments matches a void method with no parameters.
                 // Uncurrify binds only the instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.UserModel.HtmlDocumentFacade>(value), typeof(global::NPOI.SS.UserModel.HtmlDocumentFacade), base.Instance, "UpdateStylesheet", typeof(void), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NPOI.SS.HtmlDocumentFacade>(value), typeof(global::NPOI.SS.HtmlDocumentFacade), base.Instance, "UpdateStylesheet", typeof(void), new Type[0]);
             }
         }
     }

@@ -22,6 +22,10 @@ namespace NPOI.SS.UserModel.Fakes
         /// <summary>Sets the stub of IRow.get_Cells()</summary>
         
         public FakesDelegates.Func<global::System.Collections.Generic.List<global::NPOI.SS.UserModel.ICell>> CellsGet;
+        
+        public FakesDelegates.Func<global::System.Nullable<bool>> CollapsedGet;
+        
+        public FakesDelegates.Action<global::System.Nullable<bool>> CollapsedSetNullableOfBoolean;
         /// <summary>Sets the stub of IRow.CopyCell(Int32 sourceIndex, Int32 targetIndex)</summary>
         public FakesDelegates.Func<int, int, global::NPOI.SS.UserModel.ICell> CopyCellInt32Int32;
         /// <summary>Sets the stub of IRow.CopyRowTo(Int32 targetIndex)</summary>
@@ -40,6 +44,8 @@ namespace NPOI.SS.UserModel.Fakes
         public FakesDelegates.Func<global::System.Collections.Generic.IEnumerator<global::NPOI.SS.UserModel.ICell>> GetEnumerator;
         /// <summary>Sets the stub of IEnumerable.GetEnumerator()</summary>
         public FakesDelegates.Func<global::System.Collections.IEnumerator> GetEnumerator01;
+        /// <summary>Sets the stub of IRow.HasCustomHeight()</summary>
+        public FakesDelegates.Func<bool> HasCustomHeight;
         
         public FakesDelegates.Func<short> HeightGet;
         
@@ -48,6 +54,10 @@ namespace NPOI.SS.UserModel.Fakes
         public FakesDelegates.Action<float> HeightInPointsSetSingle;
         
         public FakesDelegates.Action<short> HeightSetInt16;
+        
+        public FakesDelegates.Func<global::System.Nullable<bool>> HiddenGet;
+        
+        public FakesDelegates.Action<global::System.Nullable<bool>> HiddenSetNullableOfBoolean;
         /// <summary>Sets the stub of IRow.get_IsFormatted()</summary>
         public FakesDelegates.Func<bool> IsFormattedGet;
         
@@ -77,6 +87,16 @@ namespace NPOI.SS.UserModel.Fakes
         public StubIRow() {
         }
         
+        public void AttachBackingFieldToCollapsed() {
+            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            global::System.Nullable<bool> attachedValue;
+            // Attaches a backing field to the stub property with a delegate.
+            if (CollapsedSetNullableOfBoolean == null && CollapsedGet == null && stubBehavior.TryGetValue(this, out attachedValue)) {
+                StubValueHolder<global::System.Nullable<bool>> stubValueHolder = new StubValueHolder<global::System.Nullable<bool>>(attachedValue);
+                CollapsedGet = stubValueHolder.GetGetter();
+                CollapsedSetNullableOfBoolean = stubValueHolder.GetSetter();
+            }
+        }
         public void AttachBackingFieldToHeight() {
             IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
             short attachedValue;
@@ -95,6 +115,16 @@ namespace NPOI.SS.UserModel.Fakes
                 StubValueHolder<float> stubValueHolder = new StubValueHolder<float>(attachedValue);
                 HeightInPointsGet = stubValueHolder.GetGetter();
                 HeightInPointsSetSingle = stubValueHolder.GetSetter();
+            }
+        }
+        public void AttachBackingFieldToHidden() {
+            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            global::System.Nullable<bool> attachedValue;
+            // Attaches a backing field to the stub property with a delegate.
+            if (HiddenSetNullableOfBoolean == null && HiddenGet == null && stubBehavior.TryGetValue(this, out attachedValue)) {
+                StubValueHolder<global::System.Nullable<bool>> stubValueHolder = new StubValueHolder<global::System.Nullable<bool>>(attachedValue);
+                HiddenGet = stubValueHolder.GetGetter();
+                HiddenSetNullableOfBoolean = stubValueHolder.GetSetter();
             }
         }
         public void AttachBackingFieldToRowNum() {
@@ -143,6 +173,40 @@ namespace NPOI.SS.UserModel.Fakes
                     result = ((IStub)this).InstanceBehavior.Result<StubIRow, global::System.Collections.Generic.List<global::NPOI.SS.UserModel.ICell>>(this, "NPOI.SS.UserModel.IRow.get_Cells");
                 }
                 return result;
+            }
+        }
+        global::System.Nullable<bool> global::NPOI.SS.UserModel.IRow.Collapsed {
+            get {
+                AttachBackingFieldToCollapsed();
+                IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+                if (stubObserver != null) {
+                    FakesDelegates.Func<global::System.Nullable<bool>> callback = (FakesDelegates.Func<global::System.Nullable<bool>>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Nullable<bool>>), this, typeof(global::NPOI.SS.UserModel.IRow), "Collapsed", true, typeof(global::System.Nullable<bool>));
+                    stubObserver.Enter(typeof(global::NPOI.SS.UserModel.IRow), callback);
+                }
+                global::System.Nullable<bool> result;
+                // If a delegate has been provided, call it
+                FakesDelegates.Func<global::System.Nullable<bool>> getter = this.CollapsedGet;
+                if (getter != null) {
+                    result = getter();
+                } else {
+                    result = ((IStub)this).InstanceBehavior.Result<StubIRow, global::System.Nullable<bool>>(this, "NPOI.SS.UserModel.IRow.get_Collapsed");
+                }
+                return result;
+            }
+            set {
+                AttachBackingFieldToCollapsed();
+                IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+                if (stubObserver != null) {
+                    FakesDelegates.Action<global::System.Nullable<bool>> callback = (FakesDelegates.Action<global::System.Nullable<bool>>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Nullable<bool>>), this, typeof(global::NPOI.SS.UserModel.IRow), "Collapsed", false, typeof(global::System.Nullable<bool>));
+                    stubObserver.Enter(typeof(global::NPOI.SS.UserModel.IRow), callback, value);
+                }
+                // If a delegate has been provided, call it
+                FakesDelegates.Action<global::System.Nullable<bool>> setter = this.CollapsedSetNullableOfBoolean;
+                if (setter != null) {
+                    setter(value);
+                } else {
+                    ((IStub)this).InstanceBehavior.VoidResult<StubIRow>(this, "NPOI.SS.UserModel.IRow.set_Collapsed");
+                }
             }
         }
         short global::NPOI.SS.UserModel.IRow.FirstCellNum {
@@ -228,6 +292,40 @@ namespace NPOI.SS.UserModel.Fakes
                     setter(value);
                 } else {
                     ((IStub)this).InstanceBehavior.VoidResult<StubIRow>(this, "NPOI.SS.UserModel.IRow.set_HeightInPoints");
+                }
+            }
+        }
+        global::System.Nullable<bool> global::NPOI.SS.UserModel.IRow.Hidden {
+            get {
+                AttachBackingFieldToHidden();
+                IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+                if (stubObserver != null) {
+                    FakesDelegates.Func<global::System.Nullable<bool>> callback = (FakesDelegates.Func<global::System.Nullable<bool>>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Nullable<bool>>), this, typeof(global::NPOI.SS.UserModel.IRow), "Hidden", true, typeof(global::System.Nullable<bool>));
+                    stubObserver.Enter(typeof(global::NPOI.SS.UserModel.IRow), callback);
+                }
+                global::System.Nullable<bool> result;
+                // If a delegate has been provided, call it
+                FakesDelegates.Func<global::System.Nullable<bool>> getter = this.HiddenGet;
+                if (getter != null) {
+                    result = getter();
+                } else {
+                    result = ((IStub)this).InstanceBehavior.Result<StubIRow, global::System.Nullable<bool>>(this, "NPOI.SS.UserModel.IRow.get_Hidden");
+                }
+                return result;
+            }
+            set {
+                AttachBackingFieldToHidden();
+                IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+                if (stubObserver != null) {
+                    FakesDelegates.Action<global::System.Nullable<bool>> callback = (FakesDelegates.Action<global::System.Nullable<bool>>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Nullable<bool>>), this, typeof(global::NPOI.SS.UserModel.IRow), "Hidden", false, typeof(global::System.Nullable<bool>));
+                    stubObserver.Enter(typeof(global::NPOI.SS.UserModel.IRow), callback, value);
+                }
+                // If a delegate has been provided, call it
+                FakesDelegates.Action<global::System.Nullable<bool>> setter = this.HiddenSetNullableOfBoolean;
+                if (setter != null) {
+                    setter(value);
+                } else {
+                    ((IStub)this).InstanceBehavior.VoidResult<StubIRow>(this, "NPOI.SS.UserModel.IRow.set_Hidden");
                 }
             }
         }
@@ -366,6 +464,23 @@ namespace NPOI.SS.UserModel.Fakes
                 result = callback01(cellnum, policy);
             } else {
                 result = ((IStub)this).InstanceBehavior.Result<StubIRow, global::NPOI.SS.UserModel.ICell>(this, "NPOI.SS.UserModel.IRow.GetCell");
+            }
+            return result;
+        }
+        /// <summary>Sets the stub of IRow.HasCustomHeight()</summary>
+        bool global::NPOI.SS.UserModel.IRow.HasCustomHeight() {
+            IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+            if (stubObserver != null) {
+                FakesDelegates.Func<bool> callback = new FakesDelegates.Func<bool>(((global::NPOI.SS.UserModel.IRow)this).HasCustomHeight);
+                stubObserver.Enter(typeof(global::NPOI.SS.UserModel.IRow), callback);
+            }
+            bool result;
+            // If a delegate has been provided, call it
+            FakesDelegates.Func<bool> callback01 = this.HasCustomHeight;
+            if (callback01 != null) {
+                result = callback01();
+            } else {
+                result = ((IStub)this).InstanceBehavior.Result<StubIRow, bool>(this, "NPOI.SS.UserModel.IRow.HasCustomHeight");
             }
             return result;
         }

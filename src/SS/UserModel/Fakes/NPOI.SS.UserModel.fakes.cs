@@ -51,6 +51,9 @@ namespace NPOI.SS.UserModel.Fakes
             }
         }
         
+        /// <summary>Sets the stub of IFont.CloneStyleFrom(IFont src)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.UserModel.IFont> CloneStyleFromIFont;
+        
         /// <summary>Sets the stub of IFont.Color()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> ColorGet;
         
@@ -94,23 +97,23 @@ namespace NPOI.SS.UserModel.Fakes
         }
         
         /// <summary>Sets the stub of IFont.FontHeightInPoints()</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> FontHeightInPointsGet;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> FontHeightInPointsGet;
         
-        /// <summary>Sets the stub of IFont.FontHeightInPoints(Int16 value)</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> FontHeightInPointsSetInt16;
+        /// <summary>Sets the stub of IFont.FontHeightInPoints(Double value)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> FontHeightInPointsSetDouble;
 
         /// <summary>Attaches a backing field to stub property IFont.FontHeightInPoints()</summary>
         public void AttachBackingFieldToFontHeightInPoints()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            short backingField;
-            if (this.FontHeightInPointsSetInt16 == null && 
+            double backingField;
+            if (this.FontHeightInPointsSetDouble == null && 
                 this.FontHeightInPointsGet == null && 
                 stubBehavior.TryGetValue(this, out backingField))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<short> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<short>(backingField);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double> holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<double>(backingField);
                 this.FontHeightInPointsGet = holder.GetGetter();
-                this.FontHeightInPointsSetInt16 = holder.GetSetter();
+                this.FontHeightInPointsSetDouble = holder.GetSetter();
             }
         }
         
@@ -316,6 +319,21 @@ namespace NPOI.SS.UserModel.Fakes
             }
         }
         
+        void global::NPOI.SS.UserModel.IFont.CloneStyleFrom(global::NPOI.SS.UserModel.IFont src)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.UserModel.IFont> hook = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.UserModel.IFont>(((global::NPOI.SS.UserModel.IFont)this).CloneStyleFrom);
+                observer.Enter(typeof(global::NPOI.SS.UserModel.IFont), hook, src);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.UserModel.IFont> func = this.CloneStyleFromIFont;
+            if (func != null)
+                func(src);
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::NPOI.SS.UserModel.Fakes.StubIFont>(this, "NPOI.SS.UserModel.IFont.CloneStyleFrom");
+        }
+        
         global::System.Int16 global::NPOI.SS.UserModel.IFont.Color
         {
             get
@@ -384,7 +402,7 @@ namespace NPOI.SS.UserModel.Fakes
             }
         }
         
-        global::System.Int16 global::NPOI.SS.UserModel.IFont.FontHeightInPoints
+        double global::NPOI.SS.UserModel.IFont.FontHeightInPoints
         {
             get
             {
@@ -392,14 +410,14 @@ namespace NPOI.SS.UserModel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> hook = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(global::NPOI.SS.UserModel.IFont), "FontHeightInPoints", true, typeof(global::System.Int16));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> hook = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::NPOI.SS.UserModel.IFont), "FontHeightInPoints", true, typeof(global::System.Double));
                     observer.Enter(typeof(global::NPOI.SS.UserModel.IFont), hook);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> func = this.FontHeightInPointsGet;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> func = this.FontHeightInPointsGet;
                 if (func != null)
                     return func();
                 else
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.SS.UserModel.Fakes.StubIFont, global::System.Int16>(this, "NPOI.SS.UserModel.IFont.get_FontHeightInPoints");
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.SS.UserModel.Fakes.StubIFont, double>(this, "NPOI.SS.UserModel.IFont.get_FontHeightInPoints");
             }
             set
             {
@@ -407,10 +425,10 @@ namespace NPOI.SS.UserModel.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> hook = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short>), this, typeof(global::NPOI.SS.UserModel.IFont), "FontHeightInPoints", false, typeof(global::System.Int16));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> hook = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::NPOI.SS.UserModel.IFont), "FontHeightInPoints", false, typeof(global::System.Double));
                     observer.Enter(typeof(global::NPOI.SS.UserModel.IFont), hook, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> func = this.FontHeightInPointsSetInt16;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> func = this.FontHeightInPointsSetDouble;
                 if (func != null)
                     func(value);
                 else

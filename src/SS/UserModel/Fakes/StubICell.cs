@@ -671,6 +671,29 @@ namespace NPOI.SS.UserModel.Fakes
         /// <summary>Sets the stub of ICell.CopyCellTo(Int32 targetIndex)</summary>
         public FakesDelegates.Func<int, ICell> CopyCellToInt32;
         
+        /// <summary>Sets the stub of ICell.GetCachedFormulaResultTypeEnum()</summary>
+        public FakesDelegates.Func<CellType> GetCachedFormulaResultTypeEnum;
+        
+        CellType NPOI.SS.UserModel.ICell.GetCachedFormulaResultTypeEnum()
+        {
+            IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer1 != null))
+            {
+                FakesDelegates.Func<CellType> callback1 = null;
+                callback1 = new FakesDelegates.Func<CellType>(((ICell)(this)).GetCachedFormulaResultTypeEnum);
+                observer1.Enter(typeof(ICell), callback1);
+            }
+            FakesDelegates.Func<CellType> delegate1 = this.GetCachedFormulaResultTypeEnum;
+            if ((delegate1 != null))
+            {
+                return delegate1();
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubICell, CellType>(this, "NPOI.SS.UserModel.ICell.GetCachedFormulaResultTypeEnum");
+            }
+        }
+        
         void NPOI.SS.UserModel.ICell.RemoveCellComment()
         {
             IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;

@@ -17,9 +17,9 @@ namespace NPOI.SS.UserModel.Fakes
         
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> FillForegroundColorSetInt16;
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> FillPatternGet;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.UserModel.FillPattern> FillPatternGet;
         
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> FillPatternSetInt16;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.UserModel.FillPattern> FillPatternSetFillPattern;
         
         #endregion
         
@@ -71,19 +71,19 @@ namespace NPOI.SS.UserModel.Fakes
         /// <summary>Attaches backing field to FillPattern.</summary>
         /// <remarks>
         /// If any of the getter callbacks (<see cref="FillPatternGet"/>) 
-        /// or setter callbacks (<see cref="FillPatternSetInt16"/>) are set then this method have no effect.<para>The backing field is initialized with the original value</para>
+        /// or setter callbacks (<see cref="FillPatternSetFillPattern"/>) are set then this method have no effect.<para>The backing field is initialized with the original value</para>
         /// </remarks>
         public void AttachBackingFieldToFillPattern()
         {
             var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            short value;
+            global::NPOI.SS.UserModel.FillPattern value;
             // FillPattern follows the same rule. Its starting value comes from the behaviour, not
             // from any value written by the test.
-            if (FillPatternSetInt16 == null && FillPatternGet == null && instanceBehavior.TryGetValue(this, out value))
+            if (FillPatternSetFillPattern == null && FillPatternGet == null && instanceBehavior.TryGetValue(this, out value))
             {
-                var backingField = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<short>(value);
+                var backingField = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::NPOI.SS.UserModel.FillPattern>(value);
                 FillPatternGet = backingField.GetGetter();
-                FillPatternSetInt16 = backingField.GetSetter();
+                FillPatternSetFillPattern = backingField.GetSetter();
             }
         }
         #endregion
@@ -170,7 +170,7 @@ namespace NPOI.SS.UserModel.Fakes
             }
         }
         
-        short global::NPOI.SS.UserModel.IPatternFormatting.FillPattern
+        global::NPOI.SS.UserModel.FillPattern global::NPOI.SS.UserModel.IPatternFormatting.FillPattern
         {
             get
             {
@@ -180,13 +180,13 @@ namespace NPOI.SS.UserModel.Fakes
                 var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var enterAction = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(global::NPOI.SS.UserModel.IPatternFormatting), "FillPattern", true, typeof(short));
+                    var enterAction = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.UserModel.FillPattern>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.UserModel.FillPattern>), this, typeof(global::NPOI.SS.UserModel.IPatternFormatting), "FillPattern", true, typeof(global::NPOI.SS.UserModel.FillPattern));
                     instanceObserver.Enter(typeof(global::NPOI.SS.UserModel.IPatternFormatting), enterAction);
                 }
                 var callback = this.FillPatternGet;
                 if (callback != null)
                     return callback();
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPatternFormatting, short>(this, "NPOI.SS.UserModel.IPatternFormatting.get_FillPattern");
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPatternFormatting, global::NPOI.SS.UserModel.FillPattern>(this, "NPOI.SS.UserModel.IPatternFormatting.get_FillPattern");
             }
             set
             {
@@ -196,10 +196,10 @@ namespace NPOI.SS.UserModel.Fakes
                 var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var enterAction = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short>), this, typeof(global::NPOI.SS.UserModel.IPatternFormatting), "FillPattern", false, typeof(short));
+                    var enterAction = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.UserModel.FillPattern>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.SS.UserModel.FillPattern>), this, typeof(global::NPOI.SS.UserModel.IPatternFormatting), "FillPattern", false, typeof(global::NPOI.SS.UserModel.FillPattern));
                     instanceObserver.Enter(typeof(global::NPOI.SS.UserModel.IPatternFormatting), enterAction, value);
                 }
-                var callback = this.FillPatternSetInt16;
+                var callback = this.FillPatternSetFillPattern;
                 if (callback != null) {
                     callback(value);
                     return;

@@ -42,8 +42,8 @@ namespace NPOI.SS.UserModel.Fakes
                     // conversion, so StubRuntime.BindProperty builds one for the "ClientAnchor"
                     // getter so the observer gets the same kind of delegate as it does for
                     // methods.
-                    var field = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.IClientAnchor>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.IClientAnchor>), (object)this, typeof(NPOI.SS.UserModel.IPicture), "ClientAnchor", true, typeof(NPOI.SS.UserModel.IClientAnchor));
-                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPicture), (System.Delegate)field);
+                    var binding = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.IClientAnchor>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.IClientAnchor>), (object)this, typeof(NPOI.SS.UserModel.IPicture), "ClientAnchor", true, typeof(NPOI.SS.UserModel.IClientAnchor));
+                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPicture), (System.Delegate)binding);
                 }
 
                 var del = this.ClientAnchorGet;
@@ -209,8 +209,8 @@ namespace NPOI.SS.UserModel.Fakes
                 {
                     // The observer gets a bound delegate for the PictureData getter, just as it
                     // does for ClientAnchor.
-                    var field = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.IPictureData>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.IPictureData>), (object)this, typeof(NPOI.SS.UserModel.IPicture), "PictureData", true, typeof(NPOI.SS.UserModel.IPictureData));
-                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPicture), (System.Delegate)field);
+                    var binding = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.IPictureData>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.IPictureData>), (object)this, typeof(NPOI.SS.UserModel.IPicture), "PictureData", true, typeof(NPOI.SS.UserModel.IPictureData));
+                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPicture), (System.Delegate)binding);
                 }
 
                 var del = this.PictureDataGet;
@@ -235,8 +235,8 @@ namespace NPOI.SS.UserModel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((object)instanceObserver != null)
                 {
-                    var field = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.ISheet>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.ISheet>), (object)this, typeof(NPOI.SS.UserModel.IPicture), "Sheet", true, typeof(NPOI.SS.UserModel.ISheet));
-                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPicture), (System.Delegate)field);
+                    var binding = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.ISheet>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.ISheet>), (object)this, typeof(NPOI.SS.UserModel.IPicture), "Sheet", true, typeof(NPOI.SS.UserModel.ISheet));
+                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPicture), (System.Delegate)binding);
                 }
 
                 var del = this.SheetGet;

@@ -39,8 +39,8 @@ namespace NPOI.SS.UserModel.Fakes
                     // The getter is wrapped through BindProperty because a property can't be
                     // passed as a method group, and the observer expects a delegate for every
                     // call.
-                    var field = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]>), (object)this, typeof(NPOI.SS.UserModel.IPictureData), "Data", true, typeof(byte[]));
-                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPictureData), (System.Delegate)field);
+                    var binding = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]>), (object)this, typeof(NPOI.SS.UserModel.IPictureData), "Data", true, typeof(byte[]));
+                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPictureData), (System.Delegate)binding);
                 }
 
                 var del = this.DataGet;
@@ -64,8 +64,8 @@ namespace NPOI.SS.UserModel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((object)instanceObserver != null)
                 {
-                    var field = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), (object)this, typeof(NPOI.SS.UserModel.IPictureData), "MimeType", true, typeof(string));
-                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPictureData), (System.Delegate)field);
+                    var binding = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), (object)this, typeof(NPOI.SS.UserModel.IPictureData), "MimeType", true, typeof(string));
+                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPictureData), (System.Delegate)binding);
                 }
 
                 var del = this.MimeTypeGet;
@@ -119,8 +119,8 @@ namespace NPOI.SS.UserModel.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if ((object)instanceObserver != null)
                 {
-                    var field = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.PictureType>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.PictureType>), (object)this, typeof(NPOI.SS.UserModel.IPictureData), "PictureType", true, typeof(NPOI.SS.UserModel.PictureType));
-                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPictureData), (System.Delegate)field);
+                    var binding = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.PictureType>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.UserModel.PictureType>), (object)this, typeof(NPOI.SS.UserModel.IPictureData), "PictureType", true, typeof(NPOI.SS.UserModel.PictureType));
+                    instanceObserver.Enter(typeof(NPOI.SS.UserModel.IPictureData), (System.Delegate)binding);
                 }
 
                 var del = this.PictureTypeGet;

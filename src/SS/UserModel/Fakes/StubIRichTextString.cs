@@ -3,7 +3,6 @@ namespace NPOI.SS.UserModel.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Instances;
     using System;
-    using System.Windows.Forms;
     using NPOI;
     using NPOI.HPSF;
     using NPOI.SS.Format;

@@ -1836,6 +1836,24 @@ namespace NPOI.SS.UserModel.Fakes
             return ((IStub)(this)).InstanceBehavior.Result<StubISheet, bool>(this, "NPOI.SS.UserModel.ISheet.IsColumnHidden");
         }
         
+        public FakesDelegates.Func<bool> IsDate1904;
+        
+        bool NPOI.SS.UserModel.ISheet.IsDate1904()
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<bool> observedDelegate = new FakesDelegates.Func<bool>(((ISheet)(this)).IsDate1904);
+                observer.Enter(typeof(ISheet), observedDelegate);
+            }
+            FakesDelegates.Func<bool> callback = this.IsDate1904;
+            if ((callback != null))
+            {
+                return callback();
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubISheet, bool>(this, "NPOI.SS.UserModel.ISheet.IsDate1904");
+        }
+        
         /// <summary>
         /// The region is matched only by what the delegate decides. The stub compares nothing
         /// itself.

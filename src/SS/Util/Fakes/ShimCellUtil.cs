@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Runtime.Versioning;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
-using System.Windows.Forms;
 using System.Collections.Generic;
 using NPOI.SS.UserModel;
 

@@ -4,7 +4,6 @@ using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System;
 using System.Diagnostics;
-using System.Windows.Forms;
 using System.Xml.XPath;
 namespace NPOI.SS.UserModel.Charts.Fakes
 {
@@ -17,6 +16,9 @@ namespace NPOI.SS.UserModel.Charts.Fakes
 
         /// <summary>Sets the stub of IChartAxisFactory.CreateCategoryAxis(AxisPosition pos)</summary>
         public FakesDelegates.Func<AxisPosition, IChartAxis> CreateCategoryAxisAxisPosition;
+
+        /// <summary>Sets the stub of IChartAxisFactory.CreateDateAxis(AxisPosition pos)</summary>
+        public FakesDelegates.Func<AxisPosition, IChartAxis> CreateDateAxisAxisPosition;
 
         /// <summary>Sets the stub of IChartAxisFactory.CreateValueAxis(AxisPosition pos)</summary>
         public FakesDelegates.Func<AxisPosition, IValueAxis> CreateValueAxisAxisPosition;
@@ -51,6 +53,25 @@ namespace NPOI.SS.UserModel.Charts.Fakes
             // The full interface member name passed here is what the behavior uses to report or
             // resolve the unstubbed call, so it must match the interface.
             return this.InstanceBehavior.Result<StubIChartAxisFactory, IChartAxis>(this, "NPOI.SS.UserModel.Charts.IChartAxisFactory.CreateCategoryAxis");
+        }
+
+        /// <summary>Sets the stub of IChartAxisFactory.CreateDateAxis(AxisPosition pos)</summary>
+        IChartAxis IChartAxisFactory.CreateDateAxis(AxisPosition pos)
+        {
+            IStubObserver instanceObserver = this.InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<AxisPosition, IChartAxis> observedDelegate = new FakesDelegates.Func<AxisPosition, IChartAxis>(((IChartAxisFactory)this).CreateDateAxis);
+                instanceObserver.Enter(typeof(IChartAxisFactory), observedDelegate, pos);
+            }
+
+            FakesDelegates.Func<AxisPosition, IChartAxis> result = this.CreateDateAxisAxisPosition;
+            if (result != null)
+            {
+                return result(pos);
+            }
+
+            return this.InstanceBehavior.Result<StubIChartAxisFactory, IChartAxis>(this, "NPOI.SS.UserModel.Charts.IChartAxisFactory.CreateDateAxis");
         }
 
         /// <summary>Sets the stub of IChartAxisFactory.CreateValueAxis(AxisPosition pos)</summary>

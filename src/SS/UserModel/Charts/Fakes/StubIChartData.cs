@@ -4,7 +4,6 @@ using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System;
 using System.Diagnostics;
-using System.Windows.Forms;
 using System.Xml.XPath;
 namespace NPOI.SS.UserModel.Charts.Fakes
 {

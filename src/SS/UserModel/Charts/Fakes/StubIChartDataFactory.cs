@@ -5,7 +5,6 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System;
 using System.Diagnostics;
 using System.Linq;
-using System.Windows.Forms;
 using System.Xml.XPath;
 namespace NPOI.SS.UserModel.Charts.Fakes
 {
@@ -15,6 +14,12 @@ namespace NPOI.SS.UserModel.Charts.Fakes
     [DebuggerNonUserCode]
     public class StubIChartDataFactory : StubBase<IChartDataFactory>, IChartDataFactory
     {
+
+        /// <summary>Sets the stub of IChartDataFactory.CreateBarChartData()</summary>
+        public void CreateBarChartDataOf2<Tx, Ty>(FakesDelegates.Func<IBarChartData<Tx, Ty>> stub)
+        {
+            this.___createBarChartDataOf2s = StubDelegateMap.Concat(this.___createBarChartDataOf2s, stub);
+        }
 
         /// <summary>Sets the stub of IChartDataFactory.CreateLineChartData()</summary>
         public void CreateLineChartDataOf2<Tx, Ty>(FakesDelegates.Func<ILineChartData<Tx, Ty>> stub)
@@ -35,6 +40,25 @@ namespace NPOI.SS.UserModel.Charts.Fakes
         /// <summary>Initializes a new instance</summary>
         public StubIChartDataFactory()
         {
+        }
+
+        /// <summary>Sets the stub of IChartDataFactory.CreateBarChartData()</summary>
+        IBarChartData<Tx, Ty> IChartDataFactory.CreateBarChartData<Tx, Ty>()
+        {
+            IStubObserver instanceObserver = this.InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<IBarChartData<Tx, Ty>> observedDelegate = new FakesDelegates.Func<IBarChartData<Tx, Ty>>(((IChartDataFactory)this).CreateBarChartData<Tx, Ty>);
+                instanceObserver.Enter(typeof(IChartDataFactory), observedDelegate);
+            }
+
+            FakesDelegates.Func<IBarChartData<Tx, Ty>> result;
+            if (this.___createBarChartDataOf2s.TryGetValue<FakesDelegates.Func<IBarChartData<Tx, Ty>>>(out result))
+            {
+                return result();
+            }
+
+            return this.InstanceBehavior.Result<StubIChartDataFactory, IBarChartData<Tx, Ty>>(this, "NPOI.SS.UserModel.Charts.IChartDataFactory.CreateBarChartData");
         }
 
         /// <summary>Sets the stub of IChartDataFactory.CreateLineChartData()</summary>
@@ -80,6 +104,9 @@ namespace NPOI.SS.UserModel.Charts.Fakes
 
             return this.InstanceBehavior.Result<StubIChartDataFactory, IScatterChartData<Tx, Ty>>(this, "NPOI.SS.UserModel.Charts.IChartDataFactory.CreateScatterChartData");
         }
+
+        /// <summary>Stub of IChartDataFactory.CreateBarChartData()</summary>
+        private StubDelegateMap ___createBarChartDataOf2s;
 
         /// <summary>Stub of IChartDataFactory.CreateLineChartData()</summary>
         private StubDelegateMap ___createLineChartDataOf2s;
