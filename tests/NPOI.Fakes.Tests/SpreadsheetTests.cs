@@ -99,7 +99,7 @@ namespace NPOI.Fakes.Tests
 
         // Job 4: a static shim of NumberToTextConverter reaches NPOI's NumberEval until the context ends.
         [Fact]
-        public void StaticShimReachesNpoiCallersUntilContextEnds()
+        public void StaticShimOfNumberToTextReachesNumberEval()
         {
             using (ShimsContext.Create())
             {
