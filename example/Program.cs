@@ -3,6 +3,8 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes;
 using NPOI.SS.Formula.PTG;
+using NPOI.SS.UserModel;
+using NPOI.SS.UserModel.Fakes;
 using NPOI.SS.Util;
 using NPOI.SS.Util.Fakes;
 using NPOI.Util.Fakes;
@@ -14,6 +16,11 @@ class Program
         // A stub of ILittleEndianInput: NPOI's IntPtg reads its value from the stub's ReadUShort.
         var input = new StubILittleEndianInput { ReadUShort = () => 1234 };
         Console.WriteLine("IntPtg read from the stub: " + new IntPtg(input).Value);
+
+        // A stub of ICell, with its type, value and style set: NPOI's DataFormatter formats what it answers.
+        var style = new StubICellStyle { DataFormatGet = () => 4, GetDataFormatString = () => "#,##0.00" };
+        var cell = new StubICell { CellTypeGet = () => CellType.Numeric, NumericCellValueGet = () => 1234.5, CellStyleGet = () => style };
+        Console.WriteLine("DataFormatter formats the stub cell: " + new DataFormatter().FormatCellValue(cell));
 
         var reference = new CellReference(4, 27);
         using (ShimsContext.Create())
