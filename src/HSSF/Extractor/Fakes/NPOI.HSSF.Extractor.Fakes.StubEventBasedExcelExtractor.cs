@@ -74,6 +74,32 @@ namespace NPOI.HSSF.Extractor.Fakes
             }
         }
 
+        /// <summary>为“NPOI.HSSF.Extractor.EventBasedExcelExtractor.Close”提供免编译程序存根。</summary>
+        /// <remarks>
+        /// 已原位重写此成员。</remarks>
+        public override void Close()
+        {
+            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
+            if ((observer1 != null))
+            {
+                FakesDelegates.Action callback1 = new FakesDelegates.Action(this.Close);
+                observer1.Enter(typeof(global::NPOI.POITextExtractor), callback1);
+            }
+            FakesDelegates.Action hook1 = this.Close01;
+            if ((hook1 != null))
+            {
+                hook1();
+            }
+            else if (___callBase)
+            {
+                base.Close();
+            }
+            else
+            {
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubEventBasedExcelExtractor>(this, "Close");
+            }
+        }
+
         /// <summary>为“NPOI.HSSF.Extractor.EventBasedExcelExtractor.DocSummaryInformation”提供免编译程序存根。</summary>
         /// <returns>
         /// 对免编译程序的“Get”访问程序的调用。</returns>

@@ -408,6 +408,22 @@ namespace NPOI.HSSF.Model.Fakes {
             this.InitializeStub();
         }
 
+        protected override int AddStandardOptions(NPOI.HSSF.UserModel.HSSFShape shape, NPOI.DDF.EscherOptRecord opt) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                var callee = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.UserModel.HSSFShape, NPOI.DDF.EscherOptRecord, System.Int32>(this.AddStandardOptions);
+                observer.Enter(typeof(global::NPOI.HSSF.Model.AbstractShape), callee, shape, opt);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.UserModel.HSSFShape, NPOI.DDF.EscherOptRecord, System.Int32> hook = this.AddStandardOptionsHSSFShapeEscherOptRecord;
+            if ((hook != null)) {
+                return hook(shape, opt);
+            }
+            if (this.___callBase) {
+                return base.AddStandardOptions(shape, opt);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubPictureShape, int>(this, "AddStandardOptions");
+        }
+
         public bool CallBase {
             get {
                 return this.___callBase;
@@ -415,6 +431,38 @@ namespace NPOI.HSSF.Model.Fakes {
             set {
                 this.___callBase = value;
             }
+        }
+
+        protected override NPOI.DDF.EscherRecord CreateAnchor(NPOI.HSSF.UserModel.HSSFAnchor userAnchor) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                var callee = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.UserModel.HSSFAnchor, NPOI.DDF.EscherRecord>(this.CreateAnchor);
+                observer.Enter(typeof(global::NPOI.HSSF.Model.AbstractShape), callee, userAnchor);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.UserModel.HSSFAnchor, NPOI.DDF.EscherRecord> hook = this.CreateAnchorHSSFAnchor;
+            if ((hook != null)) {
+                return hook(userAnchor);
+            }
+            if (this.___callBase) {
+                return base.CreateAnchor(userAnchor);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubPictureShape, NPOI.DDF.EscherRecord>(this, "CreateAnchor");
+        }
+
+        protected override int GetCmoObjectId(int shapeId) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                var callee = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(this.GetCmoObjectId);
+                observer.Enter(typeof(global::NPOI.HSSF.Model.AbstractShape), callee, shapeId);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> hook = this.GetCmoObjectIdInt32;
+            if ((hook != null)) {
+                return hook(shapeId);
+            }
+            if (this.___callBase) {
+                return base.GetCmoObjectId(shapeId);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubPictureShape, int>(this, "GetCmoObjectId");
         }
 
         private void InitializeStub() {

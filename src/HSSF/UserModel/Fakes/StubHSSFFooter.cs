@@ -118,5 +118,28 @@ namespace NPOI.HSSF.UserModel.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubHSSFFooter, string>(this, "get_RawText");
             }
         }
+        
+        /// <summary>Sets the stub of HSSFFooter.SetHeaderFooterText(String str)</summary>
+        protected override void SetHeaderFooterText(string text)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<string> observedDelegate = new FakesDelegates.Action<string>(this.SetHeaderFooterText);
+                observer.Enter(typeof(HSSFFooter), observedDelegate, text);
+            }
+            FakesDelegates.Action<string> hook = this.SetHeaderFooterTextString;
+            if ((hook != null))
+            {
+                hook(text);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetHeaderFooterText(text);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubHSSFFooter>(this, "SetHeaderFooterText");
+        }
     }
 }

@@ -88,6 +88,30 @@ namespace NPOI.HSSF.EventUserModel.DummyRecord.Fakes
 
         }
 
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fh = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>);
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> myFh = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof (global::NPOI.HSSF.Record.Record), myFh);
+            }
+            fh = Clone01;
+            if ((fh != null))
+            {
+                return fh();
+            }
+            if (___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDummyRecordBase, global::System.Object>(this, "Clone");
+            }
+        }
+
         public override int RecordSize
         {
             get
@@ -118,6 +142,30 @@ namespace NPOI.HSSF.EventUserModel.DummyRecord.Fakes
                     // for example a default value or an exception.
                     return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDummyRecordBase, global::System.Int32>(this, "get_RecordSize");
                 }
+            }
+        }
+
+        public override int Serialize(int offset, byte[] data)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> fh = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>);
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> myFh = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof (global::NPOI.HSSF.EventUserModel.DummyRecord.DummyRecordBase), myFh, offset, data);
+            }
+            fh = SerializeInt32ByteArray;
+            if ((fh != null))
+            {
+                return fh(offset, data);
+            }
+            if (___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDummyRecordBase, global::System.Int32>(this, "Serialize");
             }
         }
 

@@ -60,6 +60,26 @@ namespace NPOI.HSSF.EventUserModel.DummyRecord.Fakes
             set { ___instanceObserver = value; }
         }
         
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), ((Delegate)(enter)));
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> clone1 = this.Clone01;
+            if ((clone1 != null))
+            {
+                return clone1();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((object)(((IStub)(this)).InstanceBehavior.Result<StubMissingCellDummyRecord, object>(this, "Clone")));
+        }
+        
         /// <summary>
         /// The precedence is the RecordSizeGet delegate, then base.RecordSize if CallBase is true,
         /// else InstanceBehavior. If both the delegate and CallBase are set, the delegate wins.
@@ -91,6 +111,26 @@ namespace NPOI.HSSF.EventUserModel.DummyRecord.Fakes
                 // a value.
                 return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMissingCellDummyRecord, int>(this, "get_RecordSize")));
             }
+        }
+        
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.EventUserModel.DummyRecord.DummyRecordBase), ((Delegate)(enter)), offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> serializeInt32ByteArray1 = this.SerializeInt32ByteArray;
+            if ((serializeInt32ByteArray1 != null))
+            {
+                return serializeInt32ByteArray1(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((int)(((IStub)(this)).InstanceBehavior.Result<StubMissingCellDummyRecord, int>(this, "Serialize")));
         }
         
         /// <summary>
