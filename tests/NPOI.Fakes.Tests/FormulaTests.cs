@@ -86,7 +86,8 @@ namespace NPOI.Fakes.Tests
         }
 
         // Job 2: CallBase runs AreaPtgBase's own members, a delegate wins over CallBase, and under the
-        // default-value behavior the settable properties keep what is set; NPOI formats either one.
+        // default-value behavior the settable properties keep what is set; NPOI formats either one
+        // (CallBase on once the values are set, so AreaPtgBase's own ToFormulaString runs).
         [Fact]
         public void StubAreaPtgBaseCallBaseAndBackingFields()
         {
@@ -98,6 +99,7 @@ namespace NPOI.Fakes.Tests
                 area.LastRow = 4;
                 area.FirstColumn = 1;
                 area.LastColumn = 3;
+                ((StubAreaPtgBase)area).CallBase = true;
                 Assert.Equal("$B$2:$D$5", area.ToFormulaString());
             }
 

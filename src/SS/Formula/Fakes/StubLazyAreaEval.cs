@@ -116,5 +116,107 @@ namespace NPOI.SS.Formula.Fakes
 	        }
 	    }
 	    #endregion
+
+	    /// <summary>Sets the stub of LazyAreaEval.GetColumn(int columnIndex)</summary>
+	    public override TwoDEval GetColumn(int columnIndex) {
+	        IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+	        if (observer != null) {
+	            FakesDelegates.Func<int, TwoDEval> callback = this.GetColumn;
+	            observer.Enter(typeof(global::NPOI.SS.Formula.LazyAreaEval), callback, columnIndex);
+	        }
+	        FakesDelegates.Func<int, TwoDEval> func = this.GetColumnInt32;
+	        if (func != null) {
+	            return func(columnIndex);
+	        }
+	        if (this.CallBase) {
+	            return base.GetColumn(columnIndex);
+	        }
+	        return ((IStub)this).InstanceBehavior.Result<StubLazyAreaEval, TwoDEval>(this, "GetColumn");
+	    }
+
+	    /// <summary>Sets the stub of LazyAreaEval.GetRelativeValue(int relativeRowIndex, int relativeColumnIndex)</summary>
+	    public override ValueEval GetRelativeValue(int relativeRowIndex, int relativeColumnIndex) {
+	        IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+	        if (observer != null) {
+	            FakesDelegates.Func<int, int, ValueEval> callback = this.GetRelativeValue;
+	            observer.Enter(typeof(global::NPOI.SS.Formula.LazyAreaEval), callback, relativeRowIndex, relativeColumnIndex);
+	        }
+	        FakesDelegates.Func<int, int, ValueEval> func = this.GetRelativeValueInt32Int32;
+	        if (func != null) {
+	            return func(relativeRowIndex, relativeColumnIndex);
+	        }
+	        if (this.CallBase) {
+	            return base.GetRelativeValue(relativeRowIndex, relativeColumnIndex);
+	        }
+	        return ((IStub)this).InstanceBehavior.Result<StubLazyAreaEval, ValueEval>(this, "GetRelativeValue");
+	    }
+
+	    /// <summary>Sets the stub of LazyAreaEval.GetRelativeValue(int sheetIndex, int relativeRowIndex, int relativeColumnIndex)</summary>
+	    public override ValueEval GetRelativeValue(int sheetIndex, int relativeRowIndex, int relativeColumnIndex) {
+	        IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+	        if (observer != null) {
+	            FakesDelegates.Func<int, int, int, ValueEval> callback = this.GetRelativeValue;
+	            observer.Enter(typeof(global::NPOI.SS.Formula.LazyAreaEval), callback, sheetIndex, relativeRowIndex, relativeColumnIndex);
+	        }
+	        FakesDelegates.Func<int, int, int, ValueEval> func = this.GetRelativeValueInt32Int32Int32;
+	        if (func != null) {
+	            return func(sheetIndex, relativeRowIndex, relativeColumnIndex);
+	        }
+	        if (this.CallBase) {
+	            return base.GetRelativeValue(sheetIndex, relativeRowIndex, relativeColumnIndex);
+	        }
+	        return ((IStub)this).InstanceBehavior.Result<StubLazyAreaEval, ValueEval>(this, "GetRelativeValue");
+	    }
+
+	    /// <summary>Sets the stub of LazyAreaEval.GetRow(int rowIndex)</summary>
+	    public override TwoDEval GetRow(int rowIndex) {
+	        IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+	        if (observer != null) {
+	            FakesDelegates.Func<int, TwoDEval> callback = this.GetRow;
+	            observer.Enter(typeof(global::NPOI.SS.Formula.LazyAreaEval), callback, rowIndex);
+	        }
+	        FakesDelegates.Func<int, TwoDEval> func = this.GetRowInt32;
+	        if (func != null) {
+	            return func(rowIndex);
+	        }
+	        if (this.CallBase) {
+	            return base.GetRow(rowIndex);
+	        }
+	        return ((IStub)this).InstanceBehavior.Result<StubLazyAreaEval, TwoDEval>(this, "GetRow");
+	    }
+
+	    /// <summary>Sets the stub of LazyAreaEval.IsSubTotal(int rowIndex, int columnIndex)</summary>
+	    public override bool IsSubTotal(int rowIndex, int columnIndex) {
+	        IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+	        if (observer != null) {
+	            FakesDelegates.Func<int, int, bool> callback = this.IsSubTotal;
+	            observer.Enter(typeof(global::NPOI.SS.Formula.LazyAreaEval), callback, rowIndex, columnIndex);
+	        }
+	        FakesDelegates.Func<int, int, bool> func = this.IsSubTotalInt32Int32;
+	        if (func != null) {
+	            return func(rowIndex, columnIndex);
+	        }
+	        if (this.CallBase) {
+	            return base.IsSubTotal(rowIndex, columnIndex);
+	        }
+	        return ((IStub)this).InstanceBehavior.Result<StubLazyAreaEval, bool>(this, "IsSubTotal");
+	    }
+
+	    /// <summary>Sets the stub of LazyAreaEval.Offset(int relFirstRowIx, int relLastRowIx, int relFirstColIx, int relLastColIx)</summary>
+	    public override AreaEval Offset(int relFirstRowIx, int relLastRowIx, int relFirstColIx, int relLastColIx) {
+	        IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+	        if (observer != null) {
+	            FakesDelegates.Func<int, int, int, int, AreaEval> callback = this.Offset;
+	            observer.Enter(typeof(global::NPOI.SS.Formula.LazyAreaEval), callback, relFirstRowIx, relLastRowIx, relFirstColIx, relLastColIx);
+	        }
+	        FakesDelegates.Func<int, int, int, int, AreaEval> func = this.OffsetInt32Int32Int32Int32;
+	        if (func != null) {
+	            return func(relFirstRowIx, relLastRowIx, relFirstColIx, relLastColIx);
+	        }
+	        if (this.CallBase) {
+	            return base.Offset(relFirstRowIx, relLastRowIx, relFirstColIx, relLastColIx);
+	        }
+	        return ((IStub)this).InstanceBehavior.Result<StubLazyAreaEval, AreaEval>(this, "Offset");
+	    }
 	}
 }

@@ -92,5 +92,39 @@ namespace NPOI.SS.Formula.Fakes
 	        }
 	    }
 	    #endregion
+
+	    /// <summary>Sets the stub of LazyRefEval.GetInnerValueEval(int sheetIndex)</summary>
+	    public override ValueEval GetInnerValueEval(int sheetIndex) {
+	        IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+	        if (observer != null) {
+	            FakesDelegates.Func<int, ValueEval> callback = this.GetInnerValueEval;
+	            observer.Enter(typeof(global::NPOI.SS.Formula.LazyRefEval), callback, sheetIndex);
+	        }
+	        FakesDelegates.Func<int, ValueEval> func = this.GetInnerValueEvalInt32;
+	        if (func != null) {
+	            return func(sheetIndex);
+	        }
+	        if (this.CallBase) {
+	            return base.GetInnerValueEval(sheetIndex);
+	        }
+	        return ((IStub)this).InstanceBehavior.Result<StubLazyRefEval, ValueEval>(this, "GetInnerValueEval");
+	    }
+
+	    /// <summary>Sets the stub of LazyRefEval.Offset(int relFirstRowIx, int relLastRowIx, int relFirstColIx, int relLastColIx)</summary>
+	    public override AreaEval Offset(int relFirstRowIx, int relLastRowIx, int relFirstColIx, int relLastColIx) {
+	        IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+	        if (observer != null) {
+	            FakesDelegates.Func<int, int, int, int, AreaEval> callback = this.Offset;
+	            observer.Enter(typeof(global::NPOI.SS.Formula.LazyRefEval), callback, relFirstRowIx, relLastRowIx, relFirstColIx, relLastColIx);
+	        }
+	        FakesDelegates.Func<int, int, int, int, AreaEval> func = this.OffsetInt32Int32Int32Int32;
+	        if (func != null) {
+	            return func(relFirstRowIx, relLastRowIx, relFirstColIx, relLastColIx);
+	        }
+	        if (this.CallBase) {
+	            return base.Offset(relFirstRowIx, relLastRowIx, relFirstColIx, relLastColIx);
+	        }
+	        return ((IStub)this).InstanceBehavior.Result<StubLazyRefEval, AreaEval>(this, "Offset");
+	    }
 	}
 }

@@ -89,5 +89,24 @@ namespace NPOI.SS.Formula.Fakes
 	        }
 	    }
 	    #endregion
+
+	    /// <summary>Sets the stub of SheetRangeIdentifier.AsFormulaString(StringBuilder sb)</summary>
+	    protected override void AsFormulaString(StringBuilder sb) {
+	        IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+	        if (observer != null) {
+	            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StringBuilder> callback = this.AsFormulaString;
+	            observer.Enter(typeof(global::NPOI.SS.Formula.SheetRangeIdentifier), callback, sb);
+	        }
+	        Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<StringBuilder> action = this.AsFormulaStringStringBuilder;
+	        if (action != null) {
+	            action(sb);
+	            return;
+	        }
+	        if (this.CallBase) {
+	            base.AsFormulaString(sb);
+	            return;
+	        }
+	        ((IStub)this).InstanceBehavior.VoidResult<StubSheetRangeIdentifier>(this, "AsFormulaString");
+	    }
 	}
 }

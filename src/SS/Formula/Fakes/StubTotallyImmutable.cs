@@ -62,5 +62,22 @@ namespace NPOI.SS.Formula.Fakes {
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of TotallyImmutable.IsCellFinal(int sheetIndex, int rowIndex, int columnIndex)</summary>
+        public override bool IsCellFinal(int sheetIndex, int rowIndex, int columnIndex) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, bool> callback = this.IsCellFinal;
+                observer.Enter(typeof(global::NPOI.SS.Formula.TotallyImmutable), callback, sheetIndex, rowIndex, columnIndex);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, bool> func = this.IsCellFinalInt32Int32Int32;
+            if (func != null) {
+                return func(sheetIndex, rowIndex, columnIndex);
+            }
+            if (this.___callBase) {
+                return base.IsCellFinal(sheetIndex, rowIndex, columnIndex);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubTotallyImmutable, bool>(this, "IsCellFinal");
+        }
     }
 }

@@ -79,5 +79,47 @@ namespace NPOI.SS.Formula.Eval.Fakes
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of LessEqualEval.ConvertComparisonResult(int cmpResult)</summary>
+        public override bool ConvertComparisonResult(int cmpResult)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> callback = this.ConvertComparisonResult;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Eval.LessEqualEval), callback, cmpResult);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> func = this.ConvertComparisonResultInt32;
+            if (func != null)
+            {
+                return func(cmpResult);
+            }
+            if (this.___callBase)
+            {
+                return base.ConvertComparisonResult(cmpResult);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLessEqualEval, bool>(this, "ConvertComparisonResult");
+        }
+
+        /// <summary>Sets the stub of RelationalOperationEval.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Eval.RelationalOperationEval), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLessEqualEval, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
 }

@@ -128,5 +128,47 @@ namespace NPOI.SS.Formula.Eval.Fakes
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of AddEval.Evaluate(double d0, double d1)</summary>
+        public override double Evaluate(double d0, double d1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<double, double, double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Eval.AddEval), callback, d0, d1);
+            }
+            FakesDelegates.Func<double, double, double> func = this.EvaluateDoubleDouble;
+            if (func != null)
+            {
+                return func(d0, d1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(d0, d1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubAddEval, double>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of TwoOperandNumericOperation.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, global::NPOI.SS.Formula.Eval.ValueEval arg0, global::NPOI.SS.Formula.Eval.ValueEval arg1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Eval.TwoOperandNumericOperation), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubAddEval, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
 }

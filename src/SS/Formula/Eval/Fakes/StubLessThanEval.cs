@@ -92,5 +92,47 @@ namespace NPOI.SS.Formula.Eval.Fakes
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of LessThanEval.ConvertComparisonResult(Int32 cmpResult)</summary>
+        public override Boolean ConvertComparisonResult(Int32 cmpResult)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Int32, Boolean> callback = this.ConvertComparisonResult;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Eval.LessThanEval), callback, cmpResult);
+            }
+            FakesDelegates.Func<Int32, Boolean> func = this.ConvertComparisonResultInt32;
+            if (func != null)
+            {
+                return func(cmpResult);
+            }
+            if (this.___callBase)
+            {
+                return base.ConvertComparisonResult(cmpResult);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLessThanEval, Boolean>(this, "ConvertComparisonResult");
+        }
+
+        /// <summary>Sets the stub of RelationalOperationEval.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval, ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Eval.RelationalOperationEval), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval, ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLessThanEval, ValueEval>(this, "Evaluate");
+        }
     }
 }

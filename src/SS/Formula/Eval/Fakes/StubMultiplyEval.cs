@@ -92,5 +92,47 @@ namespace NPOI.SS.Formula.Eval.Fakes
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of MultiplyEval.Evaluate(Double d0, Double d1)</summary>
+        public override Double Evaluate(Double d0, Double d1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Double, Double, Double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Eval.MultiplyEval), callback, d0, d1);
+            }
+            FakesDelegates.Func<Double, Double, Double> func = this.EvaluateDoubleDouble;
+            if (func != null)
+            {
+                return func(d0, d1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(d0, d1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubMultiplyEval, Double>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of TwoOperandNumericOperation.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval, ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Eval.TwoOperandNumericOperation), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval, ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubMultiplyEval, ValueEval>(this, "Evaluate");
+        }
     }
 }

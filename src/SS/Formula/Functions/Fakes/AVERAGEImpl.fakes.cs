@@ -131,5 +131,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubAVERAGE, int>(this, "get_MaxNumOperands");
             }
         }
+
+        /// <summary>Sets the stub of AVERAGE.Evaluate(double[] values)</summary>
+        protected override double Evaluate(double[] values)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.AVERAGE), callback, values);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> func = this.EvaluateDoubleArray;
+            if (func != null)
+            {
+                return func(values);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(values);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubAVERAGE, double>(this, "Evaluate");
+        }
     }
 }

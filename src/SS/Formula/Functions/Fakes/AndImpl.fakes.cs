@@ -106,5 +106,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
         }
         
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of And.PartialEvaluate(bool cumulativeResult, bool currentValue)</summary>
+        protected override bool PartialEvaluate(bool cumulativeResult, bool currentValue)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool, bool> callback = this.PartialEvaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.And), callback, cumulativeResult, currentValue);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, bool, bool> func = this.PartialEvaluateBooleanBoolean;
+            if (func != null)
+            {
+                return func(cumulativeResult, currentValue);
+            }
+            if (this.___callBase)
+            {
+                return base.PartialEvaluate(cumulativeResult, currentValue);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubAnd, bool>(this, "PartialEvaluate");
+        }
     }
 }

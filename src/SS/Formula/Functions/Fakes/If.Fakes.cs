@@ -89,5 +89,47 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of If.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.If), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIf, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of If.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1, ValueEval arg2)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1, NPOI.SS.Formula.Eval.ValueEval arg2)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.If), callback, srcRowIndex, srcColumnIndex, arg0, arg1, arg2);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1, arg2);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1, arg2);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIf, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
 }

@@ -85,5 +85,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Imaginary.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval inumberVE)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval inumberVE)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Imaginary), callback, srcRowIndex, srcColumnIndex, inumberVE);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, inumberVE);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, inumberVE);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubImaginary, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
 }

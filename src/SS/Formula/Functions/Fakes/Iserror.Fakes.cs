@@ -86,5 +86,47 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of LogicalFunction.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LogicalFunction), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIserror, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of Iserror.Evaluate(ValueEval arg)</summary>
+        protected override bool Evaluate(NPOI.SS.Formula.Eval.ValueEval arg)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval, bool> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Iserror), callback, arg);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval, bool> func = this.EvaluateValueEval;
+            if (func != null)
+            {
+                return func(arg);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(arg);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIserror, bool>(this, "Evaluate");
+        }
     }
 }

@@ -265,6 +265,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Fv.Evaluate(double rate, double arg1, double arg2, double arg3, bool type)</summary>
+        public override double Evaluate(double rate, double arg1, double arg2, double arg3, bool type) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<double, double, double, double, bool, double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Fv), callback, rate, arg1, arg2, arg3, type);
+            }
+            FakesDelegates.Func<double, double, double, double, bool, double> func = this.EvaluateDoubleDoubleDoubleDoubleBoolean;
+            if (func != null) {
+                return func(rate, arg1, arg2, arg3, type);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(rate, arg1, arg2, arg3, type);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFv, double>(this, "Evaluate");
+        }
     }
 }
 
@@ -708,6 +725,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             set {
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of IPMT.Eval(ValueEval[] args, int srcCellRow, int srcCellCol)</summary>
+        protected override double Eval(global::NPOI.SS.Formula.Eval.ValueEval[] args, int srcCellRow, int srcCellCol) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[], int, int, double> callback = this.Eval;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.IPMT), callback, args, srcCellRow, srcCellCol);
+            }
+            FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[], int, int, double> func = this.EvalValueEvalArrayInt32Int32;
+            if (func != null) {
+                return func(args, srcCellRow, srcCellCol);
+            }
+            if (this.___callBase) {
+                return base.Eval(args, srcCellRow, srcCellCol);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPMT, double>(this, "Eval");
         }
     }
 }

@@ -259,6 +259,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 return ((IStub)(this)).InstanceBehavior.Result<StubLARGE, int>(this, "get_MaxNumOperands");
             }
         }
+
+        /// <summary>Sets the stub of LARGE.Evaluate(double[] ops)</summary>
+        protected override double Evaluate(double[] ops) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LARGE), callback, ops);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> func = this.EvaluateDoubleArray;
+            if (func != null) {
+                return func(ops);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(ops);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLARGE, double>(this, "Evaluate");
+        }
     }
     
     /// <summary>Stub type of NPOI.SS.Formula.Functions.LargeSmall </summary>
@@ -435,6 +452,40 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             set {
                 this.___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of Len.Evaluate(string arg)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(string arg) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Len), callback, arg);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateString;
+            if (func != null) {
+                return func(arg);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(arg);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLen, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of SingleArgTextFunc.EvaluateFunc(ValueEval[] args, int srcCellRow, int srcCellCol)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval EvaluateFunc(NPOI.SS.Formula.Eval.ValueEval[] args, int srcCellRow, int srcCellCol) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval[], int, int, NPOI.SS.Formula.Eval.ValueEval> callback = this.EvaluateFunc;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.SingleArgTextFunc), callback, args, srcCellRow, srcCellCol);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval[], int, int, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateFuncValueEvalArrayInt32Int32;
+            if (func != null) {
+                return func(args, srcCellRow, srcCellCol);
+            }
+            if (this.___callBase) {
+                return base.EvaluateFunc(args, srcCellRow, srcCellCol);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLen, NPOI.SS.Formula.Eval.ValueEval>(this, "EvaluateFunc");
         }
     }
     

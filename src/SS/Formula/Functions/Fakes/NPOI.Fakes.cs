@@ -454,6 +454,48 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
             }
+
+            /// <summary>Sets the stub of Clean.Evaluate(String arg)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(String arg)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<String, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Clean), callback, arg);
+                }
+                FakesDelegates.Func<String, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateString;
+                if (func != null)
+                {
+                    return func(arg);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(arg);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubClean, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+            }
+
+            /// <summary>Sets the stub of SingleArgTextFunc.EvaluateFunc(ValueEval[] args, Int32 srcCellRow, Int32 srcCellCol)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval EvaluateFunc(NPOI.SS.Formula.Eval.ValueEval[] args, Int32 srcCellRow, Int32 srcCellCol)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval[], Int32, Int32, NPOI.SS.Formula.Eval.ValueEval> callback = this.EvaluateFunc;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.SingleArgTextFunc), callback, args, srcCellRow, srcCellCol);
+                }
+                FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval[], Int32, Int32, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateFuncValueEvalArrayInt32Int32;
+                if (func != null)
+                {
+                    return func(args, srcCellRow, srcCellCol);
+                }
+                if (this.___callBase)
+                {
+                    return base.EvaluateFunc(args, srcCellRow, srcCellCol);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubClean, NPOI.SS.Formula.Eval.ValueEval>(this, "EvaluateFunc");
+            }
         }
         /// <summary>Stub type of NPOI.SS.Formula.Functions.Code </summary>
         [StubClass(typeof(global::NPOI.SS.Formula.Functions.Code))]
@@ -631,6 +673,27 @@ namespace NPOI.SS.Formula.Functions.Fakes {
 
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
+            }
+
+            /// <summary>Sets the stub of Complex.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval real_num, ValueEval i_num, ValueEval suffix)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval real_num, NPOI.SS.Formula.Eval.ValueEval i_num, NPOI.SS.Formula.Eval.ValueEval suffix)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Complex), callback, srcRowIndex, srcColumnIndex, real_num, i_num, suffix);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEvalValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, real_num, i_num, suffix);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, real_num, i_num, suffix);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubComplex, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
             }
         }
 }

@@ -141,5 +141,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 }
             }
         }
+
+        /// <summary>Sets the stub of DEVSQ.Evaluate(double[] values)</summary>
+        protected override double Evaluate(double[] values)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.DEVSQ), callback, values);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> func = this.EvaluateDoubleArray;
+            if (func != null)
+            {
+                return func(values);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(values);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubDEVSQ, double>(this, "Evaluate");
+        }
     }
 }

@@ -62,5 +62,39 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
         }
         private IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of Floor.Evaluate(double d0, double d1)</summary>
+        public override double Evaluate(double d0, double d1) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<double, double, double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Floor), callback, d0, d1);
+            }
+            FakesDelegates.Func<double, double, double> func = this.EvaluateDoubleDouble;
+            if (func != null) {
+                return func(d0, d1);
+            }
+            if (this.CallBase) {
+                return base.Evaluate(d0, d1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubFloor, double>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of TwoArg.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, int, ValueEval, ValueEval, ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.TwoArg), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            FakesDelegates.Func<int, int, ValueEval, ValueEval, ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.CallBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubFloor, ValueEval>(this, "Evaluate");
+        }
     }
 }

@@ -56,5 +56,39 @@ namespace NPOI.SS.Formula.Functions.Fakes
 			get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver); }
 			set { ___instanceObserver = value; }
 		}
+
+		/// <summary>Sets the stub of Lower.Evaluate(string arg)</summary>
+		public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(string arg) {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null) {
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+				observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Lower), callback, arg);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateString;
+			if (func != null) {
+				return func(arg);
+			}
+			if (this.___callBase) {
+				return base.Evaluate(arg);
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLower, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+		}
+
+		/// <summary>Sets the stub of SingleArgTextFunc.EvaluateFunc(ValueEval[] args, int srcCellRow, int srcCellCol)</summary>
+		public override global::NPOI.SS.Formula.Eval.ValueEval EvaluateFunc(global::NPOI.SS.Formula.Eval.ValueEval[] args, int srcCellRow, int srcCellCol) {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null) {
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[], int, int, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.EvaluateFunc;
+				observer.Enter(typeof(global::NPOI.SS.Formula.Functions.SingleArgTextFunc), callback, args, srcCellRow, srcCellCol);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[], int, int, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateFuncValueEvalArrayInt32Int32;
+			if (func != null) {
+				return func(args, srcCellRow, srcCellCol);
+			}
+			if (this.___callBase) {
+				return base.EvaluateFunc(args, srcCellRow, srcCellCol);
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubLower, global::NPOI.SS.Formula.Eval.ValueEval>(this, "EvaluateFunc");
+		}
 	}
 }

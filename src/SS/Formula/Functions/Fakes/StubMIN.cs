@@ -99,5 +99,22 @@ namespace NPOI.SS.Formula.Functions.Fakes
 				return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.SS.Formula.Functions.Fakes.StubMIN,int>(this, "get_MaxNumOperands");
 			}
 		}
+
+		/// <summary>Sets the stub of MIN.Evaluate(double[] values)</summary>
+		protected override double Evaluate(double[] values) {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null) {
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> callback = this.Evaluate;
+				observer.Enter(typeof(global::NPOI.SS.Formula.Functions.MIN), callback, values);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> func = this.EvaluateDoubleArray;
+			if (func != null) {
+				return func(values);
+			}
+			if (this.___callBase) {
+				return base.Evaluate(values);
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubMIN, double>(this, "Evaluate");
+		}
 	}
 }

@@ -54,5 +54,22 @@ namespace NPOI.SS.Formula.Functions.Fakes
 			get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver); }
 			set { ___instanceObserver = value; }
 		}
+
+		/// <summary>Sets the stub of Mid.EvaluateFunc(ValueEval[] args, int srcCellRow, int srcCellCol)</summary>
+		public override global::NPOI.SS.Formula.Eval.ValueEval EvaluateFunc(global::NPOI.SS.Formula.Eval.ValueEval[] args, int srcCellRow, int srcCellCol) {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null) {
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[], int, int, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.EvaluateFunc;
+				observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Mid), callback, args, srcCellRow, srcCellCol);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[], int, int, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateFuncValueEvalArrayInt32Int32;
+			if (func != null) {
+				return func(args, srcCellRow, srcCellCol);
+			}
+			if (this.___callBase) {
+				return base.EvaluateFunc(args, srcCellRow, srcCellCol);
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubMid, global::NPOI.SS.Formula.Eval.ValueEval>(this, "EvaluateFunc");
+		}
 	}
 }

@@ -80,5 +80,22 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Or.PartialEvaluate(bool cumulativeResult, bool currentValue)</summary>
+        protected override bool PartialEvaluate(bool cumulativeResult, bool currentValue) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool,bool,bool> callback = this.PartialEvaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Or), callback, cumulativeResult, currentValue);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool,bool,bool> func = this.PartialEvaluateBooleanBoolean;
+            if (func != null) {
+                return func(cumulativeResult, currentValue);
+            }
+            if (this.___callBase) {
+                return base.PartialEvaluate(cumulativeResult, currentValue);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubOr, bool>(this, "PartialEvaluate");
+        }
     }
 }

@@ -76,5 +76,47 @@ namespace NPOI.SS.Formula.Functions.Fakes
             get { return StubObservers.GetValueOrCurrent(___instanceObserver); }
             set { ___instanceObserver = value; }
         }
+
+        /// <summary>Sets the stub of SearchFind.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval, ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.SearchFind), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval, ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubSearchFind, ValueEval>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of SearchFind.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1, ValueEval arg2)</summary>
+        public override ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1, ValueEval arg2)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval, ValueEval, ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.SearchFind), callback, srcRowIndex, srcColumnIndex, arg0, arg1, arg2);
+            }
+            FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval, ValueEval, ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1, arg2);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1, arg2);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubSearchFind, ValueEval>(this, "Evaluate");
+        }
     }
 }

@@ -74,5 +74,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
             get { return StubObservers.GetValueOrCurrent(___instanceObserver); }
             set { ___instanceObserver = value; }
         }
+
+        /// <summary>Sets the stub of OneArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
+        public override ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.OneArg), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubSign, ValueEval>(this, "Evaluate");
+        }
     }
 }

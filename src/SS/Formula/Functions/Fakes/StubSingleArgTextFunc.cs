@@ -100,5 +100,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
             get { return StubObservers.GetValueOrCurrent(___instanceObserver); }
             set { ___instanceObserver = value; }
         }
+
+        /// <summary>Sets the stub of SingleArgTextFunc.EvaluateFunc(ValueEval[] args, int srcCellRow, int srcCellCol)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval EvaluateFunc(NPOI.SS.Formula.Eval.ValueEval[] args, int srcCellRow, int srcCellCol)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval[], int, int, NPOI.SS.Formula.Eval.ValueEval> callback = this.EvaluateFunc;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.SingleArgTextFunc), callback, args, srcCellRow, srcCellCol);
+            }
+            FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval[], int, int, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateFuncValueEvalArrayInt32Int32;
+            if (func != null)
+            {
+                return func(args, srcCellRow, srcCellCol);
+            }
+            if (this.___callBase)
+            {
+                return base.EvaluateFunc(args, srcCellRow, srcCellCol);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubSingleArgTextFunc, NPOI.SS.Formula.Eval.ValueEval>(this, "EvaluateFunc");
+        }
     }
 }

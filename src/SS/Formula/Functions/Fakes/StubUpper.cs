@@ -64,5 +64,47 @@ namespace NPOI.SS.Formula.Functions.Fakes
             set { ___instanceObserver = value; }
         }
         private IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of Upper.Evaluate(String arg)</summary>
+        public override ValueEval Evaluate(String arg)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<String, ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Upper), callback, arg);
+            }
+            FakesDelegates.Func<String, ValueEval> func = this.EvaluateString;
+            if (func != null)
+            {
+                return func(arg);
+            }
+            if (this.CallBase)
+            {
+                return base.Evaluate(arg);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubUpper, ValueEval>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of SingleArgTextFunc.EvaluateFunc(ValueEval[] args, Int32 srcCellRow, Int32 srcCellCol)</summary>
+        public override ValueEval EvaluateFunc(ValueEval[] args, Int32 srcCellRow, Int32 srcCellCol)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<ValueEval[], Int32, Int32, ValueEval> callback = this.EvaluateFunc;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.SingleArgTextFunc), callback, args, srcCellRow, srcCellCol);
+            }
+            FakesDelegates.Func<ValueEval[], Int32, Int32, ValueEval> func = this.EvaluateFuncValueEvalArrayInt32Int32;
+            if (func != null)
+            {
+                return func(args, srcCellRow, srcCellCol);
+            }
+            if (this.CallBase)
+            {
+                return base.EvaluateFunc(args, srcCellRow, srcCellCol);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubUpper, ValueEval>(this, "EvaluateFunc");
+        }
     }
 }

@@ -450,5 +450,68 @@ namespace NPOI.SS.Formula.PTG.Fakes
         private void InitializeStub()
         {
         }
+
+        /// <summary>Sets the stub of Ptg.Clone()</summary>
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = this.Clone;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), callback);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubAbstractFunctionPtg, object>(this, "Clone");
+        }
+
+        /// <summary>Sets the stub of AbstractFunctionPtg.ToFormulaString()</summary>
+        public override string ToFormulaString()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = this.ToFormulaString;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.AbstractFunctionPtg), callback);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.ToFormulaString01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.ToFormulaString();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubAbstractFunctionPtg, string>(this, "ToFormulaString");
+        }
+
+        /// <summary>Sets the stub of AbstractFunctionPtg.ToFormulaString(string[] operands)</summary>
+        public override string ToFormulaString(string[] operands)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[], string> callback = this.ToFormulaString;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.AbstractFunctionPtg), callback, (object)operands);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[], string> func = this.ToFormulaStringStringArray;
+            if (func != null)
+            {
+                return func(operands);
+            }
+            if (this.___callBase)
+            {
+                return base.ToFormulaString(operands);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubAbstractFunctionPtg, string>(this, "ToFormulaString");
+        }
     }
 }

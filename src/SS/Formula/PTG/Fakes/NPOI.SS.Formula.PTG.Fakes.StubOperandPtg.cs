@@ -234,5 +234,26 @@ namespace NPOI.SS.Formula.PTG.Fakes
                 ((IStub)(this)).InstanceBehavior.VoidResult<StubOperandPtg>(this, "Write");
 			}
         }
+
+        /// <summary>Sets the stub of Ptg.Clone()</summary>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object> callback = this.Clone;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), callback);
+            }
+            FakesDelegates.Func<object> func = this.Clone01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubOperandPtg, object>(this, "Clone");
+        }
     }
 }

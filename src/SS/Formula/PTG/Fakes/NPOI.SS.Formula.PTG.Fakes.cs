@@ -179,5 +179,58 @@ namespace NPOI.SS.Formula.PTG.Fakes {
                 return this.InstanceBehavior.Result<StubAreaErrPtg, string>(this, "ToString");
             }
         }
+
+        /// <summary>Sets the stub of Ptg.Clone()</summary>
+        public override object Clone() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<object> callback = this.Clone;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), callback);
+            }
+            FakesDelegates.Func<object> func = this.Clone01;
+            if (func != null) {
+                return func();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubAreaErrPtg, object>(this, "Clone");
+        }
+
+        /// <summary>Sets the stub of AreaErrPtg.ToFormulaString()</summary>
+        public override string ToFormulaString() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<string> callback = this.ToFormulaString;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.AreaErrPtg), callback);
+            }
+            FakesDelegates.Func<string> func = this.ToFormulaString01;
+            if (func != null) {
+                return func();
+            }
+            if (this.___callBase) {
+                return base.ToFormulaString();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubAreaErrPtg, string>(this, "ToFormulaString");
+        }
+
+        /// <summary>Sets the stub of AreaErrPtg.Write(ILittleEndianOutput out1)</summary>
+        public override void Write(ILittleEndianOutput out1) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<ILittleEndianOutput> callback = this.Write;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.AreaErrPtg), callback, out1);
+            }
+            FakesDelegates.Action<ILittleEndianOutput> action = this.WriteILittleEndianOutput;
+            if (action != null) {
+                action(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.Write(out1);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubAreaErrPtg>(this, "Write");
+        }
     }
 }

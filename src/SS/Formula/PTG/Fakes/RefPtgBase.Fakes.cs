@@ -297,5 +297,26 @@ namespace NPOI.SS.Formula.PTG.Fakes
                 ((IStub)this).InstanceBehavior.VoidResult<StubRefPtgBase>(this, "Write");
             }
         }
+
+        /// <summary>Sets the stub of Ptg.Clone()</summary>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = this.Clone;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubRefPtgBase, object>(this, "Clone");
+        }
     }
 }

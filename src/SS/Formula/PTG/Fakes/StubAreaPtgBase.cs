@@ -924,5 +924,47 @@ namespace NPOI.SS.Formula.PTG.Fakes
         /// Null means the InstanceObserver getter falls back to the current observer.
         /// </summary>
         private IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of Ptg.Clone()</summary>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object> callback = this.Clone;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), callback);
+            }
+            FakesDelegates.Func<object> func = this.Clone01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubAreaPtgBase, object>(this, "Clone");
+        }
+
+        /// <summary>Sets the stub of AreaPtgBase.ToFormulaString()</summary>
+        public override string ToFormulaString()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<string> callback = this.ToFormulaString;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.AreaPtgBase), callback);
+            }
+            FakesDelegates.Func<string> func = this.ToFormulaString01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.ToFormulaString();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubAreaPtgBase, string>(this, "ToFormulaString");
+        }
     }
 }

@@ -216,5 +216,70 @@ namespace NPOI.SS.Formula.PTG.Fakes
 			return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubNameXPtg, string>(this, "ToString");
 		}
 		#endregion
+
+		/// <summary>Sets the stub of Ptg.Clone()</summary>
+		public override object Clone()
+		{
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = this.Clone;
+				observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), callback);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+			if (func != null)
+			{
+				return func();
+			}
+			if (this.___callBase)
+			{
+				return base.Clone();
+			}
+			return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNameXPtg, object>(this, "Clone");
+		}
+
+		/// <summary>Sets the stub of NameXPtg.ToFormulaString()</summary>
+		public override string ToFormulaString()
+		{
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = this.ToFormulaString;
+				observer.Enter(typeof(global::NPOI.SS.Formula.PTG.NameXPtg), callback);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.ToFormulaString01;
+			if (func != null)
+			{
+				return func();
+			}
+			if (this.___callBase)
+			{
+				return base.ToFormulaString();
+			}
+			return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNameXPtg, string>(this, "ToFormulaString");
+		}
+
+		/// <summary>Sets the stub of NameXPtg.Write(ILittleEndianOutput out1)</summary>
+		public override void Write(NPOI.Util.ILittleEndianOutput out1)
+		{
+			Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> callback = this.Write;
+				observer.Enter(typeof(global::NPOI.SS.Formula.PTG.NameXPtg), callback, out1);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> action = this.WriteILittleEndianOutput;
+			if (action != null)
+			{
+				action(out1);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Write(out1);
+				return;
+			}
+			((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubNameXPtg>(this, "Write");
+		}
 	}
 }

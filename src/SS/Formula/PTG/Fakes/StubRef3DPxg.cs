@@ -149,5 +149,70 @@ namespace NPOI.SS.Formula.PTG.Fakes
 			if (CallBase) return base.ToString();
 			return this.InstanceBehavior.Result<StubRef3DPxg, string>(this, "ToString");
 		}
+
+		/// <summary>Sets the stub of Ptg.Clone()</summary>
+		public override object Clone()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = this.Clone;
+				observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+			if (func != null)
+			{
+				return func();
+			}
+			if (this.CallBase)
+			{
+				return base.Clone();
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubRef3DPxg, object>(this, "Clone");
+		}
+
+		/// <summary>Sets the stub of Ref3DPxg.ToFormulaString()</summary>
+		public override string ToFormulaString()
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = this.ToFormulaString;
+				observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ref3DPxg), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.ToFormulaString01;
+			if (func != null)
+			{
+				return func();
+			}
+			if (this.CallBase)
+			{
+				return base.ToFormulaString();
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubRef3DPxg, string>(this, "ToFormulaString");
+		}
+
+		/// <summary>Sets the stub of Ref3DPxg.Write(ILittleEndianOutput out1)</summary>
+		public override void Write(global::NPOI.Util.ILittleEndianOutput out1)
+		{
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> callback = this.Write;
+				observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ref3DPxg), callback, out1);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> action = this.WriteILittleEndianOutput;
+			if (action != null)
+			{
+				action(out1);
+				return;
+			}
+			if (this.CallBase)
+			{
+				base.Write(out1);
+				return;
+			}
+			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRef3DPxg>(this, "Write");
+		}
 	}
 }
