@@ -191,7 +191,7 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         /// </summary>
         public FakesDelegates.Func<double, double, double, double, bool, double> EvaluateDoubleDoubleDoubleDoubleBoolean;
         /// <summary>
-        /// Defaults to false. This class only stores and returns it; it is exposed through
+        /// Defaults to false. Evaluate reads it when no delegate is set; it is also exposed through
         /// IPartialStub for code outside the class.
         /// </summary>
         private bool ___callBase;
@@ -218,7 +218,6 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         /// </summary>
         public bool CallBase {
             get {
-                // A plain stored flag; nothing in this class branches on it.
                 return ___callBase;
             }
 

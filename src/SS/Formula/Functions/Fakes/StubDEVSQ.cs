@@ -20,7 +20,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// <summary>Sets the stub of MultiOperandNumericFunction.get_MaxNumOperands()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> MaxNumOperandsGet;
         /// <summary>
-        /// Read by both property overrides below. It matters only when the matching delegate is
+        /// Read by both property overrides and Evaluate below. It matters only when the matching delegate is
         /// null, and then it picks the base getter over the instance behaviour.
         /// </summary>
         private bool ___callBase;

@@ -11,7 +11,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// <summary>Sets the stub of Evaluate(Double[] values)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> EvaluateDoubleArray;
         /// <summary>
-        /// Only the overridden getters read this flag. It has no effect on a member for which a
+        /// The overridden getters and Evaluate read this flag. It has no effect on a member for which a
         /// delegate is assigned.
         /// </summary>
         private bool ___callBase;

@@ -13,7 +13,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// <summary>Sets the stub of Mod.Evaluate(Int32, Int32, ValueEval, ValueEval)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEvalValueEval;
         /// <summary>
-        /// Read by no member shown in this type. Setting CallBase only stores the flag.
+        /// Read by the Evaluate overrides below when no delegate is set.
         /// </summary>
         private bool ___callBase;
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;

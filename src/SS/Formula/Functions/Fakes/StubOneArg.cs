@@ -12,8 +12,8 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         /// <summary>Sets the stub of Evaluate(int rowIndex, int columnIndex, NPOI.SS.Formula.Eval.ValueEval ve)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int,int,global::NPOI.SS.Formula.Eval.ValueEval,global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEval;
         /// <summary>
-        /// Starts false. Evaluate below never reads it, so CallBase alone does not reach the base
-        /// Evaluate.
+        /// Starts false. Evaluate(double) below never reads it, so CallBase alone does not reach the
+        /// base Evaluate(double); Evaluate(int, int, ValueEval) reads it.
         /// </summary>
         bool ___callBase;
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;

@@ -15,8 +15,8 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         /// <summary>Sets the stub of MultiOperandNumericFunction.get_MaxNumOperands()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> MaxNumOperandsGet;
         /// <summary>
-        /// Starts false. Both property getters below read it, but only after finding no delegate
-        /// set.
+        /// Starts false. Both property getters and Evaluate below read it, but only after finding
+        /// no delegate set.
         /// </summary>
         bool ___callBase;
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;

@@ -6,7 +6,7 @@ namespace NPOI.SS.Formula.Functions.Fakes {
     
     
     /// <summary>
-    /// Test double for VARP. Each overridden property first reports the call to the observer. It
+    /// Test double for VARP. Each overridden member first reports the call to the observer. It
     /// then answers from its delegate if one is set, otherwise from the real VARP when CallBase is
     /// true, otherwise from InstanceBehavior.
     /// </summary>
