@@ -109,5 +109,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubInt, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
+
+        /// <summary>Sets the stub of Int.Evaluate(double d)</summary>
+        public override double Evaluate(double d)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Int), callback, d);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> func = this.EvaluateDouble;
+            if (func != null)
+            {
+                return func(d);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(d);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubInt, double>(this, "Evaluate");
+        }
     }
 }

@@ -362,6 +362,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Hex2Dec.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval numberVE)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, global::NPOI.SS.Formula.Eval.ValueEval numberVE) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Hex2Dec), callback, srcRowIndex, srcColumnIndex, numberVE);
+            }
+            FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, numberVE);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, numberVE);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHex2Dec, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
 }
 
@@ -522,6 +539,40 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             set {
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of Hyperlink.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, global::NPOI.SS.Formula.Eval.ValueEval arg0) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Hyperlink), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHyperlink, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of Hyperlink.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, global::NPOI.SS.Formula.Eval.ValueEval arg0, global::NPOI.SS.Formula.Eval.ValueEval arg1) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Hyperlink), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHyperlink, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
     }
 }

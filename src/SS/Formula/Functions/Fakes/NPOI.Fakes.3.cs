@@ -65,6 +65,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Isref.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Isref), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubIsref, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
     
     /// <summary>Stub type of NPOI.SS.Formula.Functions.Istext </summary>
@@ -123,6 +140,40 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             set {
                 this.___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of LogicalFunction.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LogicalFunction), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubIstext, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of Istext.Evaluate(ValueEval arg)</summary>
+        protected override bool Evaluate(NPOI.SS.Formula.Eval.ValueEval arg) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval, bool> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Istext), callback, arg);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval, bool> func = this.EvaluateValueEval;
+            if (func != null) {
+                return func(arg);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(arg);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubIstext, bool>(this, "Evaluate");
         }
     }
     
@@ -334,6 +385,27 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of LargeSmall.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LargeSmall), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLargeSmall, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
     
     /// <summary>Stub type of NPOI.SS.Formula.Functions.LeftRight </summary>
@@ -393,6 +465,48 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             set {
                 this.___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of LeftRight.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LeftRight), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLeftRight, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of LeftRight.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LeftRight), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLeftRight, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
     }
     
@@ -544,6 +658,27 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of LinearRegressionFunction.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LinearRegressionFunction), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLinearRegressionFunction, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
     
     /// <summary>Stub type of NPOI.SS.Formula.Functions.Ln </summary>
@@ -602,6 +737,40 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             set {
                 this.___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of Ln.Evaluate(double d)</summary>
+        public override double Evaluate(double d) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Ln), callback, d);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> func = this.EvaluateDouble;
+            if (func != null) {
+                return func(d);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(d);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLn, double>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of OneArg.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.OneArg), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLn, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
     }
     
@@ -662,6 +831,40 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Log.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Log), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLog, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of Log.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Log), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLog, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
     
     /// <summary>Stub type of NPOI.SS.Formula.Functions.Log10 </summary>
@@ -721,6 +924,40 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Log10.Evaluate(double d)</summary>
+        public override double Evaluate(double d) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Log10), callback, d);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> func = this.EvaluateDouble;
+            if (func != null) {
+                return func(d);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(d);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLog10, double>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of OneArg.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.OneArg), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLog10, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
     
     /// <summary>Stub type of NPOI.SS.Formula.Functions.LogicalFunction </summary>
@@ -736,8 +973,8 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval, bool> EvaluateValueEval;
         
         /// <summary>
-        /// Evaluate below has no branch that reads this flag, so setting CallBase does not change
-        /// its result. Without EvaluateValueEval, that result always comes from InstanceBehavior.
+        /// Evaluate(ValueEval) below has no branch that reads this flag, so setting CallBase does not
+        /// change its result. Without EvaluateValueEval, that result always comes from InstanceBehavior.
         /// </summary>
         private bool ___callBase;
         
@@ -808,6 +1045,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             set {
                 this.___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of LogicalFunction.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LogicalFunction), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubLogicalFunction, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
     }
     

@@ -57,6 +57,48 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
             }
+
+            /// <summary>Sets the stub of Atan.Evaluate(Double d)</summary>
+            public override Double Evaluate(Double d)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Double, Double> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Atan), callback, d);
+                }
+                FakesDelegates.Func<Double, Double> func = this.EvaluateDouble;
+                if (func != null)
+                {
+                    return func(d);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(d);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubAtan, Double>(this, "Evaluate");
+            }
+
+            /// <summary>Sets the stub of OneArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.OneArg), callback, srcRowIndex, srcColumnIndex, arg0);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, arg0);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubAtan, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+            }
         }
         /// <summary>Stub type of NPOI.SS.Formula.Functions.Atan2 </summary>
         [StubClass(typeof(global::NPOI.SS.Formula.Functions.Atan2))]
@@ -95,6 +137,48 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
             }
+
+            /// <summary>Sets the stub of Atan2.Evaluate(Double d0, Double d1)</summary>
+            public override Double Evaluate(Double d0, Double d1)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Double, Double, Double> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Atan2), callback, d0, d1);
+                }
+                FakesDelegates.Func<Double, Double, Double> func = this.EvaluateDoubleDouble;
+                if (func != null)
+                {
+                    return func(d0, d1);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(d0, d1);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubAtan2, Double>(this, "Evaluate");
+            }
+
+            /// <summary>Sets the stub of TwoArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.TwoArg), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubAtan2, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+            }
         }
         /// <summary>Stub type of NPOI.SS.Formula.Functions.Atanh </summary>
         [StubClass(typeof(global::NPOI.SS.Formula.Functions.Atanh))]
@@ -130,6 +214,48 @@ namespace NPOI.SS.Formula.Functions.Fakes {
 
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
+            }
+
+            /// <summary>Sets the stub of Atanh.Evaluate(Double d)</summary>
+            public override Double Evaluate(Double d)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Double, Double> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Atanh), callback, d);
+                }
+                FakesDelegates.Func<Double, Double> func = this.EvaluateDouble;
+                if (func != null)
+                {
+                    return func(d);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(d);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubAtanh, Double>(this, "Evaluate");
+            }
+
+            /// <summary>Sets the stub of OneArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.OneArg), callback, srcRowIndex, srcColumnIndex, arg0);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, arg0);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubAtanh, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
             }
         }
         /// <summary>Stub type of NPOI.SS.Formula.Functions.BaseNumberUtils </summary>
@@ -199,6 +325,27 @@ namespace NPOI.SS.Formula.Functions.Fakes {
 
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
+            }
+
+            /// <summary>Sets the stub of Bin2Dec.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval numberVE)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval numberVE)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Bin2Dec), callback, srcRowIndex, srcColumnIndex, numberVE);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, numberVE);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, numberVE);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubBin2Dec, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
             }
         }
         /// <summary>Stub type of NPOI.SS.Formula.Functions.BooleanFunction </summary>
@@ -342,6 +489,27 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
             }
+
+            /// <summary>Sets the stub of CHAR.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.CHAR), callback, srcRowIndex, srcColumnIndex, arg0);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, arg0);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubCHAR, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+            }
         }
         /// <summary>Stub type of NPOI.SS.Formula.Functions.Ceiling </summary>
         [StubClass(typeof(global::NPOI.SS.Formula.Functions.Ceiling))]
@@ -381,6 +549,48 @@ namespace NPOI.SS.Formula.Functions.Fakes {
 
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
+            }
+
+            /// <summary>Sets the stub of Ceiling.Evaluate(Double d0, Double d1)</summary>
+            public override Double Evaluate(Double d0, Double d1)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Double, Double, Double> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Ceiling), callback, d0, d1);
+                }
+                FakesDelegates.Func<Double, Double, Double> func = this.EvaluateDoubleDouble;
+                if (func != null)
+                {
+                    return func(d0, d1);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(d0, d1);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubCeiling, Double>(this, "Evaluate");
+            }
+
+            /// <summary>Sets the stub of TwoArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.TwoArg), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubCeiling, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
             }
         }
         /// <summary>Stub type of NPOI.SS.Formula.Functions.Choose </summary>
@@ -529,6 +739,27 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
             }
+
+            /// <summary>Sets the stub of Code.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval textArg)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval textArg)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Code), callback, srcRowIndex, srcColumnIndex, textArg);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, textArg);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, textArg);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubCode, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+            }
         }
         /// <summary>Stub type of NPOI.SS.Formula.Functions.Column </summary>
         [StubClass(typeof(global::NPOI.SS.Formula.Functions.Column))]
@@ -594,6 +825,27 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
             }
+
+            /// <summary>Sets the stub of Columns.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Columns), callback, srcRowIndex, srcColumnIndex, arg0);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, arg0);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubColumns, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+            }
         }
         /// <summary>Stub type of NPOI.SS.Formula.Functions.Combin </summary>
         [StubClass(typeof(global::NPOI.SS.Formula.Functions.Combin))]
@@ -633,6 +885,48 @@ namespace NPOI.SS.Formula.Functions.Fakes {
 
             /// <summary>Infrastructure. Stub initialization.</summary>
             private void InitializeStub() {
+            }
+
+            /// <summary>Sets the stub of Combin.Evaluate(Double d0, Double d1)</summary>
+            public override Double Evaluate(Double d0, Double d1)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Double, Double, Double> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Combin), callback, d0, d1);
+                }
+                FakesDelegates.Func<Double, Double, Double> func = this.EvaluateDoubleDouble;
+                if (func != null)
+                {
+                    return func(d0, d1);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(d0, d1);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubCombin, Double>(this, "Evaluate");
+            }
+
+            /// <summary>Sets the stub of TwoArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.TwoArg), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubCombin, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
             }
         }
         /// <summary>Stub type of NPOI.SS.Formula.Functions.Complex </summary>
@@ -692,6 +986,27 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 if (this.___callBase)
                 {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, real_num, i_num, suffix);
+                }
+                return ((IStub)this).InstanceBehavior.Result<StubComplex, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+            }
+
+            /// <summary>Sets the stub of Complex.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval real_num, ValueEval i_num)</summary>
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval real_num, NPOI.SS.Formula.Eval.ValueEval i_num)
+            {
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                    observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Complex), callback, srcRowIndex, srcColumnIndex, real_num, i_num);
+                }
+                FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+                if (func != null)
+                {
+                    return func(srcRowIndex, srcColumnIndex, real_num, i_num);
+                }
+                if (this.___callBase)
+                {
+                    return base.Evaluate(srcRowIndex, srcColumnIndex, real_num, i_num);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubComplex, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
             }

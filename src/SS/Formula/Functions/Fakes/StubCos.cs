@@ -70,5 +70,47 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Cos.Evaluate(double d)</summary>
+        public override double Evaluate(double d)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Cos), callback, d);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double> func = this.EvaluateDouble;
+            if (func != null)
+            {
+                return func(d);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(d);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubCos, double>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of OneArg.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.OneArg), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubCos, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
 }

@@ -68,5 +68,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Countblank.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Countblank), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubCountblank, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
 }

@@ -11,8 +11,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// <summary>Sets the stub of Na.Evaluate(Int32, Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32;
         /// <summary>
-        /// No member shown in this type reads this flag, so setting CallBase changes no call path
-        /// here.
+        /// Read by Evaluate below when no delegate is set.
         /// </summary>
         private bool ___callBase;
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
@@ -64,6 +63,27 @@ namespace NPOI.SS.Formula.Functions.Fakes
             {
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of Na.Evaluate(int srcCellRow, int srcCellCol)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcCellRow, int srcCellCol)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Na), callback, srcCellRow, srcCellCol);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32;
+            if (func != null)
+            {
+                return func(srcCellRow, srcCellCol);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcCellRow, srcCellCol);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNa, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
     }
 }

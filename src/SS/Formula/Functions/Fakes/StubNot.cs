@@ -11,7 +11,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// <summary>Sets the stub of Not.Evaluate(Int32, Int32, ValueEval)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32ValueEval;
         /// <summary>
-        /// Not read by any member shown in this type. CallBase only stores the value.
+        /// Read by Evaluate below when no delegate is set.
         /// </summary>
         private bool ___callBase;
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
@@ -64,6 +64,27 @@ namespace NPOI.SS.Formula.Functions.Fakes
             {
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of Not.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, global::NPOI.SS.Formula.Eval.ValueEval arg0)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Not), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNot, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
     }
 }

@@ -11,7 +11,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// <summary>Sets the stub of Now.Evaluate(Int32, Int32)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval> EvaluateInt32Int32;
         /// <summary>
-        /// Not read by any member shown in this type. Setting CallBase only stores the flag.
+        /// Read by Evaluate below when no delegate is set.
         /// </summary>
         private bool ___callBase;
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
@@ -63,6 +63,27 @@ namespace NPOI.SS.Formula.Functions.Fakes
             {
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of Now.Evaluate(int srcRowIndex, int srcColumnIndex)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Now), callback, srcRowIndex, srcColumnIndex);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNow, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
     }
 }

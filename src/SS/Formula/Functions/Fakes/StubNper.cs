@@ -11,7 +11,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// <summary>Sets the stub of Nper.Evaluate(Double, Double, Double, Double, Boolean)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double, double, double, bool, double> EvaluateDoubleDoubleDoubleDoubleBoolean;
         /// <summary>
-        /// No member shown in this type reads this flag, so CallBase changes no call path here.
+        /// Read by Evaluate below when no delegate is set.
         /// </summary>
         private bool ___callBase;
         private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
@@ -63,6 +63,27 @@ namespace NPOI.SS.Formula.Functions.Fakes
             {
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of Nper.Evaluate(double rate, double arg1, double arg2, double arg3, bool type)</summary>
+        public override double Evaluate(double rate, double arg1, double arg2, double arg3, bool type)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double, double, double, bool, double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Nper), callback, rate, arg1, arg2, arg3, type);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double, double, double, bool, double> func = this.EvaluateDoubleDoubleDoubleDoubleBoolean;
+            if (func != null)
+            {
+                return func(rate, arg1, arg2, arg3, type);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(rate, arg1, arg2, arg3, type);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNper, double>(this, "Evaluate");
         }
     }
 }

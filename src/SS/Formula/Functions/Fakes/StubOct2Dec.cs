@@ -54,5 +54,22 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Oct2Dec.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval numberVE)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, global::NPOI.SS.Formula.Eval.ValueEval numberVE) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int,int,global::NPOI.SS.Formula.Eval.ValueEval,global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Oct2Dec), callback, srcRowIndex, srcColumnIndex, numberVE);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int,int,global::NPOI.SS.Formula.Eval.ValueEval,global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, numberVE);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, numberVE);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubOct2Dec, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
 }

@@ -56,5 +56,39 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Odd.Evaluate(double d)</summary>
+        public override double Evaluate(double d) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double,double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Odd), callback, d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double,double> func = this.EvaluateDouble;
+            if (func != null) {
+                return func(d);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(d);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubOdd, double>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of OneArg.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, global::NPOI.SS.Formula.Eval.ValueEval arg0) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int,int,global::NPOI.SS.Formula.Eval.ValueEval,global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.OneArg), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int,int,global::NPOI.SS.Formula.Eval.ValueEval,global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubOdd, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
     }
 }

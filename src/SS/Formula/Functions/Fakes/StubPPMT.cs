@@ -51,5 +51,22 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of PPMT.Eval(ValueEval[] args, int srcCellRow, int srcCellCol)</summary>
+        protected override double Eval(global::NPOI.SS.Formula.Eval.ValueEval[] args, int srcCellRow, int srcCellCol) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[],int,int,double> callback = this.Eval;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.PPMT), callback, args, srcCellRow, srcCellCol);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[],int,int,double> func = this.EvalValueEvalArrayInt32Int32;
+            if (func != null) {
+                return func(args, srcCellRow, srcCellCol);
+            }
+            if (this.___callBase) {
+                return base.Eval(args, srcCellRow, srcCellCol);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPPMT, double>(this, "Eval");
+        }
     }
 }

@@ -90,5 +90,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of Pv.Evaluate(double rate, double arg1, double arg2, double arg3, bool type)</summary>
+        public override double Evaluate(double rate, double arg1, double arg2, double arg3, bool type)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double, double, double, bool, double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Pv), callback, rate, arg1, arg2, arg3, type);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double, double, double, double, bool, double> func = this.EvaluateDoubleDoubleDoubleDoubleBoolean;
+            if (func != null)
+            {
+                return func(rate, arg1, arg2, arg3, type);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(rate, arg1, arg2, arg3, type);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPv, double>(this, "Evaluate");
+        }
     }
 }

@@ -129,5 +129,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
                     return ((IStub)this).InstanceBehavior.Result<StubSMALL, System.Int32>(this, "get_MaxNumOperands");
             }
         }
+
+        /// <summary>Sets the stub of SMALL.Evaluate(Double[] ops)</summary>
+        protected override Double Evaluate(Double[] ops)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Double[], Double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.SMALL), callback, ops);
+            }
+            FakesDelegates.Func<Double[], Double> func = this.EvaluateDoubleArray;
+            if (func != null)
+            {
+                return func(ops);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(ops);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubSMALL, Double>(this, "Evaluate");
+        }
     }
 }

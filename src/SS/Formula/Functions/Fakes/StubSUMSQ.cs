@@ -127,5 +127,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
                     return ((IStub)this).InstanceBehavior.Result<StubSUMSQ, System.Int32>(this, "get_MaxNumOperands");
             }
         }
+
+        /// <summary>Sets the stub of SUMSQ.Evaluate(Double[] values)</summary>
+        protected override Double Evaluate(Double[] values)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Double[], Double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.SUMSQ), callback, values);
+            }
+            FakesDelegates.Func<Double[], Double> func = this.EvaluateDoubleArray;
+            if (func != null)
+            {
+                return func(values);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(values);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubSUMSQ, Double>(this, "Evaluate");
+        }
     }
 }

@@ -95,5 +95,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
             }
             return ((IStub)this).InstanceBehavior.Result<StubSin, ValueEval>(this, "Evaluate");
         }
+
+        /// <summary>Sets the stub of Sin.Evaluate(Double d)</summary>
+        public override Double Evaluate(Double d)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Double, Double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Sin), callback, d);
+            }
+            FakesDelegates.Func<Double, Double> func = this.EvaluateDouble;
+            if (func != null)
+            {
+                return func(d);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(d);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubSin, Double>(this, "Evaluate");
+        }
     }
 }

@@ -62,5 +62,47 @@ namespace NPOI.SS.Formula.Functions.Fakes
             set { ___instanceObserver = value; }
         }
         private IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of Tan.Evaluate(Double d)</summary>
+        public override Double Evaluate(Double d)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Double, Double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Tan), callback, d);
+            }
+            FakesDelegates.Func<Double, Double> func = this.EvaluateDouble;
+            if (func != null)
+            {
+                return func(d);
+            }
+            if (this.CallBase)
+            {
+                return base.Evaluate(d);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubTan, Double>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of OneArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
+        public override ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.OneArg), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.CallBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubTan, ValueEval>(this, "Evaluate");
+        }
     }
 }

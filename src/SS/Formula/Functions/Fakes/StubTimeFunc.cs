@@ -57,5 +57,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
             set { ___instanceObserver = value; }
         }
         private IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of TimeFunc.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1, ValueEval arg2)</summary>
+        public override ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1, ValueEval arg2)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval, ValueEval, ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.TimeFunc), callback, srcRowIndex, srcColumnIndex, arg0, arg1, arg2);
+            }
+            FakesDelegates.Func<Int32, Int32, ValueEval, ValueEval, ValueEval, ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEvalValueEval;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1, arg2);
+            }
+            if (this.CallBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1, arg2);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubTimeFunc, ValueEval>(this, "Evaluate");
+        }
     }
 }

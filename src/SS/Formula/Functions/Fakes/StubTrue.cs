@@ -57,5 +57,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
             set { ___instanceObserver = value; }
         }
         private IStubObserver ___instanceObserver;
+
+        /// <summary>Sets the stub of True.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex)</summary>
+        public override ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Int32, Int32, ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.True), callback, srcRowIndex, srcColumnIndex);
+            }
+            FakesDelegates.Func<Int32, Int32, ValueEval> func = this.EvaluateInt32Int32;
+            if (func != null)
+            {
+                return func(srcRowIndex, srcColumnIndex);
+            }
+            if (this.CallBase)
+            {
+                return base.Evaluate(srcRowIndex, srcColumnIndex);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubTrue, ValueEval>(this, "Evaluate");
+        }
     }
 }

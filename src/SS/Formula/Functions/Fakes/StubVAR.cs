@@ -124,5 +124,26 @@ namespace NPOI.SS.Formula.Functions.Fakes
 
             }
         }
+
+        /// <summary>Sets the stub of VAR.Evaluate(Double[] values)</summary>
+        protected override Double Evaluate(Double[] values)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<Double[], Double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.VAR), callback, values);
+            }
+            FakesDelegates.Func<Double[], Double> func = this.EvaluateDoubleArray;
+            if (func != null)
+            {
+                return func(values);
+            }
+            if (this.CallBase)
+            {
+                return base.Evaluate(values);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubVAR, Double>(this, "Evaluate");
+        }
     }
 }

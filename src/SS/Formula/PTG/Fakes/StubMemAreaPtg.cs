@@ -225,5 +225,70 @@ namespace NPOI.SS.Formula.PTG.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubMemAreaPtg, string>(this, "ToString");
             }
         }
+
+        /// <summary>Sets the stub of Ptg.Clone()</summary>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object> callback = this.Clone;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), callback);
+            }
+            FakesDelegates.Func<object> func = this.Clone01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubMemAreaPtg, object>(this, "Clone");
+        }
+
+        /// <summary>Sets the stub of MemAreaPtg.ToFormulaString()</summary>
+        public override string ToFormulaString()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<string> callback = this.ToFormulaString;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.MemAreaPtg), callback);
+            }
+            FakesDelegates.Func<string> func = this.ToFormulaString01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.ToFormulaString();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubMemAreaPtg, string>(this, "ToFormulaString");
+        }
+
+        /// <summary>Sets the stub of MemAreaPtg.Write(ILittleEndianOutput out1)</summary>
+        public override void Write(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> callback = this.Write;
+                observer.Enter(typeof(global::NPOI.SS.Formula.PTG.MemAreaPtg), callback, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> action = this.WriteILittleEndianOutput;
+            if (action != null)
+            {
+                action(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Write(out1);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubMemAreaPtg>(this, "Write");
+        }
     }
 }

@@ -20,7 +20,7 @@ namespace NPOI.SS.Formula.Udf.Fakes
         public FakesDelegates.Func<string, FreeRefFunction> FindFunctionString;
         
         /// <summary>
-        /// This defaults to false, and here it is only stored and returned.
+        /// This defaults to false; FindFunction reads it when no delegate is set.
         /// </summary>
         private bool ___callBase;
         
@@ -89,6 +89,27 @@ namespace NPOI.SS.Formula.Udf.Fakes
             {
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of AggregatingUDFFinder.FindFunction(string name)</summary>
+        public override FreeRefFunction FindFunction(string name)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<string, FreeRefFunction> callback = this.FindFunction;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Udf.AggregatingUDFFinder), callback, name);
+            }
+            FakesDelegates.Func<string, FreeRefFunction> func = this.FindFunctionString;
+            if (func != null)
+            {
+                return func(name);
+            }
+            if (this.___callBase)
+            {
+                return base.FindFunction(name);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubAggregatingUDFFinder, FreeRefFunction>(this, "FindFunction");
         }
     }
     
@@ -164,6 +185,27 @@ namespace NPOI.SS.Formula.Udf.Fakes
                 ___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of DefaultUDFFinder.FindFunction(string name)</summary>
+        public override FreeRefFunction FindFunction(string name)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<string, FreeRefFunction> callback = this.FindFunction;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Udf.DefaultUDFFinder), callback, name);
+            }
+            FakesDelegates.Func<string, FreeRefFunction> func = this.FindFunctionString;
+            if (func != null)
+            {
+                return func(name);
+            }
+            if (this.___callBase)
+            {
+                return base.FindFunction(name);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubDefaultUDFFinder, FreeRefFunction>(this, "FindFunction");
+        }
     }
     
     /// <summary>NPOI.SS.Formula.Udf.IndexedUDFFinder 的 Stub 类型</summary>
@@ -236,6 +278,27 @@ namespace NPOI.SS.Formula.Udf.Fakes
             {
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of IndexedUDFFinder.FindFunction(string name)</summary>
+        public override FreeRefFunction FindFunction(string name)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<string, FreeRefFunction> callback = this.FindFunction;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Udf.IndexedUDFFinder), callback, name);
+            }
+            FakesDelegates.Func<string, FreeRefFunction> func = this.FindFunctionString;
+            if (func != null)
+            {
+                return func(name);
+            }
+            if (this.___callBase)
+            {
+                return base.FindFunction(name);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubIndexedUDFFinder, FreeRefFunction>(this, "FindFunction");
         }
     }
     
