@@ -387,21 +387,17 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         }
 
         /// <summary>Sets the stub of LargeSmall.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
-        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
-        {
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (observer != null)
-            {
+            if (observer != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                 observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LargeSmall), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
-            if (func != null)
-            {
+            if (func != null) {
                 return func(srcRowIndex, srcColumnIndex, arg0, arg1);
             }
-            if (this.___callBase)
-            {
+            if (this.___callBase) {
                 return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
             }
             return ((IStub)this).InstanceBehavior.Result<StubLargeSmall, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -468,42 +464,34 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         }
 
         /// <summary>Sets the stub of LeftRight.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
-        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
-        {
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (observer != null)
-            {
+            if (observer != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                 observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LeftRight), callback, srcRowIndex, srcColumnIndex, arg0);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
-            if (func != null)
-            {
+            if (func != null) {
                 return func(srcRowIndex, srcColumnIndex, arg0);
             }
-            if (this.___callBase)
-            {
+            if (this.___callBase) {
                 return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
             }
             return ((IStub)this).InstanceBehavior.Result<StubLeftRight, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
 
         /// <summary>Sets the stub of LeftRight.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
-        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
-        {
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (observer != null)
-            {
+            if (observer != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                 observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LeftRight), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
-            if (func != null)
-            {
+            if (func != null) {
                 return func(srcRowIndex, srcColumnIndex, arg0, arg1);
             }
-            if (this.___callBase)
-            {
+            if (this.___callBase) {
                 return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
             }
             return ((IStub)this).InstanceBehavior.Result<StubLeftRight, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -660,21 +648,17 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         }
 
         /// <summary>Sets the stub of LinearRegressionFunction.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
-        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
-        {
+        public override NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1) {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (observer != null)
-            {
+            if (observer != null) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                 observer.Enter(typeof(global::NPOI.SS.Formula.Functions.LinearRegressionFunction), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
-            if (func != null)
-            {
+            if (func != null) {
                 return func(srcRowIndex, srcColumnIndex, arg0, arg1);
             }
-            if (this.___callBase)
-            {
+            if (this.___callBase) {
                 return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
             }
             return ((IStub)this).InstanceBehavior.Result<StubLinearRegressionFunction, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");

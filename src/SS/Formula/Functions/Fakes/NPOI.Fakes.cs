@@ -59,42 +59,34 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of Atan.Evaluate(Double d)</summary>
-            public override Double Evaluate(Double d)
-            {
+            public override Double Evaluate(Double d) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Double, Double> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Atan), callback, d);
                 }
                 FakesDelegates.Func<Double, Double> func = this.EvaluateDouble;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(d);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(d);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubAtan, Double>(this, "Evaluate");
             }
 
             /// <summary>Sets the stub of OneArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.OneArg), callback, srcRowIndex, srcColumnIndex, arg0);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, arg0);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubAtan, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -139,42 +131,34 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of Atan2.Evaluate(Double d0, Double d1)</summary>
-            public override Double Evaluate(Double d0, Double d1)
-            {
+            public override Double Evaluate(Double d0, Double d1) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Double, Double, Double> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Atan2), callback, d0, d1);
                 }
                 FakesDelegates.Func<Double, Double, Double> func = this.EvaluateDoubleDouble;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(d0, d1);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(d0, d1);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubAtan2, Double>(this, "Evaluate");
             }
 
             /// <summary>Sets the stub of TwoArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.TwoArg), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, arg0, arg1);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubAtan2, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -217,42 +201,34 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of Atanh.Evaluate(Double d)</summary>
-            public override Double Evaluate(Double d)
-            {
+            public override Double Evaluate(Double d) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Double, Double> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Atanh), callback, d);
                 }
                 FakesDelegates.Func<Double, Double> func = this.EvaluateDouble;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(d);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(d);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubAtanh, Double>(this, "Evaluate");
             }
 
             /// <summary>Sets the stub of OneArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.OneArg), callback, srcRowIndex, srcColumnIndex, arg0);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, arg0);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubAtanh, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -328,21 +304,17 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of Bin2Dec.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval numberVE)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval numberVE)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval numberVE) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Bin2Dec), callback, srcRowIndex, srcColumnIndex, numberVE);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, numberVE);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, numberVE);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubBin2Dec, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -491,21 +463,17 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of CHAR.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.CHAR), callback, srcRowIndex, srcColumnIndex, arg0);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, arg0);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubCHAR, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -552,42 +520,34 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of Ceiling.Evaluate(Double d0, Double d1)</summary>
-            public override Double Evaluate(Double d0, Double d1)
-            {
+            public override Double Evaluate(Double d0, Double d1) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Double, Double, Double> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Ceiling), callback, d0, d1);
                 }
                 FakesDelegates.Func<Double, Double, Double> func = this.EvaluateDoubleDouble;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(d0, d1);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(d0, d1);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubCeiling, Double>(this, "Evaluate");
             }
 
             /// <summary>Sets the stub of TwoArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.TwoArg), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, arg0, arg1);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubCeiling, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -666,42 +626,34 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of Clean.Evaluate(String arg)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(String arg)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(String arg) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<String, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Clean), callback, arg);
                 }
                 FakesDelegates.Func<String, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateString;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(arg);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(arg);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubClean, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
             }
 
             /// <summary>Sets the stub of SingleArgTextFunc.EvaluateFunc(ValueEval[] args, Int32 srcCellRow, Int32 srcCellCol)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval EvaluateFunc(NPOI.SS.Formula.Eval.ValueEval[] args, Int32 srcCellRow, Int32 srcCellCol)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval EvaluateFunc(NPOI.SS.Formula.Eval.ValueEval[] args, Int32 srcCellRow, Int32 srcCellCol) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval[], Int32, Int32, NPOI.SS.Formula.Eval.ValueEval> callback = this.EvaluateFunc;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.SingleArgTextFunc), callback, args, srcCellRow, srcCellCol);
                 }
                 FakesDelegates.Func<NPOI.SS.Formula.Eval.ValueEval[], Int32, Int32, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateFuncValueEvalArrayInt32Int32;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(args, srcCellRow, srcCellCol);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.EvaluateFunc(args, srcCellRow, srcCellCol);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubClean, NPOI.SS.Formula.Eval.ValueEval>(this, "EvaluateFunc");
@@ -741,21 +693,17 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of Code.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval textArg)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval textArg)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval textArg) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Code), callback, srcRowIndex, srcColumnIndex, textArg);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, textArg);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, textArg);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubCode, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -827,21 +775,17 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of Columns.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Columns), callback, srcRowIndex, srcColumnIndex, arg0);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, arg0);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubColumns, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -888,42 +832,34 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of Combin.Evaluate(Double d0, Double d1)</summary>
-            public override Double Evaluate(Double d0, Double d1)
-            {
+            public override Double Evaluate(Double d0, Double d1) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Double, Double, Double> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Combin), callback, d0, d1);
                 }
                 FakesDelegates.Func<Double, Double, Double> func = this.EvaluateDoubleDouble;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(d0, d1);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(d0, d1);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubCombin, Double>(this, "Evaluate");
             }
 
             /// <summary>Sets the stub of TwoArg.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval arg0, NPOI.SS.Formula.Eval.ValueEval arg1) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.TwoArg), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, arg0, arg1);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubCombin, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
@@ -970,42 +906,34 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             }
 
             /// <summary>Sets the stub of Complex.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval real_num, ValueEval i_num, ValueEval suffix)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval real_num, NPOI.SS.Formula.Eval.ValueEval i_num, NPOI.SS.Formula.Eval.ValueEval suffix)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval real_num, NPOI.SS.Formula.Eval.ValueEval i_num, NPOI.SS.Formula.Eval.ValueEval suffix) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Complex), callback, srcRowIndex, srcColumnIndex, real_num, i_num, suffix);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEvalValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, real_num, i_num, suffix);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, real_num, i_num, suffix);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubComplex, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
             }
 
             /// <summary>Sets the stub of Complex.Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, ValueEval real_num, ValueEval i_num)</summary>
-            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval real_num, NPOI.SS.Formula.Eval.ValueEval i_num)
-            {
+            public override NPOI.SS.Formula.Eval.ValueEval Evaluate(Int32 srcRowIndex, Int32 srcColumnIndex, NPOI.SS.Formula.Eval.ValueEval real_num, NPOI.SS.Formula.Eval.ValueEval i_num) {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if (observer != null)
-                {
+                if (observer != null) {
                     FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
                     observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Complex), callback, srcRowIndex, srcColumnIndex, real_num, i_num);
                 }
                 FakesDelegates.Func<Int32, Int32, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval, NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
-                if (func != null)
-                {
+                if (func != null) {
                     return func(srcRowIndex, srcColumnIndex, real_num, i_num);
                 }
-                if (this.___callBase)
-                {
+                if (this.___callBase) {
                     return base.Evaluate(srcRowIndex, srcColumnIndex, real_num, i_num);
                 }
                 return ((IStub)this).InstanceBehavior.Result<StubComplex, NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");

@@ -853,18 +853,15 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public override object Clone()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer != null)
-            {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = this.Clone;
                 observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Ptg), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
-            if (func != null)
-            {
+            if (func != null) {
                 return func();
             }
-            if (this.___callBase)
-            {
+            if (this.___callBase) {
                 return base.Clone();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubArea3DPtg, object>(this, "Clone");
@@ -874,18 +871,15 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public override string ToFormulaString()
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer != null)
-            {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = this.ToFormulaString;
                 observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Area3DPtg), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.ToFormulaString01;
-            if (func != null)
-            {
+            if (func != null) {
                 return func();
             }
-            if (this.___callBase)
-            {
+            if (this.___callBase) {
                 return base.ToFormulaString();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubArea3DPtg, string>(this, "ToFormulaString");
@@ -895,19 +889,16 @@ namespace NPOI.SS.Formula.PTG.Fakes
         public override void Write(NPOI.Util.ILittleEndianOutput out1)
         {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (observer != null)
-            {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> callback = this.Write;
                 observer.Enter(typeof(global::NPOI.SS.Formula.PTG.Area3DPtg), callback, out1);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> action = this.WriteILittleEndianOutput;
-            if (action != null)
-            {
+            if (action != null) {
                 action(out1);
                 return;
             }
-            if (this.___callBase)
-            {
+            if (this.___callBase) {
                 base.Write(out1);
                 return;
             }
