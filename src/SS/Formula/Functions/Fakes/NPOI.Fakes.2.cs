@@ -191,7 +191,7 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         /// </summary>
         public FakesDelegates.Func<double, double, double, double, bool, double> EvaluateDoubleDoubleDoubleDoubleBoolean;
         /// <summary>
-        /// Defaults to false. This class only stores and returns it; it is exposed through
+        /// Defaults to false. Evaluate reads it when no delegate is set; it is also exposed through
         /// IPartialStub for code outside the class.
         /// </summary>
         private bool ___callBase;
@@ -218,7 +218,6 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         /// </summary>
         public bool CallBase {
             get {
-                // A plain stored flag; nothing in this class branches on it.
                 return ___callBase;
             }
 
@@ -264,6 +263,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 // current when it is next read.
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of Fv.Evaluate(double rate, double arg1, double arg2, double arg3, bool type)</summary>
+        public override double Evaluate(double rate, double arg1, double arg2, double arg3, bool type) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<double, double, double, double, bool, double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Fv), callback, rate, arg1, arg2, arg3, type);
+            }
+            FakesDelegates.Func<double, double, double, double, bool, double> func = this.EvaluateDoubleDoubleDoubleDoubleBoolean;
+            if (func != null) {
+                return func(rate, arg1, arg2, arg3, type);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(rate, arg1, arg2, arg3, type);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubFv, double>(this, "Evaluate");
         }
     }
 }
@@ -345,6 +361,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 // Null is accepted and reverts to the shared observer on the next read.
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of Hex2Dec.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval numberVE)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, global::NPOI.SS.Formula.Eval.ValueEval numberVE) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Hex2Dec), callback, srcRowIndex, srcColumnIndex, numberVE);
+            }
+            FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, numberVE);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, numberVE);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHex2Dec, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
     }
 }
@@ -506,6 +539,40 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             set {
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of Hyperlink.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, global::NPOI.SS.Formula.Eval.ValueEval arg0) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Hyperlink), callback, srcRowIndex, srcColumnIndex, arg0);
+            }
+            FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHyperlink, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
+        }
+
+        /// <summary>Sets the stub of Hyperlink.Evaluate(int srcRowIndex, int srcColumnIndex, ValueEval arg0, ValueEval arg1)</summary>
+        public override global::NPOI.SS.Formula.Eval.ValueEval Evaluate(int srcRowIndex, int srcColumnIndex, global::NPOI.SS.Formula.Eval.ValueEval arg0, global::NPOI.SS.Formula.Eval.ValueEval arg1) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Hyperlink), callback, srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            FakesDelegates.Func<int, int, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval, global::NPOI.SS.Formula.Eval.ValueEval> func = this.EvaluateInt32Int32ValueEvalValueEval;
+            if (func != null) {
+                return func(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(srcRowIndex, srcColumnIndex, arg0, arg1);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHyperlink, global::NPOI.SS.Formula.Eval.ValueEval>(this, "Evaluate");
         }
     }
 }
@@ -708,6 +775,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
             set {
                 ___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of IPMT.Eval(ValueEval[] args, int srcCellRow, int srcCellCol)</summary>
+        protected override double Eval(global::NPOI.SS.Formula.Eval.ValueEval[] args, int srcCellRow, int srcCellCol) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[], int, int, double> callback = this.Eval;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.IPMT), callback, args, srcCellRow, srcCellCol);
+            }
+            FakesDelegates.Func<global::NPOI.SS.Formula.Eval.ValueEval[], int, int, double> func = this.EvalValueEvalArrayInt32Int32;
+            if (func != null) {
+                return func(args, srcCellRow, srcCellCol);
+            }
+            if (this.___callBase) {
+                return base.Eval(args, srcCellRow, srcCellCol);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPMT, double>(this, "Eval");
         }
     }
 }

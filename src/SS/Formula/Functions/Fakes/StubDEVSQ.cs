@@ -20,7 +20,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// <summary>Sets the stub of MultiOperandNumericFunction.get_MaxNumOperands()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> MaxNumOperandsGet;
         /// <summary>
-        /// Read by both property overrides below. It matters only when the matching delegate is
+        /// Read by both property overrides and Evaluate below. It matters only when the matching delegate is
         /// null, and then it picks the base getter over the instance behaviour.
         /// </summary>
         private bool ___callBase;
@@ -140,6 +140,27 @@ namespace NPOI.SS.Formula.Functions.Fakes
                     return ((IStub)this).InstanceBehavior.Result<StubDEVSQ, System.Int32>(this, "get_MaxNumOperands");
                 }
             }
+        }
+
+        /// <summary>Sets the stub of DEVSQ.Evaluate(double[] values)</summary>
+        protected override double Evaluate(double[] values)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.DEVSQ), callback, values);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> func = this.EvaluateDoubleArray;
+            if (func != null)
+            {
+                return func(values);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(values);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubDEVSQ, double>(this, "Evaluate");
         }
     }
 }

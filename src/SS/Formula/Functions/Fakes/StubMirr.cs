@@ -11,7 +11,7 @@ namespace NPOI.SS.Formula.Functions.Fakes
         /// <summary>Sets the stub of Evaluate(Double[] values)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> EvaluateDoubleArray;
         /// <summary>
-        /// Only the overridden getters read this flag. It has no effect on a member for which a
+        /// The overridden getters and Evaluate read this flag. It has no effect on a member for which a
         /// delegate is assigned.
         /// </summary>
         private bool ___callBase;
@@ -116,6 +116,27 @@ namespace NPOI.SS.Formula.Functions.Fakes
                     return base.MaxNumOperands;
                 return this.InstanceBehavior.Result<global::NPOI.SS.Formula.Functions.Fakes.StubMirr, int>(this, "get_MaxNumOperands");
             }
+        }
+
+        /// <summary>Sets the stub of Mirr.Evaluate(double[] values)</summary>
+        protected override double Evaluate(double[] values)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.Mirr), callback, values);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> func = this.EvaluateDoubleArray;
+            if (func != null)
+            {
+                return func(values);
+            }
+            if (this.___callBase)
+            {
+                return base.Evaluate(values);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubMirr, double>(this, "Evaluate");
         }
     }
 }

@@ -15,8 +15,8 @@ namespace NPOI.SS.Formula.Functions.Fakes {
         /// <summary>Sets the stub of MultiOperandNumericFunction.get_MaxNumOperands()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> MaxNumOperandsGet;
         /// <summary>
-        /// Starts false. Both property getters below read it, but only after finding no delegate
-        /// set.
+        /// Starts false. Both property getters and Evaluate below read it, but only after finding
+        /// no delegate set.
         /// </summary>
         bool ___callBase;
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
@@ -107,6 +107,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                 // behavior under the name get_MaxNumOperands.
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.SS.Formula.Functions.Fakes.StubPRODUCT, int>(this, "get_MaxNumOperands");
             }
+        }
+
+        /// <summary>Sets the stub of PRODUCT.Evaluate(double[] values)</summary>
+        protected override double Evaluate(double[] values) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[],double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.PRODUCT), callback, values);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[],double> func = this.EvaluateDoubleArray;
+            if (func != null) {
+                return func(values);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(values);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPRODUCT, double>(this, "Evaluate");
         }
     }
 }

@@ -6,7 +6,7 @@ namespace NPOI.SS.Formula.Functions.Fakes {
     
     
     /// <summary>
-    /// Test double for VARP. Each overridden property first reports the call to the observer. It
+    /// Test double for VARP. Each overridden member first reports the call to the observer. It
     /// then answers from its delegate if one is set, otherwise from the real VARP when CallBase is
     /// true, otherwise from InstanceBehavior.
     /// </summary>
@@ -120,6 +120,23 @@ namespace NPOI.SS.Formula.Functions.Fakes {
                     }
                 }
             }
+        }
+
+        /// <summary>Sets the stub of VARP.Evaluate(double[] values)</summary>
+        protected override double Evaluate(double[] values) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> callback = this.Evaluate;
+                observer.Enter(typeof(global::NPOI.SS.Formula.Functions.VARP), callback, values);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double[], double> func = this.EvaluateDoubleArray;
+            if (func != null) {
+                return func(values);
+            }
+            if (this.___callBase) {
+                return base.Evaluate(values);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubVARP, double>(this, "Evaluate");
         }
     }
 }
