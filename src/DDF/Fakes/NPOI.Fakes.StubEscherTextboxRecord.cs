@@ -409,6 +409,107 @@ namespace NPOI.DDF.Fakes
                 return ((string)(stubBehavior.Result<StubEscherTextboxRecord, string>(this, "ToString")));
             }
         }
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Auto-generated code.")]
+        public override void Display(int indent)
+        {
+            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Action<int> Display = new FakesDelegates.Action<int>(this.Display);
+                stubObserver.Enter(typeof(global::NPOI.DDF.EscherRecord), Display, indent);
+            }
+            FakesDelegates.Action<int> DisplayInt32Snapshot1 = this.DisplayInt32;
+            if ((DisplayInt32Snapshot1 != null))
+            {
+                DisplayInt32Snapshot1(indent);
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    base.Display(indent);
+                    return;
+                }
+                stubBehavior.VoidResult<StubEscherTextboxRecord>(this, "Display");
+            }
+        }
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Auto-generated code.")]
+        public override int FillFields(byte[] data, int offset, global::NPOI.DDF.IEscherRecordFactory recordFactory)
+        {
+            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Func<byte[], int, global::NPOI.DDF.IEscherRecordFactory, int> FillFields = new FakesDelegates.Func<byte[], int, global::NPOI.DDF.IEscherRecordFactory, int>(this.FillFields);
+                stubObserver.Enter(typeof(global::NPOI.DDF.EscherTextboxRecord), FillFields, data, offset, recordFactory);
+            }
+            FakesDelegates.Func<byte[], int, global::NPOI.DDF.IEscherRecordFactory, int> FillFieldsByteArrayInt32IEscherRecordFactorySnapshot1 = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if ((FillFieldsByteArrayInt32IEscherRecordFactorySnapshot1 != null))
+            {
+                return FillFieldsByteArrayInt32IEscherRecordFactorySnapshot1(data, offset, recordFactory);
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    return base.FillFields(data, offset, recordFactory);
+                }
+                return ((int)(stubBehavior.Result<StubEscherTextboxRecord, int>(this, "FillFields")));
+            }
+        }
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Auto-generated code.")]
+        public override int Serialize(int offset, byte[] data, global::NPOI.DDF.EscherSerializationListener listener)
+        {
+            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int> Serialize = new FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int>(this.Serialize);
+                stubObserver.Enter(typeof(global::NPOI.DDF.EscherTextboxRecord), Serialize, offset, data, listener);
+            }
+            FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int> SerializeInt32ByteArrayEscherSerializationListenerSnapshot1 = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if ((SerializeInt32ByteArrayEscherSerializationListenerSnapshot1 != null))
+            {
+                return SerializeInt32ByteArrayEscherSerializationListenerSnapshot1(offset, data, listener);
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    return base.Serialize(offset, data, listener);
+                }
+                return ((int)(stubBehavior.Result<StubEscherTextboxRecord, int>(this, "Serialize")));
+            }
+        }
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Auto-generated code.")]
+        public override string ToXml(string tab)
+        {
+            IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+            IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+            if ((stubObserver != null))
+            {
+                FakesDelegates.Func<string, string> ToXml = new FakesDelegates.Func<string, string>(this.ToXml);
+                stubObserver.Enter(typeof(global::NPOI.DDF.EscherTextboxRecord), ToXml, tab);
+            }
+            FakesDelegates.Func<string, string> ToXmlStringSnapshot1 = this.ToXmlString;
+            if ((ToXmlStringSnapshot1 != null))
+            {
+                return ToXmlStringSnapshot1(tab);
+            }
+            else
+            {
+                if ((this.___callBase == true))
+                {
+                    return base.ToXml(tab);
+                }
+                return ((string)(stubBehavior.Result<StubEscherTextboxRecord, string>(this, "ToXml")));
+            }
+        }
 
         /// <summary>
         ///Sets the stub of EscherRecord.VersionGet()

@@ -350,6 +350,76 @@ namespace NPOI.DDF.Fakes {
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAbstractEscherOptRecord, string>(this, "ToString");
         }
         
+        /// <summary>Stub of the C# method 'public override void Display(int indent)'</summary>
+        public override void Display(int indent) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Display);
+                observer.Enter(typeof(global::NPOI.DDF.EscherRecord), callback, indent);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> behaviorCallback = this.DisplayInt32;
+            if ((behaviorCallback != null)) {
+                behaviorCallback(indent);
+                return;
+            }
+            if (this.___callBase) {
+                base.Display(indent);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubAbstractEscherOptRecord>(this, "Display");
+        }
+        
+        /// <summary>Stub of the C# method 'public override int FillFields(byte[] data, int offset, global::NPOI.DDF.IEscherRecordFactory recordFactory)'</summary>
+        public override int FillFields(byte[] data, int offset, global::NPOI.DDF.IEscherRecordFactory recordFactory) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, global::NPOI.DDF.IEscherRecordFactory, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, global::NPOI.DDF.IEscherRecordFactory, int>(this.FillFields);
+                observer.Enter(typeof(global::NPOI.DDF.AbstractEscherOptRecord), callback, data, offset, recordFactory);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, global::NPOI.DDF.IEscherRecordFactory, int> behaviorCallback = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if ((behaviorCallback != null)) {
+                return behaviorCallback(data, offset, recordFactory);
+            }
+            if (this.___callBase) {
+                return base.FillFields(data, offset, recordFactory);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAbstractEscherOptRecord, int>(this, "FillFields");
+        }
+        
+        /// <summary>Stub of the C# method 'public override int Serialize(int offset, byte[] data, global::NPOI.DDF.EscherSerializationListener listener)'</summary>
+        public override int Serialize(int offset, byte[] data, global::NPOI.DDF.EscherSerializationListener listener) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.DDF.AbstractEscherOptRecord), callback, offset, data, listener);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int> behaviorCallback = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if ((behaviorCallback != null)) {
+                return behaviorCallback(offset, data, listener);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data, listener);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAbstractEscherOptRecord, int>(this, "Serialize");
+        }
+        
+        /// <summary>Stub of the C# method 'public override string ToXml(string tab)'</summary>
+        public override string ToXml(string tab) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(this.ToXml);
+                observer.Enter(typeof(global::NPOI.DDF.AbstractEscherOptRecord), callback, tab);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> behaviorCallback = this.ToXmlString;
+            if ((behaviorCallback != null)) {
+                return behaviorCallback(tab);
+            }
+            if (this.___callBase) {
+                return base.ToXml(tab);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubAbstractEscherOptRecord, string>(this, "ToXml");
+        }
+        
         /// <summary>Sets the stub of AbstractEscherOptRecord.Serialize(int offset, byte[] data, EscherSerializationListener listener)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int> SerializeInt32ByteArrayEscherSerializationListener;
         

@@ -350,5 +350,47 @@ namespace NPOI.DDF.Fakes
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<NPOI.DDF.Fakes.StubEscherArrayProperty, string>(this, "ToString");
         }
+        
+        /// <summary>Delegate type for SerializeComplexPart(byte[], int)</summary>
+        public override int SerializeComplexPart(byte[] data, int pos)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((NPOI.DDF.Fakes.StubEscherArrayProperty)(this)).InstanceObserver;
+            if ((object)instanceObserver != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> serializeComplexPartByteArrayInt32_ = this.SerializeComplexPart;
+                instanceObserver.Enter(typeof(global::NPOI.DDF.EscherComplexProperty), (System.Delegate)serializeComplexPartByteArrayInt32_, data, pos);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> serializeComplexPartByteArrayInt32 = this.SerializeComplexPartByteArrayInt32;
+            if ((object)serializeComplexPartByteArrayInt32 != null)
+            {
+                return serializeComplexPartByteArrayInt32(data, pos);
+            }
+            if (this.___callBase)
+            {
+                return base.SerializeComplexPart(data, pos);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<NPOI.DDF.Fakes.StubEscherArrayProperty, int>(this, "SerializeComplexPart");
+        }
+        
+        /// <summary>Delegate type for SerializeSimplePart(byte[], int)</summary>
+        public override int SerializeSimplePart(byte[] data, int pos)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((NPOI.DDF.Fakes.StubEscherArrayProperty)(this)).InstanceObserver;
+            if ((object)instanceObserver != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> serializeSimplePartByteArrayInt32_ = this.SerializeSimplePart;
+                instanceObserver.Enter(typeof(global::NPOI.DDF.EscherArrayProperty), (System.Delegate)serializeSimplePartByteArrayInt32_, data, pos);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> serializeSimplePartByteArrayInt32 = this.SerializeSimplePartByteArrayInt32;
+            if ((object)serializeSimplePartByteArrayInt32 != null)
+            {
+                return serializeSimplePartByteArrayInt32(data, pos);
+            }
+            if (this.___callBase)
+            {
+                return base.SerializeSimplePart(data, pos);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<NPOI.DDF.Fakes.StubEscherArrayProperty, int>(this, "SerializeSimplePart");
+        }
     }
 }

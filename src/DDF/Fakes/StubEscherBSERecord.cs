@@ -443,6 +443,96 @@ namespace NPOI.DDF.Fakes
             return ((IStub)this).InstanceBehavior.Result<StubEscherBSERecord, string>(this, "ToString");
         }
         
+        /// <summary>Sets the stub of Display(Int32)</summary>
+        [DebuggerHidden()]
+        public override void Display(int indent)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<int> observed = new FakesDelegates.Action<int>(this.Display);
+                observer.Enter(typeof(EscherRecord), observed, indent);
+            }
+            FakesDelegates.Action<int> sh = this.DisplayInt32;
+            if ((sh != null))
+            {
+                sh(indent);
+                return;
+            }
+            if ((this.___callBase == true))
+            {
+                base.Display(indent);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubEscherBSERecord>(this, "Display");
+        }
+        
+        /// <summary>Sets the stub of FillFields(Byte[], Int32, IEscherRecordFactory)</summary>
+        [DebuggerHidden()]
+        public override int FillFields(byte[] data, int offset, IEscherRecordFactory recordFactory)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> observed = new FakesDelegates.Func<byte[], int, IEscherRecordFactory, int>(this.FillFields);
+                observer.Enter(typeof(EscherBSERecord), observed, data, offset, recordFactory);
+            }
+            FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> sh = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if ((sh != null))
+            {
+                return sh(data, offset, recordFactory);
+            }
+            if ((this.___callBase == true))
+            {
+                return base.FillFields(data, offset, recordFactory);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherBSERecord, int>(this, "FillFields");
+        }
+        
+        /// <summary>Sets the stub of Serialize(Int32, Byte[], EscherSerializationListener)</summary>
+        [DebuggerHidden()]
+        public override int Serialize(int offset, byte[] data, EscherSerializationListener listener)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int, byte[], EscherSerializationListener, int> observed = new FakesDelegates.Func<int, byte[], EscherSerializationListener, int>(this.Serialize);
+                observer.Enter(typeof(EscherBSERecord), observed, offset, data, listener);
+            }
+            FakesDelegates.Func<int, byte[], EscherSerializationListener, int> sh = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if ((sh != null))
+            {
+                return sh(offset, data, listener);
+            }
+            if ((this.___callBase == true))
+            {
+                return base.Serialize(offset, data, listener);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherBSERecord, int>(this, "Serialize");
+        }
+        
+        /// <summary>Sets the stub of ToXml(String)</summary>
+        [DebuggerHidden()]
+        public override string ToXml(string tab)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<string, string> observed = new FakesDelegates.Func<string, string>(this.ToXml);
+                observer.Enter(typeof(EscherBSERecord), observed, tab);
+            }
+            FakesDelegates.Func<string, string> sh = this.ToXmlString;
+            if ((sh != null))
+            {
+                return sh(tab);
+            }
+            if ((this.___callBase == true))
+            {
+                return base.ToXml(tab);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherBSERecord, string>(this, "ToXml");
+        }
+        
         /// <summary>Sets the stub of Object.ToString()</summary>
         public FakesDelegates.Func<string> ToString01;
         

@@ -485,6 +485,77 @@ namespace NPOI.DDF.Fakes
             // method.
             return ((IStub)this).InstanceBehavior.Result<StubEscherBitmapBlip, string>(this, "ToString");
         }
+        
+        /// <summary>
+        /// Sets the stub of EscherBitmapBlip.FillFields(Byte[] data, Int32 pOffset, IEscherRecordFactory recordFactory)
+        /// </summary>
+        public override int FillFields(byte[] data, int offset, IEscherRecordFactory recordFactory)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> observerDelegate = this.FillFields;
+                instanceObserver.Enter(typeof(EscherBitmapBlip), observerDelegate, data, offset, recordFactory);
+            }
+            var stubbedValue = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if (stubbedValue != null)
+            {
+                return stubbedValue(data, offset, recordFactory);
+            }
+            if (this.___callBase)
+            {
+                return base.FillFields(data, offset, recordFactory);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherBitmapBlip, int>(this, "FillFields");
+        }
+        
+        /// <summary>
+        /// Sets the stub of EscherBitmapBlip.Serialize(Int32 offset, Byte[] data, EscherSerializationListener listener)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data, EscherSerializationListener listener)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], EscherSerializationListener, int> observerDelegate = this.Serialize;
+                instanceObserver.Enter(typeof(EscherBitmapBlip), observerDelegate, offset, data, listener);
+            }
+            var stubbedValue = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if (stubbedValue != null)
+            {
+                return stubbedValue(offset, data, listener);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data, listener);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherBitmapBlip, int>(this, "Serialize");
+        }
+        
+        /// <summary>
+        /// Sets the stub of EscherRecord.Display(Int32 indent)
+        /// </summary>
+        public override void Display(int indent)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<int> observerDelegate = this.Display;
+                instanceObserver.Enter(typeof(EscherRecord), observerDelegate, indent);
+            }
+            var stubbedValue = this.DisplayInt32;
+            if (stubbedValue != null)
+            {
+                stubbedValue(indent);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Display(indent);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubEscherBitmapBlip>(this, "Display");
+        }
         /// <summary>
         /// Sets the stub of EscherBitmapBlip.ToString()
         /// </summary>

@@ -433,6 +433,80 @@ namespace NPOI.DDF.Fakes
             // behavior.
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherBlipRecord, string>(this, "ToString");
         }
+        
+        /// <summary>
+        /// Sets the stub of EscherRecord.FillFields(Byte[] data, Int32 offset, IEscherRecordFactory recordFactory)
+        /// </summary>
+        public override int FillFields(byte[] data, int offset, IEscherRecordFactory recordFactory)
+        {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
+            {
+                var enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, IEscherRecordFactory, int>(this.FillFields);
+                observer.Enter(typeof(EscherBlipRecord), enter, data, offset, recordFactory);
+            }
+            var stub = FillFieldsByteArrayInt32IEscherRecordFactory;
+            if (stub != null)
+            {
+                return stub(data, offset, recordFactory);
+            }
+            if (___callBase)
+            {
+                return base.FillFields(data, offset, recordFactory);
+            }
+
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherBlipRecord, int>(this, "FillFields");
+        }
+        
+        /// <summary>
+        /// Sets the stub of EscherRecord.Serialize(Int32 offset, Byte[] data, EscherSerializationListener listener)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data, EscherSerializationListener listener)
+        {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
+            {
+                var enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], EscherSerializationListener, int>(this.Serialize);
+                observer.Enter(typeof(EscherBlipRecord), enter, offset, data, listener);
+            }
+            var stub = SerializeInt32ByteArrayEscherSerializationListener;
+            if (stub != null)
+            {
+                return stub(offset, data, listener);
+            }
+            if (___callBase)
+            {
+                return base.Serialize(offset, data, listener);
+            }
+
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherBlipRecord, int>(this, "Serialize");
+        }
+        
+        /// <summary>
+        /// Sets the stub of EscherRecord.Display(Int32 indent)
+        /// </summary>
+        public override void Display(int indent)
+        {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
+            {
+                var enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Display);
+                observer.Enter(typeof(EscherRecord), enter, indent);
+            }
+            var stub = DisplayInt32;
+            if (stub != null)
+            {
+                stub(indent);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Display(indent);
+                return;
+            }
+
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEscherBlipRecord>(this, "Display");
+        }
 
         private void InitializeStub()
         {

@@ -378,5 +378,49 @@ observer.Enter(type, d);
             // observer notifications.
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubEscherBoolProperty, string>(this, "ToString");
         }
+        
+        /// <summary>
+        /// Sets the stub of EscherBoolProperty.SerializeComplexPart(Byte[] data, Int32 pos)
+        /// </summary>
+        public override int SerializeComplexPart(byte[] data, int pos)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null) {
+                System.Type type = typeof(NPOI.DDF.EscherSimpleProperty);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int>(this.SerializeComplexPart);
+
+                observer.Enter(type, d, data, pos);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> serializeComplexPartByteArrayInt32 = this.SerializeComplexPartByteArrayInt32;
+            if ((object)serializeComplexPartByteArrayInt32 != null) {
+                return serializeComplexPartByteArrayInt32(data, pos);
+            }
+            if ((this.___callBase == true)) {
+                return base.SerializeComplexPart(data, pos);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubEscherBoolProperty, int>(this, "SerializeComplexPart");
+        }
+        
+        /// <summary>
+        /// Sets the stub of EscherProperty.SerializeSimplePart(Byte[] data, Int32 pos)
+        /// </summary>
+        public override int SerializeSimplePart(byte[] data, int offset)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null) {
+                System.Type type = typeof(NPOI.DDF.EscherSimpleProperty);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int>(this.SerializeSimplePart);
+
+                observer.Enter(type, d, data, offset);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> serializeSimplePartByteArrayInt32 = this.SerializeSimplePartByteArrayInt32;
+            if ((object)serializeSimplePartByteArrayInt32 != null) {
+                return serializeSimplePartByteArrayInt32(data, offset);
+            }
+            if ((this.___callBase == true)) {
+                return base.SerializeSimplePart(data, offset);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubEscherBoolProperty, int>(this, "SerializeSimplePart");
+        }
     }
 }

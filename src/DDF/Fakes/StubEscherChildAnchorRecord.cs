@@ -391,6 +391,74 @@ namespace NPOI.DDF.Fakes
             return ((IStub)(this)).InstanceBehavior.Result<StubEscherChildAnchorRecord, string>(this, "ToString");
         }
         
+        /// <summary>Sets the stub of EscherChildAnchorRecord.Display(Int32 indent)</summary>
+        public override void Display(int indent)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<int> func;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<int> act = new FakesDelegates.Action<int>(this.Display);
+                observer.Enter(typeof(EscherRecord), act, indent);
+            }
+            func = this.DisplayInt32;
+            if ((func != null))
+            {
+                func(indent);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Display(indent);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubEscherChildAnchorRecord>(this, "Display");
+        }
+        
+        /// <summary>Sets the stub of EscherChildAnchorRecord.FillFields(Byte[] data, Int32 offset, IEscherRecordFactory recordFactory)</summary>
+        public override int FillFields(byte[] data, int offset, IEscherRecordFactory recordFactory)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> func;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> act = new FakesDelegates.Func<byte[], int, IEscherRecordFactory, int>(this.FillFields);
+                observer.Enter(typeof(EscherChildAnchorRecord), act, data, offset, recordFactory);
+            }
+            func = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if ((func != null))
+            {
+                return func(data, offset, recordFactory);
+            }
+            if (this.___callBase)
+            {
+                return base.FillFields(data, offset, recordFactory);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubEscherChildAnchorRecord, int>(this, "FillFields");
+        }
+        
+        /// <summary>Sets the stub of EscherChildAnchorRecord.Serialize(Int32 offset, Byte[] data, EscherSerializationListener listener)</summary>
+        public override int Serialize(int offset, byte[] data, EscherSerializationListener listener)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Func<int, byte[], EscherSerializationListener, int> func;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int, byte[], EscherSerializationListener, int> act = new FakesDelegates.Func<int, byte[], EscherSerializationListener, int>(this.Serialize);
+                observer.Enter(typeof(EscherChildAnchorRecord), act, offset, data, listener);
+            }
+            func = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if ((func != null))
+            {
+                return func(offset, data, listener);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data, listener);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubEscherChildAnchorRecord, int>(this, "Serialize");
+        }
+        
         /// <summary>Sets the stub of EscherChildAnchorRecord.Version()</summary>
         public override short Version
         {

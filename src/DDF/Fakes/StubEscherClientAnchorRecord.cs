@@ -441,6 +441,87 @@ namespace NPOI.DDF.Fakes
             }
         }
         
+        /// <summary>Sets the stub of EscherRecord.Display(Int32 indent)</summary>
+        public override void Display(int indent)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != default(IStubObserver)))
+            {
+                FakesDelegates.Action<int> ___callbackProxy = new FakesDelegates.Action<int>(this.Display);
+                observer.Enter(typeof(NPOI.DDF.EscherRecord), ___callbackProxy, indent);
+            }
+            FakesDelegates.Action<int> callback = this.DisplayInt32;
+            if ((callback != default(FakesDelegates.Action<int>)))
+            {
+                callback(indent);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.Display(indent);
+                }
+                else
+                {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubEscherClientAnchorRecord>(this, "Display");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of EscherRecord.FillFields(Byte[] data, Int32 offset, IEscherRecordFactory recordFactory)</summary>
+        public override int FillFields(byte[] data, int offset, NPOI.DDF.IEscherRecordFactory recordFactory)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != default(IStubObserver)))
+            {
+                FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int> ___callbackProxy = new FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int>(this.FillFields);
+                observer.Enter(typeof(NPOI.DDF.EscherClientAnchorRecord), ___callbackProxy, data, offset, recordFactory);
+            }
+            FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int> callback = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if ((callback != default(FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int>)))
+            {
+                return callback(data, offset, recordFactory);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.FillFields(data, offset, recordFactory);
+                }
+                else
+                {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubEscherClientAnchorRecord, int>(this, "FillFields");
+                }
+            }
+        }
+        
+        /// <summary>Sets the stub of EscherRecord.Serialize(Int32 offset, Byte[] data, EscherSerializationListener listener)</summary>
+        public override int Serialize(int offset, byte[] data, NPOI.DDF.EscherSerializationListener listener)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != default(IStubObserver)))
+            {
+                FakesDelegates.Func<int, byte[], NPOI.DDF.EscherSerializationListener, int> ___callbackProxy = new FakesDelegates.Func<int, byte[], NPOI.DDF.EscherSerializationListener, int>(this.Serialize);
+                observer.Enter(typeof(NPOI.DDF.EscherClientAnchorRecord), ___callbackProxy, offset, data, listener);
+            }
+            FakesDelegates.Func<int, byte[], NPOI.DDF.EscherSerializationListener, int> callback = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if ((callback != default(FakesDelegates.Func<int, byte[], NPOI.DDF.EscherSerializationListener, int>)))
+            {
+                return callback(offset, data, listener);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.Serialize(offset, data, listener);
+                }
+                else
+                {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubEscherClientAnchorRecord, int>(this, "Serialize");
+                }
+            }
+        }
+        
         /// <summary>Sets the stub of EscherRecord.get_Version()</summary>
         public override short Version
         {

@@ -382,6 +382,73 @@ namespace NPOI.DDF.Fakes {
             }
             return ((IStub)this).InstanceBehavior.Result<StubEscherClientDataRecord, string>(this, "ToString");
         }
+        
+        /// <summary>Stub container for method <see cref="M:NPOI.DDF.EscherRecord.Display(System.Int32)" />.</summary>
+        public override void Display(int indent) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<int> invoker = new FakesDelegates.Action<int>(this.Display);
+                observer.Enter(typeof(NPOI.DDF.EscherRecord), invoker, indent);
+            }
+
+            FakesDelegates.Action<int> invoker0 = DisplayInt32;
+            if (invoker0 != null) {
+                invoker0(indent);
+                return;
+            }
+
+            if (___callBase) {
+                base.Display(indent);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubEscherClientDataRecord>(this, "Display");
+        }
+        
+        /// <summary>Stub container for method <see cref="M:NPOI.DDF.EscherRecord.FillFields(System.Byte[],System.Int32,NPOI.DDF.IEscherRecordFactory)" />.</summary>
+        /// <param name="data">Value for parameter data.</param>
+        /// <param name="offset">Value for parameter offset.</param>
+        /// <param name="recordFactory">Value for parameter recordFactory.</param>
+        /// <returns>Value returned from the stub, if present, or the value returned by the base method; otherwise default(<see cref="T:System.Int32" />).</returns>
+        public override int FillFields(byte[] data, int offset, IEscherRecordFactory recordFactory) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> invoker = new FakesDelegates.Func<byte[], int, IEscherRecordFactory, int>(this.FillFields);
+                observer.Enter(typeof(NPOI.DDF.EscherClientDataRecord), invoker, data, offset, recordFactory);
+            }
+
+            FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> invoker0 = FillFieldsByteArrayInt32IEscherRecordFactory;
+            if (invoker0 != null) {
+                return invoker0(data, offset, recordFactory);
+            }
+
+            if (___callBase) {
+                return base.FillFields(data, offset, recordFactory);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherClientDataRecord, int>(this, "FillFields");
+        }
+        
+        /// <summary>Stub container for method <see cref="M:NPOI.DDF.EscherRecord.Serialize(System.Int32,System.Byte[],NPOI.DDF.EscherSerializationListener)" />.</summary>
+        /// <param name="offset">Value for parameter offset.</param>
+        /// <param name="data">Value for parameter data.</param>
+        /// <param name="listener">Value for parameter listener.</param>
+        /// <returns>Value returned from the stub, if present, or the value returned by the base method; otherwise default(<see cref="T:System.Int32" />).</returns>
+        public override int Serialize(int offset, byte[] data, EscherSerializationListener listener) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, byte[], EscherSerializationListener, int> invoker = new FakesDelegates.Func<int, byte[], EscherSerializationListener, int>(this.Serialize);
+                observer.Enter(typeof(NPOI.DDF.EscherClientDataRecord), invoker, offset, data, listener);
+            }
+
+            FakesDelegates.Func<int, byte[], EscherSerializationListener, int> invoker0 = SerializeInt32ByteArrayEscherSerializationListener;
+            if (invoker0 != null) {
+                return invoker0(offset, data, listener);
+            }
+
+            if (___callBase) {
+                return base.Serialize(offset, data, listener);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherClientDataRecord, int>(this, "Serialize");
+        }
         /// <summary>Gets or sets the stub container for <see cref="P:NPOI.DDF.EscherRecord.Version" />.</summary>
         public override short Version {
             get {

@@ -321,5 +321,65 @@ namespace NPOI.DDF.Fakes
             }
             return ((IStub)this).InstanceBehavior.Result<StubEscherComplexProperty, string>(this, "ToString");
         }
+
+        public override int SerializeComplexPart(byte[] data, int pos)
+        {
+            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
+            if ((observer1 != null))
+            {
+                FakesDelegates.Func<byte[], int, int> item = new FakesDelegates.Func<byte[], int, int>(this.SerializeComplexPart);
+                observer1.Enter(typeof(EscherComplexProperty), ((Delegate)(item)), data, pos);
+            }
+            FakesDelegates.Func<byte[], int, int> result1 = SerializeComplexPartByteArrayInt32;
+            if ((result1 != null))
+            {
+                return result1(data, pos);
+            }
+            if (this.___callBase)
+            {
+                return base.SerializeComplexPart(data, pos);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherComplexProperty, int>(this, "SerializeComplexPart");
+        }
+
+        public override int SerializeSimplePart(byte[] data, int pos)
+        {
+            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
+            if ((observer1 != null))
+            {
+                FakesDelegates.Func<byte[], int, int> item = new FakesDelegates.Func<byte[], int, int>(this.SerializeSimplePart);
+                observer1.Enter(typeof(EscherComplexProperty), ((Delegate)(item)), data, pos);
+            }
+            FakesDelegates.Func<byte[], int, int> result1 = SerializeSimplePartByteArrayInt32;
+            if ((result1 != null))
+            {
+                return result1(data, pos);
+            }
+            if (this.___callBase)
+            {
+                return base.SerializeSimplePart(data, pos);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherComplexProperty, int>(this, "SerializeSimplePart");
+        }
+
+        public override string ToXml(string tab)
+        {
+            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
+            if ((observer1 != null))
+            {
+                FakesDelegates.Func<string, string> item = new FakesDelegates.Func<string, string>(this.ToXml);
+                observer1.Enter(typeof(EscherComplexProperty), ((Delegate)(item)), tab);
+            }
+            FakesDelegates.Func<string, string> result1 = ToXmlString;
+            if ((result1 != null))
+            {
+                return result1(tab);
+            }
+            if (this.___callBase)
+            {
+                return base.ToXml(tab);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherComplexProperty, string>(this, "ToXml");
+        }
     }
 }

@@ -373,6 +373,72 @@ namespace NPOI.DDF.Fakes
 			}
 			return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherContainerRecord, string>(this, "ToString");
 		}
+		
+		public override void Display(int indent) {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Display);
+				observer.Enter(typeof(NPOI.DDF.EscherContainerRecord), callback, indent);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> func = this.DisplayInt32;
+			if ((func != null)) {
+				func(indent);
+				return;
+			}
+			if (this.___callBase) {
+				base.Display(indent);
+				return;
+			}
+			((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEscherContainerRecord>(this, "Display");
+		}
+		
+		public override int FillFields(byte[] data, int offset, NPOI.DDF.IEscherRecordFactory recordFactory) {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int>(this.FillFields);
+				observer.Enter(typeof(NPOI.DDF.EscherContainerRecord), callback, data, offset, recordFactory);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int> func = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+			if ((func != null)) {
+				return func(data, offset, recordFactory);
+			}
+			if (this.___callBase) {
+				return base.FillFields(data, offset, recordFactory);
+			}
+			return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherContainerRecord, int>(this, "FillFields");
+		}
+		
+		public override int Serialize(int offset, byte[] data, NPOI.DDF.EscherSerializationListener listener) {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], NPOI.DDF.EscherSerializationListener, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], NPOI.DDF.EscherSerializationListener, int>(this.Serialize);
+				observer.Enter(typeof(NPOI.DDF.EscherContainerRecord), callback, offset, data, listener);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], NPOI.DDF.EscherSerializationListener, int> func = this.SerializeInt32ByteArrayEscherSerializationListener;
+			if ((func != null)) {
+				return func(offset, data, listener);
+			}
+			if (this.___callBase) {
+				return base.Serialize(offset, data, listener);
+			}
+			return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherContainerRecord, int>(this, "Serialize");
+		}
+		
+		public override string ToXml(string tab) {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(this.ToXml);
+				observer.Enter(typeof(NPOI.DDF.EscherContainerRecord), callback, tab);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> func = this.ToXmlString;
+			if ((func != null)) {
+				return func(tab);
+			}
+			if (this.___callBase) {
+				return base.ToXml(tab);
+			}
+			return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherContainerRecord, string>(this, "ToXml");
+		}
 
 		/// <summary>
 		/// Sets the stub of EscherRecord.get_Version()

@@ -352,6 +352,82 @@ namespace NPOI.DDF.Fakes
             return base.ToString();
         }
 
+        public override void Display(int indent)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<int> func = new FakesDelegates.Action<int>(this.Display);
+                instanceObserver.Enter(typeof(EscherRecord), (Delegate)func, indent);
+            }
+            FakesDelegates.Action<int> displayInt32 = DisplayInt32;
+            if (displayInt32 != null)
+            {
+                displayInt32(indent);
+                return;
+            }
+            if (!this.___callBase)
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubEscherDgRecord>(this, "Display");
+                return;
+            }
+            base.Display(indent);
+        }
+
+        public override int FillFields(byte[] data, int offset, IEscherRecordFactory recordFactory)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> func = new FakesDelegates.Func<byte[], int, IEscherRecordFactory, int>(this.FillFields);
+                instanceObserver.Enter(typeof(EscherDgRecord), (Delegate)func, data, offset, recordFactory);
+            }
+            FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> fillFieldsByteArrayInt32IEscherRecordFactory = FillFieldsByteArrayInt32IEscherRecordFactory;
+            if (fillFieldsByteArrayInt32IEscherRecordFactory != null)
+            {
+                return fillFieldsByteArrayInt32IEscherRecordFactory(data, offset, recordFactory);
+            }
+            if (!this.___callBase)
+                return ((IStub)this).InstanceBehavior.Result<StubEscherDgRecord, int>(this, "FillFields");
+            return base.FillFields(data, offset, recordFactory);
+        }
+
+        public override int Serialize(int offset, byte[] data, EscherSerializationListener listener)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], EscherSerializationListener, int> func = new FakesDelegates.Func<int, byte[], EscherSerializationListener, int>(this.Serialize);
+                instanceObserver.Enter(typeof(EscherDgRecord), (Delegate)func, offset, data, listener);
+            }
+            FakesDelegates.Func<int, byte[], EscherSerializationListener, int> serializeInt32ByteArrayEscherSerializationListener = SerializeInt32ByteArrayEscherSerializationListener;
+            if (serializeInt32ByteArrayEscherSerializationListener != null)
+            {
+                return serializeInt32ByteArrayEscherSerializationListener(offset, data, listener);
+            }
+            if (!this.___callBase)
+                return ((IStub)this).InstanceBehavior.Result<StubEscherDgRecord, int>(this, "Serialize");
+            return base.Serialize(offset, data, listener);
+        }
+
+        public override string ToXml(string tab)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<string, string> func = new FakesDelegates.Func<string, string>(this.ToXml);
+                instanceObserver.Enter(typeof(EscherDgRecord), (Delegate)func, tab);
+            }
+            FakesDelegates.Func<string, string> toXmlString = ToXmlString;
+            if (toXmlString != null)
+            {
+                return toXmlString(tab);
+            }
+            if (!this.___callBase)
+                return ((IStub)this).InstanceBehavior.Result<StubEscherDgRecord, string>(this, "ToXml");
+            return base.ToXml(tab);
+        }
+
         /// <summary>Sets the stub of EscherRecord.Version()</summary>
         public override short Version
         {

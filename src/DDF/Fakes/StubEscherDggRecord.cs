@@ -329,6 +329,77 @@ namespace NPOI.DDF.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of EscherRecord.Display(System.Int32 indent)
+        /// </summary>
+        public override void Display(int indent)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Display);
+                observer.Enter(typeof(EscherRecord), fakesDelegate, indent);
+            }
+            var func = this.DisplayInt32;
+            if (func != null)
+            { 
+                func(indent);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Display(indent);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubEscherDggRecord>(this, "Display");
+        }
+
+        /// <summary>
+        /// Sets the stub of EscherRecord.FillFields(Byte[] data, Int32 pos, IEscherRecordFactory recordFactory)
+        /// </summary>
+        public override int FillFields(byte[] data, int offset, IEscherRecordFactory recordFactory)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, IEscherRecordFactory, int>(this.FillFields);
+                observer.Enter(typeof(EscherDggRecord), fakesDelegate, data, offset, recordFactory);
+            }
+            var func = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if (func != null)
+            { 
+                return func(data, offset, recordFactory);
+            }
+            if (this.___callBase)
+            {
+                return base.FillFields(data, offset, recordFactory);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherDggRecord, int>(this, "FillFields");
+        }
+
+        /// <summary>
+        /// Sets the stub of EscherRecord.Serialize(Int32 offset, Byte[] data, EscherSerializationListener listener)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data, EscherSerializationListener listener)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], EscherSerializationListener, int>(this.Serialize);
+                observer.Enter(typeof(EscherDggRecord), fakesDelegate, offset, data, listener);
+            }
+            var func = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if (func != null)
+            { 
+                return func(offset, data, listener);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data, listener);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherDggRecord, int>(this, "Serialize");
+        }
+
+        /// <summary>
         /// Stubs EscherRecord.RecordSize
         /// </summary>
         /// <remarks>

@@ -354,6 +354,74 @@ namespace NPOI.DDF.Fakes
                 return ((IStub)this).InstanceBehavior.Result<StubEscherMetafileBlip, string>(this, "ToString");
         }
         
+        public override void Display(int indent)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<int> observerDelegate = new FakesDelegates.Action<int>(this.Display);
+                observer.Enter(typeof(EscherRecord), observerDelegate, indent);
+            }
+            FakesDelegates.Action<int> valueDelegate = this.DisplayInt32;
+            if (valueDelegate != null)
+                valueDelegate(indent);
+            else if (___callBase)
+                base.Display(indent);
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubEscherMetafileBlip>(this, "Display");
+        }
+        
+        public override int FillFields(byte[] data, int offset, IEscherRecordFactory recordFactory)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> observerDelegate = new FakesDelegates.Func<byte[], int, IEscherRecordFactory, int>(this.FillFields);
+                observer.Enter(typeof(EscherMetafileBlip), observerDelegate, data, offset, recordFactory);
+            }
+            FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> valueDelegate = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if (valueDelegate != null)
+                return valueDelegate(data, offset, recordFactory);
+            else if (___callBase)
+                return base.FillFields(data, offset, recordFactory);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubEscherMetafileBlip, int>(this, "FillFields");
+        }
+        
+        public override int Serialize(int offset, byte[] data, EscherSerializationListener listener)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, byte[], EscherSerializationListener, int> observerDelegate = new FakesDelegates.Func<int, byte[], EscherSerializationListener, int>(this.Serialize);
+                observer.Enter(typeof(EscherMetafileBlip), observerDelegate, offset, data, listener);
+            }
+            FakesDelegates.Func<int, byte[], EscherSerializationListener, int> valueDelegate = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if (valueDelegate != null)
+                return valueDelegate(offset, data, listener);
+            else if (___callBase)
+                return base.Serialize(offset, data, listener);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubEscherMetafileBlip, int>(this, "Serialize");
+        }
+        
+        public override string ToXml(string tab)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<string, string> observerDelegate = new FakesDelegates.Func<string, string>(this.ToXml);
+                observer.Enter(typeof(EscherMetafileBlip), observerDelegate, tab);
+            }
+            FakesDelegates.Func<string, string> valueDelegate = this.ToXmlString;
+            if (valueDelegate != null)
+                return valueDelegate(tab);
+            else if (___callBase)
+                return base.ToXml(tab);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubEscherMetafileBlip, string>(this, "ToXml");
+        }
+        
         /// <summary>Sets the stub of EscherRecord.Version</summary>
         public override short Version
         {

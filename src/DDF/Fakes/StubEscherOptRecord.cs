@@ -397,6 +397,107 @@ namespace NPOI.DDF.Fakes
             }
         }
 
+        public override void Display(System.Int32 indent)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>(this.Display);
+                instanceObserver.Enter(typeof(EscherRecord), action, indent);
+            }
+
+            var subBehavior = this.DisplayInt32;
+            if (subBehavior != null)
+            {
+                subBehavior(indent);
+                return;
+            }
+
+            if (this.___callBase)
+            {
+                base.Display(indent);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubEscherOptRecord>(this, "Display");
+            }
+        }
+
+        public override System.Int32 FillFields(System.Byte[] data, System.Int32 offset, NPOI.DDF.IEscherRecordFactory recordFactory)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Byte[], System.Int32, NPOI.DDF.IEscherRecordFactory, System.Int32>(this.FillFields);
+                instanceObserver.Enter(typeof(AbstractEscherOptRecord), action, data, offset, recordFactory);
+            }
+
+            var subBehavior = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if (subBehavior != null)
+            {
+                return subBehavior(data, offset, recordFactory);
+            }
+
+            if (this.___callBase)
+            {
+                return base.FillFields(data, offset, recordFactory);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubEscherOptRecord, System.Int32>(this, "FillFields");
+            }
+        }
+
+        public override System.Int32 Serialize(System.Int32 offset, System.Byte[] data, NPOI.DDF.EscherSerializationListener listener)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Byte[], NPOI.DDF.EscherSerializationListener, System.Int32>(this.Serialize);
+                instanceObserver.Enter(typeof(AbstractEscherOptRecord), action, offset, data, listener);
+            }
+
+            var subBehavior = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if (subBehavior != null)
+            {
+                return subBehavior(offset, data, listener);
+            }
+
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data, listener);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubEscherOptRecord, System.Int32>(this, "Serialize");
+            }
+        }
+
+        public override System.String ToXml(System.String tab)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                var action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String>(this.ToXml);
+                instanceObserver.Enter(typeof(EscherOptRecord), action, tab);
+            }
+
+            var subBehavior = this.ToXmlString;
+            if (subBehavior != null)
+            {
+                return subBehavior(tab);
+            }
+
+            if (this.___callBase)
+            {
+                return base.ToXml(tab);
+            }
+            else
+            {
+                return ((IStub)this).InstanceBehavior.Result<StubEscherOptRecord, System.String>(this, "ToXml");
+            }
+        }
+
         public override System.Int16 Version
         {
             get

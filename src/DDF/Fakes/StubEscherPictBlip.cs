@@ -331,6 +331,88 @@ namespace NPOI.DDF.Fakes
             return this.InstanceBehavior.Result<StubEscherPictBlip, string>(this, "ToString");
         }
         
+        public override void Display(int indent)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> notifyObjectType = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Display);
+                observer.Enter(typeof(EscherRecord), notifyObjectType, indent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> foundDisplayInt32 = this.DisplayInt32;
+            if ((foundDisplayInt32 != null))
+            {
+                foundDisplayInt32(indent);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Display(indent);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubEscherPictBlip>(this, "Display");
+        }
+        
+        public override int FillFields(byte[] data, int offset, IEscherRecordFactory recordFactory)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> notifyObjectType = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, IEscherRecordFactory, int>(this.FillFields);
+                observer.Enter(typeof(EscherPictBlip), notifyObjectType, data, offset, recordFactory);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> foundFillFieldsByteArrayInt32IEscherRecordFactory = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if ((foundFillFieldsByteArrayInt32IEscherRecordFactory != null))
+            {
+                return foundFillFieldsByteArrayInt32IEscherRecordFactory(data, offset, recordFactory);
+            }
+            if (this.___callBase)
+            {
+                return base.FillFields(data, offset, recordFactory);
+            }
+            return this.InstanceBehavior.Result<StubEscherPictBlip, int>(this, "FillFields");
+        }
+        
+        public override int Serialize(int offset, byte[] data, EscherSerializationListener listener)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], EscherSerializationListener, int> notifyObjectType = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], EscherSerializationListener, int>(this.Serialize);
+                observer.Enter(typeof(EscherPictBlip), notifyObjectType, offset, data, listener);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], EscherSerializationListener, int> foundSerializeInt32ByteArrayEscherSerializationListener = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if ((foundSerializeInt32ByteArrayEscherSerializationListener != null))
+            {
+                return foundSerializeInt32ByteArrayEscherSerializationListener(offset, data, listener);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data, listener);
+            }
+            return this.InstanceBehavior.Result<StubEscherPictBlip, int>(this, "Serialize");
+        }
+        
+        public override string ToXml(string tab)
+        {
+            IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> notifyObjectType = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(this.ToXml);
+                observer.Enter(typeof(EscherPictBlip), notifyObjectType, tab);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> foundToXmlString = this.ToXmlString;
+            if ((foundToXmlString != null))
+            {
+                return foundToXmlString(tab);
+            }
+            if (this.___callBase)
+            {
+                return base.ToXml(tab);
+            }
+            return this.InstanceBehavior.Result<StubEscherPictBlip, string>(this, "ToXml");
+        }
+        
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> VersionGet;
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> VersionSetInt16;

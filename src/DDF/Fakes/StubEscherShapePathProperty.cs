@@ -334,5 +334,49 @@ namespace NPOI.DDF.Fakes
 
 			return CallBase ? base.ToString() : ((IStub)this).InstanceBehavior.Result<StubEscherShapePathProperty, string>(this, "ToString");
 		}
+
+		/// <summary>
+		/// Sets the stub of SerializeComplexPart(Byte[] data, Int32 pos)
+		/// </summary>
+		public override int SerializeComplexPart(byte[] data, int pos)
+		{
+			var instanceObserver = ((IStubObservable)this).InstanceObserver;
+
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Func<byte[], int, int> baseDelegate = this.SerializeComplexPart;
+				instanceObserver.Enter(typeof(EscherSimpleProperty), baseDelegate, data, pos);
+			}
+
+			var hook = SerializeComplexPartByteArrayInt32;
+			if (hook != null)
+			{
+				return hook(data, pos);
+			}
+
+			return CallBase ? base.SerializeComplexPart(data, pos) : ((IStub)this).InstanceBehavior.Result<StubEscherShapePathProperty, int>(this, "SerializeComplexPart");
+		}
+
+		/// <summary>
+		/// Sets the stub of SerializeSimplePart(Byte[] data, Int32 pos)
+		/// </summary>
+		public override int SerializeSimplePart(byte[] data, int offset)
+		{
+			var instanceObserver = ((IStubObservable)this).InstanceObserver;
+
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Func<byte[], int, int> baseDelegate = this.SerializeSimplePart;
+				instanceObserver.Enter(typeof(EscherSimpleProperty), baseDelegate, data, offset);
+			}
+
+			var hook = SerializeSimplePartByteArrayInt32;
+			if (hook != null)
+			{
+				return hook(data, offset);
+			}
+
+			return CallBase ? base.SerializeSimplePart(data, offset) : ((IStub)this).InstanceBehavior.Result<StubEscherShapePathProperty, int>(this, "SerializeSimplePart");
+		}
 	}
 }

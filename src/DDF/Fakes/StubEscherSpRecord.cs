@@ -350,6 +350,63 @@ namespace NPOI.DDF.Fakes
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<NPOI.DDF.Fakes.StubEscherSpRecord, string>(this, "ToString");
         }
 
+        /// <summary>Sets the stub of EscherRecord.Display(Int32 indent)</summary>
+        public override void Display(int indent)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var ev = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)this.Display;
+                observer.Enter(typeof(global::NPOI.DDF.EscherRecord), ev, indent);
+            }
+            var f = this.DisplayInt32;
+            if (f != null)
+            {
+                f(indent);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Display(indent);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<NPOI.DDF.Fakes.StubEscherSpRecord>(this, "Display");
+        }
+
+        /// <summary>Sets the stub of EscherRecord.FillFields(Byte[] data, Int32 pOffset, IEscherRecordFactory recordFactory)</summary>
+        public override int FillFields(byte[] data, int offset, global::NPOI.DDF.IEscherRecordFactory recordFactory)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var ev = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, global::NPOI.DDF.IEscherRecordFactory, int>)this.FillFields;
+                observer.Enter(typeof(global::NPOI.DDF.EscherSpRecord), ev, data, offset, recordFactory);
+            }
+            var f = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if (f != null)
+                return f(data, offset, recordFactory);
+            if (___callBase)
+                return base.FillFields(data, offset, recordFactory);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<NPOI.DDF.Fakes.StubEscherSpRecord, int>(this, "FillFields");
+        }
+
+        /// <summary>Sets the stub of EscherSpRecord.Serialize(Int32 offset, Byte[] data, EscherSerializationListener listener)</summary>
+        public override int Serialize(int offset, byte[] data, global::NPOI.DDF.EscherSerializationListener listener)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var ev = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int>)this.Serialize;
+                observer.Enter(typeof(global::NPOI.DDF.EscherSpRecord), ev, offset, data, listener);
+            }
+            var f = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if (f != null)
+                return f(offset, data, listener);
+            if (___callBase)
+                return base.Serialize(offset, data, listener);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<NPOI.DDF.Fakes.StubEscherSpRecord, int>(this, "Serialize");
+        }
+
         /// <summary>Gets the stub of EscherSpRecord.RecordId()</summary>
         public override short RecordId
         {

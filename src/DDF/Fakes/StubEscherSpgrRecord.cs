@@ -417,6 +417,68 @@ namespace NPOI.DDF.Fakes
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherSpgrRecord, string>(this, "ToString");
         }
         
+        public override int Serialize(int offset, byte[] data, NPOI.DDF.EscherSerializationListener listener)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) 
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], NPOI.DDF.EscherSerializationListener, int> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], NPOI.DDF.EscherSerializationListener, int>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.DDF.EscherSpgrRecord), observed, offset, data, listener);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], NPOI.DDF.EscherSerializationListener, int> func = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if ((func != null)) 
+            {
+                return func(offset, data, listener);
+            }
+            if (this.___callBase) 
+            {
+                return base.Serialize(offset, data, listener);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherSpgrRecord, int>(this, "Serialize");
+        }
+        
+        public override void Display(int indent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) 
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Display);
+                observer.Enter(typeof(global::NPOI.DDF.EscherRecord), observed, indent);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> func = this.DisplayInt32;
+            if ((func != null)) 
+            {
+                func(indent);
+                return;
+            }
+            if (this.___callBase) 
+            {
+                base.Display(indent);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEscherSpgrRecord>(this, "Display");
+        }
+        
+        public override int FillFields(byte[] data, int offset, NPOI.DDF.IEscherRecordFactory recordFactory)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) 
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int>(this.FillFields);
+                observer.Enter(typeof(global::NPOI.DDF.EscherSpgrRecord), observed, data, offset, recordFactory);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int> func = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if ((func != null)) 
+            {
+                return func(data, offset, recordFactory);
+            }
+            if (this.___callBase) 
+            {
+                return base.FillFields(data, offset, recordFactory);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherSpgrRecord, int>(this, "FillFields");
+        }
+        
         /// <summary>Sets the stub of EscherRecord.FillFields(Byte[] data, Int32 pos, IEscherRecordFactory recordFactory)</summary>
         [Microsoft.QualityTools.Testing.Fakes.Stubs.StubAttachAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int> FillFieldsByteArrayInt32IEscherRecordFactory;

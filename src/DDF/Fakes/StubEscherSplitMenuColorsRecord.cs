@@ -425,6 +425,80 @@ namespace NPOI.DDF.Fakes
             return ((IStub)this).InstanceBehavior.Result<StubEscherSplitMenuColorsRecord, string>(this, "ToString");
         }
 
+        /// <summary>Sets the stub of Void Display(Int32 indent)</summary>
+        [DebuggerNonUserCode]
+        [SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands")]
+        public override void Display(int indent)
+        {
+            IStubObserver instance = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Action<int> func;
+            if ((object)instance != null)
+            {
+                FakesDelegates.Action<int> enter = Display;
+                instance.Enter(typeof(EscherRecord), enter, indent);
+            }
+            func = DisplayInt32;
+            if ((object)func != null)
+            {
+                func(indent);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Display(indent);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubEscherSplitMenuColorsRecord>(this, "Display");
+        }
+
+        /// <summary>Sets the stub of Int32 FillFields(Byte[] data, Int32 pOffset, NPOI.DDF.IEscherRecordFactory recordFactory)</summary>
+        [DebuggerNonUserCode]
+        [SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands")]
+        public override int FillFields(byte[] data, int offset, IEscherRecordFactory recordFactory)
+        {
+            IStubObserver instance = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> func;
+            if ((object)instance != null)
+            {
+                FakesDelegates.Func<byte[], int, IEscherRecordFactory, int> enter = FillFields;
+                instance.Enter(typeof(EscherSplitMenuColorsRecord), enter, data, offset, recordFactory);
+            }
+            func = FillFieldsByteArrayInt32IEscherRecordFactory;
+            if ((object)func != null)
+            {
+                return func(data, offset, recordFactory);
+            }
+            if (___callBase)
+            {
+                return base.FillFields(data, offset, recordFactory);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherSplitMenuColorsRecord, int>(this, "FillFields");
+        }
+
+        /// <summary>Sets the stub of Int32 Serialize(Int32 offset, Byte[] data, NPOI.DDF.EscherSerializationListener listener)</summary>
+        [DebuggerNonUserCode]
+        [SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands")]
+        public override int Serialize(int offset, byte[] data, EscherSerializationListener listener)
+        {
+            IStubObserver instance = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<int, byte[], EscherSerializationListener, int> func;
+            if ((object)instance != null)
+            {
+                FakesDelegates.Func<int, byte[], EscherSerializationListener, int> enter = Serialize;
+                instance.Enter(typeof(EscherSplitMenuColorsRecord), enter, offset, data, listener);
+            }
+            func = SerializeInt32ByteArrayEscherSerializationListener;
+            if ((object)func != null)
+            {
+                return func(offset, data, listener);
+            }
+            if (___callBase)
+            {
+                return base.Serialize(offset, data, listener);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherSplitMenuColorsRecord, int>(this, "Serialize");
+        }
+
         /// <summary>Sets the stub of EscherSplitMenuColorsRecord.Version()</summary>
         [SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands")]
         [DebuggerNonUserCode]

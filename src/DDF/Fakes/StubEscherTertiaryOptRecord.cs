@@ -296,6 +296,42 @@ public class StubEscherTertiaryOptRecord : NPOI.DDF.EscherTertiaryOptRecord, ISt
       return base.ToString();
     return ((IStub)this).InstanceBehavior.Result<StubEscherTertiaryOptRecord, System.String>(this, "ToString");
   }
+
+  public override System.Int32 FillFields(System.Byte[] data, System.Int32 offset, NPOI.DDF.IEscherRecordFactory recordFactory)
+  {
+    var observer = ((IStubObservable)this).InstanceObserver;
+    if (observer != null)
+      observer.Enter(typeof(NPOI.DDF.AbstractEscherOptRecord), new FakesDelegates.Func<System.Byte[], System.Int32, NPOI.DDF.IEscherRecordFactory, System.Int32>(this.FillFields), data, offset, recordFactory);
+    if (this.FillFieldsByteArrayInt32IEscherRecordFactory != null)
+      return (System.Int32)this.FillFieldsByteArrayInt32IEscherRecordFactory(data, offset, recordFactory);
+    if (this.CallBase)
+      return base.FillFields(data, offset, recordFactory);
+    return ((IStub)this).InstanceBehavior.Result<StubEscherTertiaryOptRecord, System.Int32>(this, "FillFields");
+  }
+
+  public override System.Int32 Serialize(System.Int32 offset, System.Byte[] data, EscherSerializationListener listener)
+  {
+    var observer = ((IStubObservable)this).InstanceObserver;
+    if (observer != null)
+      observer.Enter(typeof(NPOI.DDF.AbstractEscherOptRecord), new FakesDelegates.Func<System.Int32, System.Byte[], EscherSerializationListener, System.Int32>(this.Serialize), offset, data, listener);
+    if (this.SerializeInt32ByteArrayEscherSerializationListener != null)
+      return (System.Int32)this.SerializeInt32ByteArrayEscherSerializationListener(offset, data, listener);
+    if (this.CallBase)
+      return base.Serialize(offset, data, listener);
+    return ((IStub)this).InstanceBehavior.Result<StubEscherTertiaryOptRecord, System.Int32>(this, "Serialize");
+  }
+
+  public override System.String ToXml(System.String tab)
+  {
+    var observer = ((IStubObservable)this).InstanceObserver;
+    if (observer != null)
+      observer.Enter(typeof(NPOI.DDF.AbstractEscherOptRecord), new FakesDelegates.Func<System.String, System.String>(this.ToXml), tab);
+    if (this.ToXmlString != null)
+      return (System.String)this.ToXmlString(tab);
+    if (this.CallBase)
+      return base.ToXml(tab);
+    return ((IStub)this).InstanceBehavior.Result<StubEscherTertiaryOptRecord, System.String>(this, "ToXml");
+  }
   /// <summary>Sets the stub of EscherRecord.ToXml(String tab)</summary>
   public FakesDelegates.Func<System.String, System.String> ToXmlString;
   /// <summary>Sets the stub of EscherRecord.Version.get()</summary>

@@ -426,6 +426,90 @@ namespace NPOI.DDF.Fakes
             }
         }
         
+        public override void Display(int indent)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver activeObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((activeObserver != null)) {
+                FakesDelegates.Action<int> DisplayTemp = new FakesDelegates.Action<int>(this.Display);
+                activeObserver.Enter(typeof(EscherRecord), DisplayTemp, indent);
+            }
+            FakesDelegates.Action<int> DisplayInt32Local = this.DisplayInt32;
+            if ((DisplayInt32Local != null)) {
+                DisplayInt32Local(indent);
+            }
+            else {
+                if (this.___callBase) {
+                    base.Display(indent);
+                }
+                    else {
+                        ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubUnknownEscherRecord>(this, "Display");
+                    }
+            }
+        }
+        
+        public override int FillFields(byte[] data, int offset, global::NPOI.DDF.IEscherRecordFactory recordFactory)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver activeObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((activeObserver != null)) {
+                FakesDelegates.Func<byte[], int, global::NPOI.DDF.IEscherRecordFactory, int> FillFieldsTemp = new FakesDelegates.Func<byte[], int, global::NPOI.DDF.IEscherRecordFactory, int>(this.FillFields);
+                activeObserver.Enter(typeof(UnknownEscherRecord), FillFieldsTemp, data, offset, recordFactory);
+            }
+            FakesDelegates.Func<byte[], int, global::NPOI.DDF.IEscherRecordFactory, int> FillFieldsByteArrayInt32IEscherRecordFactoryLocal = this.FillFieldsByteArrayInt32IEscherRecordFactory;
+            if ((FillFieldsByteArrayInt32IEscherRecordFactoryLocal != null)) {
+                return FillFieldsByteArrayInt32IEscherRecordFactoryLocal(data, offset, recordFactory);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.FillFields(data, offset, recordFactory);
+                }
+                    else {
+                        return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUnknownEscherRecord, int>(this, "FillFields");
+                    }
+            }
+        }
+        
+        public override int Serialize(int offset, byte[] data, global::NPOI.DDF.EscherSerializationListener listener)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver activeObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((activeObserver != null)) {
+                FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int> SerializeTemp = new FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int>(this.Serialize);
+                activeObserver.Enter(typeof(UnknownEscherRecord), SerializeTemp, offset, data, listener);
+            }
+            FakesDelegates.Func<int, byte[], global::NPOI.DDF.EscherSerializationListener, int> SerializeInt32ByteArrayEscherSerializationListenerLocal = this.SerializeInt32ByteArrayEscherSerializationListener;
+            if ((SerializeInt32ByteArrayEscherSerializationListenerLocal != null)) {
+                return SerializeInt32ByteArrayEscherSerializationListenerLocal(offset, data, listener);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.Serialize(offset, data, listener);
+                }
+                    else {
+                        return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUnknownEscherRecord, int>(this, "Serialize");
+                    }
+            }
+        }
+        
+        public override string ToXml(string tab)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver activeObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((activeObserver != null)) {
+                FakesDelegates.Func<string, string> ToXmlTemp = new FakesDelegates.Func<string, string>(this.ToXml);
+                activeObserver.Enter(typeof(UnknownEscherRecord), ToXmlTemp, tab);
+            }
+            FakesDelegates.Func<string, string> ToXmlStringLocal = this.ToXmlString;
+            if ((ToXmlStringLocal != null)) {
+                return ToXmlStringLocal(tab);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.ToXml(tab);
+                }
+                    else {
+                        return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubUnknownEscherRecord, string>(this, "ToXml");
+                    }
+            }
+        }
+        
         public override short Version
         {
             get
