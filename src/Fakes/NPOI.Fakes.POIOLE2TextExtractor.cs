@@ -83,6 +83,31 @@ namespace NPOI.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of POITextExtractor.Close()
+        /// </summary>
+        public override void Close()
+        {
+            IStubObserver stubRuntimeInstanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (stubRuntimeInstanceObserver != null)
+            {
+                FakesDelegates.Action stubRuntimeObserverDelegate = new FakesDelegates.Action(this.Close);
+                stubRuntimeInstanceObserver.Enter(typeof(POITextExtractor), stubRuntimeObserverDelegate);
+            }
+            FakesDelegates.Action value = Close01;
+            if (value != null)
+            {
+                value();
+                return;
+            }
+            if (___callBase)
+            {
+                base.Close();
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubPOIOLE2TextExtractor>(this, "Close");
+        }
+
+        /// <summary>
         /// Sets the stub of POIOLE2TextExtractor.get_DocSummaryInformation()
         /// </summary>
         public override DocumentSummaryInformation DocSummaryInformation

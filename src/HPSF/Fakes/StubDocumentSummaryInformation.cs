@@ -639,6 +639,90 @@ namespace NPOI.HPSF.Fakes
             return this.InstanceBehavior.Result<StubDocumentSummaryInformation, string>(this, "ToString");
         }
 
+        public override void AddSection(global::NPOI.HPSF.Section section)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HPSF.Section> method;
+            if ((object)observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HPSF.Section> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HPSF.Section>(this.AddSection);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), observed, section);
+            }
+            method = AddSectionSection;
+            if (method != null) { method(section); return; }
+            if (___callBase) { base.AddSection(section); return; }
+            this.InstanceBehavior.VoidResult<StubDocumentSummaryInformation>(this, "AddSection");
+        }
+
+        public override void ClearSections()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action method;
+            if ((object)observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearSections);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), observed);
+            }
+            method = ClearSections01;
+            if (method != null) { method(); return; }
+            if (___callBase) { base.ClearSections(); return; }
+            this.InstanceBehavior.VoidResult<StubDocumentSummaryInformation>(this, "ClearSections");
+        }
+
+        public override bool GetPropertyBooleanValue(int id)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> method;
+            if ((object)observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.GetPropertyBooleanValue);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), observed, id);
+            }
+            method = GetPropertyBooleanValueInt32;
+            if (method != null) return method(id);
+            if (___callBase) return base.GetPropertyBooleanValue(id);
+            return this.InstanceBehavior.Result<StubDocumentSummaryInformation, bool>(this, "GetPropertyBooleanValue");
+        }
+
+        public override object GetProperty(int id)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> method;
+            if ((object)observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>(this.GetProperty);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), observed, id);
+            }
+            method = GetPropertyInt32;
+            if (method != null) return method(id);
+            if (___callBase) return base.GetProperty(id);
+            return this.InstanceBehavior.Result<StubDocumentSummaryInformation, object>(this, "GetProperty");
+        }
+
+        public override int GetPropertyIntValue(int id)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> method;
+            if ((object)observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(this.GetPropertyIntValue);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), observed, id);
+            }
+            method = GetPropertyIntValueInt32;
+            if (method != null) return method(id);
+            if (___callBase) return base.GetPropertyIntValue(id);
+            return this.InstanceBehavior.Result<StubDocumentSummaryInformation, int>(this, "GetPropertyIntValue");
+        }
+
+        public override void Write(global::NPOI.POIFS.FileSystem.DirectoryEntry dir, string name)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.POIFS.FileSystem.DirectoryEntry, string> method;
+            if ((object)observer != null) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.POIFS.FileSystem.DirectoryEntry, string> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.POIFS.FileSystem.DirectoryEntry, string>(this.Write);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), observed, dir, name);
+            }
+            method = WriteDirectoryEntryString;
+            if (method != null) { method(dir, name); return; }
+            if (___callBase) { base.Write(dir, name); return; }
+            this.InstanceBehavior.VoidResult<StubDocumentSummaryInformation>(this, "Write");
+        }
+
         /// <summary>
         /// This property is read-only, with no backing field. The answer comes from WasNullGet, the
         /// base property, or the behavior, in that order.

@@ -601,6 +601,57 @@ namespace NPOI.HPSF.Fakes
             return this.InstanceBehavior.Result<StubMutablePropertySet, string>(this, "ToString");
         }
         
+        public override bool GetPropertyBooleanValue(int id) {
+            IStubObserver testValue = this.InstanceObserver;
+            if ((testValue != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.GetPropertyBooleanValue);
+                testValue.Enter(typeof(PropertySet), callDelegate, new object[] {
+                            id});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> sectionCopy = this.GetPropertyBooleanValueInt32;
+            if ((sectionCopy != null)) {
+                return sectionCopy(id);
+            }
+            if (___callBase) {
+                return base.GetPropertyBooleanValue(id);
+            }
+            return this.InstanceBehavior.Result<StubMutablePropertySet, bool>(this, "GetPropertyBooleanValue");
+        }
+        
+        public override object GetProperty(int id) {
+            IStubObserver testValue = this.InstanceObserver;
+            if ((testValue != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>(this.GetProperty);
+                testValue.Enter(typeof(PropertySet), callDelegate, new object[] {
+                            id});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> sectionCopy = this.GetPropertyInt32;
+            if ((sectionCopy != null)) {
+                return sectionCopy(id);
+            }
+            if (___callBase) {
+                return base.GetProperty(id);
+            }
+            return this.InstanceBehavior.Result<StubMutablePropertySet, object>(this, "GetProperty");
+        }
+        
+        public override int GetPropertyIntValue(int id) {
+            IStubObserver testValue = this.InstanceObserver;
+            if ((testValue != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(this.GetPropertyIntValue);
+                testValue.Enter(typeof(PropertySet), callDelegate, new object[] {
+                            id});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> sectionCopy = this.GetPropertyIntValueInt32;
+            if ((sectionCopy != null)) {
+                return sectionCopy(id);
+            }
+            if (___callBase) {
+                return base.GetPropertyIntValue(id);
+            }
+            return this.InstanceBehavior.Result<StubMutablePropertySet, int>(this, "GetPropertyIntValue");
+        }
+        
         public override bool WasNull {
             get {
                 IStubObserver testValue = this.InstanceObserver;

@@ -418,6 +418,84 @@ namespace NPOI.HPSF.Fakes
             }
         }
         
+        public override object GetProperty(long id)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long, object> ___a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long, object>(this.GetProperty);
+                observer.Enter(typeof(global::NPOI.HPSF.MutableSection), ___a, id);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long, object> func = this.GetPropertyInt64;
+            if ((func != null))
+            {
+                return func(id);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetProperty(id);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubMutableSection, object>(this, "GetProperty");
+                }
+            }
+        }
+        
+        public override bool GetPropertyBooleanValue(int id)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> ___a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.GetPropertyBooleanValue);
+                observer.Enter(typeof(global::NPOI.HPSF.Section), ___a, id);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> func = this.GetPropertyBooleanValueInt32;
+            if ((func != null))
+            {
+                return func(id);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetPropertyBooleanValue(id);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubMutableSection, bool>(this, "GetPropertyBooleanValue");
+                }
+            }
+        }
+        
+        public override int GetPropertyIntValue(long id)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long, int> ___a = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long, int>(this.GetPropertyIntValue);
+                observer.Enter(typeof(global::NPOI.HPSF.Section), ___a, id);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long, int> func = this.GetPropertyIntValueInt64;
+            if ((func != null))
+            {
+                return func(id);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.GetPropertyIntValue(id);
+                }
+                else
+                {
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubMutableSection, int>(this, "GetPropertyIntValue");
+                }
+            }
+        }
+        
         public override bool WasNull
         {
             get

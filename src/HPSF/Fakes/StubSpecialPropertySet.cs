@@ -561,6 +561,126 @@ namespace NPOI.HPSF.Fakes
               return base.ToString();
             return this.InstanceBehavior.Result<global::NPOI.HPSF.Fakes.StubSpecialPropertySet, global::System.String>(this, "ToString");
         }
+        
+        /// <summary>Sets the stub of SpecialPropertySet.GetPropertyBooleanValue(Int32 id)</summary>
+        public override System.Boolean GetPropertyBooleanValue(System.Int32 id)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean> value = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Boolean>(this.GetPropertyBooleanValue);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), value, id);
+            }
+            var handler = GetPropertyBooleanValueInt32;
+            if (handler != null)
+              return handler(id);
+            if (___callBase)
+              return base.GetPropertyBooleanValue(id);
+            return this.InstanceBehavior.Result<global::NPOI.HPSF.Fakes.StubSpecialPropertySet, System.Boolean>(this, "GetPropertyBooleanValue");
+        }
+        
+        /// <summary>Sets the stub of SpecialPropertySet.GetProperty(Int32 id)</summary>
+        public override System.Object GetProperty(System.Int32 id)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Object> value = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Object>(this.GetProperty);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), value, id);
+            }
+            var handler = GetPropertyInt32;
+            if (handler != null)
+              return handler(id);
+            if (___callBase)
+              return base.GetProperty(id);
+            return this.InstanceBehavior.Result<global::NPOI.HPSF.Fakes.StubSpecialPropertySet, System.Object>(this, "GetProperty");
+        }
+        
+        /// <summary>Sets the stub of SpecialPropertySet.GetPropertyIntValue(Int32 id)</summary>
+        public override System.Int32 GetPropertyIntValue(System.Int32 id)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Int32> value = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Int32>(this.GetPropertyIntValue);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), value, id);
+            }
+            var handler = GetPropertyIntValueInt32;
+            if (handler != null)
+              return handler(id);
+            if (___callBase)
+              return base.GetPropertyIntValue(id);
+            return this.InstanceBehavior.Result<global::NPOI.HPSF.Fakes.StubSpecialPropertySet, System.Int32>(this, "GetPropertyIntValue");
+        }
+        
+        /// <summary>Sets the stub of SpecialPropertySet.AddSection(Section section)</summary>
+        public override void AddSection(NPOI.HPSF.Section section)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HPSF.Section> value = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HPSF.Section>(this.AddSection);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), value, section);
+            }
+            var handler = AddSectionSection;
+            if (handler != null)
+            {
+              handler(section);
+              return;
+            }
+            if (___callBase)
+            {
+              base.AddSection(section);
+              return;
+            }
+            this.InstanceBehavior.VoidResult<global::NPOI.HPSF.Fakes.StubSpecialPropertySet>(this, "AddSection");
+        }
+        
+        /// <summary>Sets the stub of SpecialPropertySet.ClearSections()</summary>
+        public override void ClearSections()
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action value = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearSections);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), value);
+            }
+            var handler = ClearSections01;
+            if (handler != null)
+            {
+              handler();
+              return;
+            }
+            if (___callBase)
+            {
+              base.ClearSections();
+              return;
+            }
+            this.InstanceBehavior.VoidResult<global::NPOI.HPSF.Fakes.StubSpecialPropertySet>(this, "ClearSections");
+        }
+        
+        /// <summary>Sets the stub of SpecialPropertySet.Write(NPOI.POIFS.FileSystem.DirectoryEntry dir, System.String docSummaryInfoPropertySetName)</summary>
+        public override void Write(NPOI.POIFS.FileSystem.DirectoryEntry dir, System.String name)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.POIFS.FileSystem.DirectoryEntry, System.String> value = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.POIFS.FileSystem.DirectoryEntry, System.String>(this.Write);
+                observer.Enter(typeof(global::NPOI.HPSF.SpecialPropertySet), value, dir, name);
+            }
+            var handler = WriteDirectoryEntryString;
+            if (handler != null)
+            {
+              handler(dir, name);
+              return;
+            }
+            if (___callBase)
+            {
+              base.Write(dir, name);
+              return;
+            }
+            this.InstanceBehavior.VoidResult<global::NPOI.HPSF.Fakes.StubSpecialPropertySet>(this, "Write");
+        }
         /// <summary>Sets the stub of SpecialPropertySet.get_WasNull()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> WasNullGet;
         /// <summary>Gets the value of NPOI.HPSF.Fakes.StubSpecialPropertySet.WasNull</summary>

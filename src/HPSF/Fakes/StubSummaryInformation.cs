@@ -734,6 +734,147 @@ namespace NPOI.HPSF.Fakes
             }
         }
         
+        public override void AddSection(NPOI.HPSF.Section section)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HPSF.Section> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HPSF.Section>(this.AddSection);
+                observer.Enter(typeof(NPOI.HPSF.SpecialPropertySet), callback, section);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HPSF.Section> func = this.AddSectionSection;
+            if ((func != null))
+            {
+                func(section);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AddSection(section);
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubSummaryInformation>(this, "AddSection");
+            }
+        }
+        
+        public override void ClearSections()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ClearSections);
+                observer.Enter(typeof(NPOI.HPSF.SpecialPropertySet), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = this.ClearSections01;
+            if ((func != null))
+            {
+                func();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ClearSections();
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubSummaryInformation>(this, "ClearSections");
+            }
+        }
+        
+        public override bool GetPropertyBooleanValue(int id)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool>(this.GetPropertyBooleanValue);
+                observer.Enter(typeof(NPOI.HPSF.SpecialPropertySet), callback, id);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, bool> func = this.GetPropertyBooleanValueInt32;
+            if ((func != null))
+            {
+                return func(id);
+            }
+            if (this.___callBase)
+            {
+                return base.GetPropertyBooleanValue(id);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSummaryInformation, bool>(this, "GetPropertyBooleanValue");
+            }
+        }
+        
+        public override object GetProperty(int id)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>(this.GetProperty);
+                observer.Enter(typeof(NPOI.HPSF.SpecialPropertySet), callback, id);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> func = this.GetPropertyInt32;
+            if ((func != null))
+            {
+                return func(id);
+            }
+            if (this.___callBase)
+            {
+                return base.GetProperty(id);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSummaryInformation, object>(this, "GetProperty");
+            }
+        }
+        
+        public override int GetPropertyIntValue(int id)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(this.GetPropertyIntValue);
+                observer.Enter(typeof(NPOI.HPSF.SpecialPropertySet), callback, id);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> func = this.GetPropertyIntValueInt32;
+            if ((func != null))
+            {
+                return func(id);
+            }
+            if (this.___callBase)
+            {
+                return base.GetPropertyIntValue(id);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSummaryInformation, int>(this, "GetPropertyIntValue");
+            }
+        }
+        
+        public override void Write(NPOI.POIFS.FileSystem.DirectoryEntry dir, string name)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.POIFS.FileSystem.DirectoryEntry, string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.POIFS.FileSystem.DirectoryEntry, string>(this.Write);
+                observer.Enter(typeof(NPOI.HPSF.SpecialPropertySet), callback, dir, name);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.POIFS.FileSystem.DirectoryEntry, string> func = this.WriteDirectoryEntryString;
+            if ((func != null))
+            {
+                func(dir, name);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Write(dir, name);
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubSummaryInformation>(this, "Write");
+            }
+        }
+        
         public override bool WasNull
         {
             get

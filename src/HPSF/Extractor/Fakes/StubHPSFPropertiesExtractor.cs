@@ -158,6 +158,29 @@ namespace NPOI.HPSF.Extractor.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubHPSFPropertiesExtractor, string>(this, "get_Text");
             }
         }
+        
+        /// <summary>Sets the stub of POITextExtractor.Close()</summary>
+        public override void Close()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action bound = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Close);
+                observer.Enter(typeof(NPOI.POITextExtractor), (global::System.Delegate)bound);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = this.Close01;
+            if ((d != null))
+            {
+                d();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Close();
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubHPSFPropertiesExtractor>(this, "Close");
+        }
 
         #region Stub
         /// <summary>
