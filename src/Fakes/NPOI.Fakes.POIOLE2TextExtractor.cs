@@ -40,8 +40,8 @@ namespace NPOI.Fakes
         public FakesDelegates.Func<string> TextGet;
 
         /// <summary>
-        /// Only DocSummaryInformation, MetadataTextExtractor and SummaryInformation consult this
-        /// flag; Text has no base branch, so CallBase never affects it.
+        /// Only Close, DocSummaryInformation, MetadataTextExtractor and SummaryInformation consult
+        /// this flag; Text has no base branch, so CallBase never affects it.
         /// </summary>
         private bool ___callBase;
 

@@ -139,5 +139,143 @@ namespace NPOI.POIFS.FileSystem.Fakes {
                 ___instanceObserver = value;
             }
         }
+        
+        /// <summary>Sets the stub of BlockStore.CreateBlockIfNeeded(Int32 blockIndex)</summary>
+        public override ByteBuffer CreateBlockIfNeeded(int offset) {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null) {
+                FakesDelegates.Func<int, ByteBuffer> @delegate = new FakesDelegates.Func<int, ByteBuffer>(CreateBlockIfNeeded);
+                instanceObserver.Enter(typeof(NPOI.POIFS.FileSystem.NPOIFSFileSystem), @delegate, offset);
+            }
+            FakesDelegates.Func<int, ByteBuffer> func = CreateBlockIfNeededInt32;
+            if (func != null) {
+                return func(offset);
+            }
+            if (___callBase) {
+                return base.CreateBlockIfNeeded(offset);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNPOIFSFileSystem, ByteBuffer>(this, "CreateBlockIfNeeded");
+        }
+        
+        /// <summary>Sets the stub of NPOIFSFileSystem.GetBATBlockAndIndex(Int32 offset)</summary>
+        public override NPOI.POIFS.Storage.BATBlockAndIndex GetBATBlockAndIndex(int offset) {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null) {
+                FakesDelegates.Func<int, NPOI.POIFS.Storage.BATBlockAndIndex> @delegate = new FakesDelegates.Func<int, NPOI.POIFS.Storage.BATBlockAndIndex>(GetBATBlockAndIndex);
+                instanceObserver.Enter(typeof(NPOI.POIFS.FileSystem.NPOIFSFileSystem), @delegate, offset);
+            }
+            FakesDelegates.Func<int, NPOI.POIFS.Storage.BATBlockAndIndex> func = GetBATBlockAndIndexInt32;
+            if (func != null) {
+                return func(offset);
+            }
+            if (___callBase) {
+                return base.GetBATBlockAndIndex(offset);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNPOIFSFileSystem, NPOI.POIFS.Storage.BATBlockAndIndex>(this, "GetBATBlockAndIndex");
+        }
+        
+        /// <summary>Sets the stub of NPOIFSFileSystem.GetBlockAt(Int32 offset)</summary>
+        public override ByteBuffer GetBlockAt(int offset) {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null) {
+                FakesDelegates.Func<int, ByteBuffer> @delegate = new FakesDelegates.Func<int, ByteBuffer>(GetBlockAt);
+                instanceObserver.Enter(typeof(NPOI.POIFS.FileSystem.NPOIFSFileSystem), @delegate, offset);
+            }
+            FakesDelegates.Func<int, ByteBuffer> func = GetBlockAtInt32;
+            if (func != null) {
+                return func(offset);
+            }
+            if (___callBase) {
+                return base.GetBlockAt(offset);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNPOIFSFileSystem, ByteBuffer>(this, "GetBlockAt");
+        }
+        
+        /// <summary>Sets the stub of NPOIFSFileSystem.GetBlockStoreBlockSize()</summary>
+        public override int GetBlockStoreBlockSize() {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null) {
+                FakesDelegates.Func<int> @delegate = new FakesDelegates.Func<int>(GetBlockStoreBlockSize);
+                instanceObserver.Enter(typeof(NPOI.POIFS.FileSystem.NPOIFSFileSystem), @delegate);
+            }
+            FakesDelegates.Func<int> func = GetBlockStoreBlockSize01;
+            if (func != null) {
+                return func();
+            }
+            if (___callBase) {
+                return base.GetBlockStoreBlockSize();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNPOIFSFileSystem, int>(this, "GetBlockStoreBlockSize");
+        }
+        
+        /// <summary>Sets the stub of NPOIFSFileSystem.GetChainLoopDetector()</summary>
+        public override ChainLoopDetector GetChainLoopDetector() {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null) {
+                FakesDelegates.Func<ChainLoopDetector> @delegate = new FakesDelegates.Func<ChainLoopDetector>(GetChainLoopDetector);
+                instanceObserver.Enter(typeof(NPOI.POIFS.FileSystem.NPOIFSFileSystem), @delegate);
+            }
+            FakesDelegates.Func<ChainLoopDetector> func = GetChainLoopDetector01;
+            if (func != null) {
+                return func();
+            }
+            if (___callBase) {
+                return base.GetChainLoopDetector();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNPOIFSFileSystem, ChainLoopDetector>(this, "GetChainLoopDetector");
+        }
+        
+        /// <summary>Sets the stub of NPOIFSFileSystem.GetFreeBlock()</summary>
+        public override int GetFreeBlock() {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null) {
+                FakesDelegates.Func<int> @delegate = new FakesDelegates.Func<int>(GetFreeBlock);
+                instanceObserver.Enter(typeof(NPOI.POIFS.FileSystem.NPOIFSFileSystem), @delegate);
+            }
+            FakesDelegates.Func<int> func = GetFreeBlock01;
+            if (func != null) {
+                return func();
+            }
+            if (___callBase) {
+                return base.GetFreeBlock();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNPOIFSFileSystem, int>(this, "GetFreeBlock");
+        }
+        
+        /// <summary>Sets the stub of NPOIFSFileSystem.GetNextBlock(Int32 offset)</summary>
+        public override int GetNextBlock(int offset) {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null) {
+                FakesDelegates.Func<int, int> @delegate = new FakesDelegates.Func<int, int>(GetNextBlock);
+                instanceObserver.Enter(typeof(NPOI.POIFS.FileSystem.NPOIFSFileSystem), @delegate, offset);
+            }
+            FakesDelegates.Func<int, int> func = GetNextBlockInt32;
+            if (func != null) {
+                return func(offset);
+            }
+            if (___callBase) {
+                return base.GetNextBlock(offset);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubNPOIFSFileSystem, int>(this, "GetNextBlock");
+        }
+        
+        /// <summary>Sets the stub of NPOIFSFileSystem.SetNextBlock(Int32 offset, Int32 nextBlock)</summary>
+        public override void SetNextBlock(int offset, int nextBlock) {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null) {
+                FakesDelegates.Action<int, int> @delegate = new FakesDelegates.Action<int, int>(SetNextBlock);
+                instanceObserver.Enter(typeof(NPOI.POIFS.FileSystem.NPOIFSFileSystem), @delegate, offset, nextBlock);
+            }
+            FakesDelegates.Action<int, int> action = SetNextBlockInt32Int32;
+            if (action != null) {
+                action(offset, nextBlock);
+                return;
+            }
+            if (___callBase) {
+                base.SetNextBlock(offset, nextBlock);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubNPOIFSFileSystem>(this, "SetNextBlock");
+        }
     }
 }

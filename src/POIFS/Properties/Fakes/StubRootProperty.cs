@@ -45,6 +45,27 @@ namespace NPOI.POIFS.Properties.Fakes {
         }
 
             public FakesDelegates.Action PreWrite01;
+        public override void PreWrite()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::System.Delegate par = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.PreWrite);
+                observer.Enter(typeof(NPOI.POIFS.Properties.DirectoryProperty), par);
+            }
+            FakesDelegates.Action fun_1 = this.PreWrite01;
+            if ((fun_1 != null))
+            {
+                fun_1();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PreWrite();
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRootProperty>(this, "PreWrite");
+        }
             /// <summary>
             /// Only the setter is overridden here, so reads of Size always run the base getter and
             /// are neither observed nor redirected.

@@ -7,8 +7,7 @@ namespace NPOI.POIFS.Storage.Fakes
     
     
     /// <summary>
-    /// Partial stub of RawDataBlockList in which only the BAT setter is intercepted. BlockCount,
-    /// FetchBlocks, Remove, SetBlocks and Zap are not overridden here, so they run the base code.
+    /// Partial stub of RawDataBlockList.
     /// </summary>
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.Diagnostics.DebuggerDisplayAttribute("Stub of RawDataBlockList")]
@@ -111,6 +110,110 @@ namespace NPOI.POIFS.Storage.Fakes
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRawDataBlockList>(this, "set_BAT");
             }
+        }
+        
+        public override int BlockCount()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int> behaviorDelegate = new FakesDelegates.Func<int>(this.BlockCount);
+                observer.Enter(typeof(NPOI.POIFS.Storage.BlockListImpl), behaviorDelegate);
+            }
+            FakesDelegates.Func<int> hook = this.BlockCount01;
+            if ((hook != null))
+            {
+                return hook.Invoke();
+            }
+            if (this.___callBase)
+            {
+                return base.BlockCount();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRawDataBlockList, int>(this, "BlockCount");
+        }
+        
+        public override ListManagedBlock[] FetchBlocks(int startBlock, int headerPropertiesStartBlock)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int, int, ListManagedBlock[]> behaviorDelegate = new FakesDelegates.Func<int, int, ListManagedBlock[]>(this.FetchBlocks);
+                observer.Enter(typeof(NPOI.POIFS.Storage.BlockListImpl), behaviorDelegate, startBlock, headerPropertiesStartBlock);
+            }
+            FakesDelegates.Func<int, int, ListManagedBlock[]> hook = this.FetchBlocksInt32Int32;
+            if ((hook != null))
+            {
+                return hook.Invoke(startBlock, headerPropertiesStartBlock);
+            }
+            if (this.___callBase)
+            {
+                return base.FetchBlocks(startBlock, headerPropertiesStartBlock);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRawDataBlockList, ListManagedBlock[]>(this, "FetchBlocks");
+        }
+        
+        public override ListManagedBlock Remove(int index)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int, ListManagedBlock> behaviorDelegate = new FakesDelegates.Func<int, ListManagedBlock>(this.Remove);
+                observer.Enter(typeof(NPOI.POIFS.Storage.BlockListImpl), behaviorDelegate, index);
+            }
+            FakesDelegates.Func<int, ListManagedBlock> hook = this.RemoveInt32;
+            if ((hook != null))
+            {
+                return hook.Invoke(index);
+            }
+            if (this.___callBase)
+            {
+                return base.Remove(index);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubRawDataBlockList, ListManagedBlock>(this, "Remove");
+        }
+        
+        public override void SetBlocks(ListManagedBlock[] blocks)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<ListManagedBlock[]> behaviorDelegate = new FakesDelegates.Action<ListManagedBlock[]>(this.SetBlocks);
+                observer.Enter(typeof(NPOI.POIFS.Storage.BlockListImpl), behaviorDelegate, blocks);
+            }
+            FakesDelegates.Action<ListManagedBlock[]> hook = this.SetBlocksListManagedBlockArray;
+            if ((hook != null))
+            {
+                hook.Invoke(blocks);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SetBlocks(blocks);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRawDataBlockList>(this, "SetBlocks");
+        }
+        
+        public override void Zap(int index)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<int> behaviorDelegate = new FakesDelegates.Action<int>(this.Zap);
+                observer.Enter(typeof(NPOI.POIFS.Storage.BlockListImpl), behaviorDelegate, index);
+            }
+            FakesDelegates.Action<int> hook = this.ZapInt32;
+            if ((hook != null))
+            {
+                hook.Invoke(index);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Zap(index);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubRawDataBlockList>(this, "Zap");
         }
         
         private void InitializeStub()

@@ -81,6 +81,103 @@ namespace NPOI.POIFS.Storage.Fakes
             }
         }
 
+        /// <summary>Sets the stub of BlockListImpl.BlockCount()</summary>
+        public override int BlockCount() {
+            IStubObserver observer_BlockCount = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer_BlockCount != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> del_BlockCount = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.BlockCount);
+                observer_BlockCount.Enter(typeof(BlockListImpl), del_BlockCount);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d__BlockCount = this.BlockCount01;
+            if ((d__BlockCount != null)) {
+                return d__BlockCount();
+            }
+            if (this.___callBase) {
+                return base.BlockCount();
+            }
+            else {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSmallDocumentBlockList, int>(this, "BlockCount");
+            }
+        }
+
+        /// <summary>Sets the stub of BlockListImpl.FetchBlocks(Int32, Int32)</summary>
+        public override ListManagedBlock[] FetchBlocks(int startBlock, int headerPropertiesStartBlock) {
+            IStubObserver observer_FetchBlocks = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer_FetchBlocks != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, ListManagedBlock[]> del_FetchBlocks = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, ListManagedBlock[]>(this.FetchBlocks);
+                observer_FetchBlocks.Enter(typeof(BlockListImpl), del_FetchBlocks, startBlock, headerPropertiesStartBlock);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, ListManagedBlock[]> d__FetchBlocks = this.FetchBlocksInt32Int32;
+            if ((d__FetchBlocks != null)) {
+                return d__FetchBlocks(startBlock, headerPropertiesStartBlock);
+            }
+            if (this.___callBase) {
+                return base.FetchBlocks(startBlock, headerPropertiesStartBlock);
+            }
+            else {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSmallDocumentBlockList, ListManagedBlock[]>(this, "FetchBlocks");
+            }
+        }
+
+        /// <summary>Sets the stub of BlockListImpl.Remove(Int32 index)</summary>
+        public override ListManagedBlock Remove(int index) {
+            IStubObserver observer_Remove = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer_Remove != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, ListManagedBlock> del_Remove = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, ListManagedBlock>(this.Remove);
+                observer_Remove.Enter(typeof(BlockListImpl), del_Remove, index);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, ListManagedBlock> d__Remove = this.RemoveInt32;
+            if ((d__Remove != null)) {
+                return d__Remove(index);
+            }
+            if (this.___callBase) {
+                return base.Remove(index);
+            }
+            else {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSmallDocumentBlockList, ListManagedBlock>(this, "Remove");
+            }
+        }
+
+        /// <summary>Sets the stub of BlockListImpl.SetBlocks(ListManagedBlock[] blocks)</summary>
+        public override void SetBlocks(ListManagedBlock[] blocks) {
+            IStubObserver observer_SetBlocks = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer_SetBlocks != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ListManagedBlock[]> del_SetBlocks = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ListManagedBlock[]>(this.SetBlocks);
+                observer_SetBlocks.Enter(typeof(BlockListImpl), del_SetBlocks, blocks);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ListManagedBlock[]> d__SetBlocks = this.SetBlocksListManagedBlockArray;
+            if ((d__SetBlocks != null)) {
+                d__SetBlocks(blocks);
+                return;
+            }
+            if (this.___callBase) {
+                base.SetBlocks(blocks);
+            }
+            else {
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubSmallDocumentBlockList>(this, "SetBlocks");
+            }
+        }
+
+        /// <summary>Sets the stub of BlockListImpl.Zap(Int32 index)</summary>
+        public override void Zap(int index) {
+            IStubObserver observer_Zap = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer_Zap != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> del_Zap = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Zap);
+                observer_Zap.Enter(typeof(BlockListImpl), del_Zap, index);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> d__Zap = this.ZapInt32;
+            if ((d__Zap != null)) {
+                d__Zap(index);
+                return;
+            }
+            if (this.___callBase) {
+                base.Zap(index);
+            }
+            else {
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubSmallDocumentBlockList>(this, "Zap");
+            }
+        }
+
         /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
         public bool CallBase {
             get {
