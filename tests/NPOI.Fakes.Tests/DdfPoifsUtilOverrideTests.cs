@@ -1,0 +1,55 @@
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.DDF;
+using NPOI.DDF.Fakes;
+using NPOI.Util;
+using NPOI.Util.Fakes;
+using Xunit;
+
+namespace NPOI.Fakes.Tests
+{
+    public class DdfPoifsUtilOverrideTests
+    {
+        // The method overrides added for delegate fields nothing read: NPOI's container reaches
+        // its child's Serialize, FillFields and ToXml through the delegates; NPOI's own
+        // POILogger.Log(level, obj1, obj2) runs under CallBase and calls the stub's Check and
+        // Log(level, obj1) back; with no delegate, the behavior answers Serialize.
+        [Fact]
+        public void MethodOverridesReadDelegateThenCallBaseThenBehavior()
+        {
+            var child = new StubEscherDgRecord
+            {
+                InstanceBehavior = StubBehaviors.DefaultValue,
+                RecordSizeGet = () => 8,
+                SerializeInt32ByteArrayEscherSerializationListener = (offset, data, listener) => { data[offset] = 0x42; return 8; },
+                FillFieldsByteArrayInt32IEscherRecordFactory = (data, offset, factory) => 16,
+                ToXmlString = tab => tab + "<child/>\n",
+            };
+            var container = new EscherContainerRecord();
+            container.AddChildRecord(child);
+            Assert.Equal(0x42, container.Serialize()[8]);
+            Assert.Contains("\t<child/>", container.ToXml(""));
+
+            byte[] bytes = new byte[24];
+            LittleEndian.PutShort(bytes, 0, 0x000F);
+            LittleEndian.PutShort(bytes, 2, unchecked((short)0xF004));
+            LittleEndian.PutInt(bytes, 4, 16);
+            var recordFactory = new StubIEscherRecordFactory { CreateRecordByteArrayInt32 = (data, offset) => child };
+            Assert.Equal(8 + 16, new EscherContainerRecord().FillFields(bytes, 0, recordFactory));
+
+            string logged = null;
+            var logger = new StubSystemOutLogger
+            {
+                CallBase = true,
+                CheckInt32 = level => true,
+                LogInt32Object = (level, obj1) => logged = level + ":" + obj1,
+            };
+            logger.Log(POILogger.WARN, "a", "b");
+            Assert.Equal(POILogger.WARN + ":ab", logged);
+
+            var silent = new StubEscherClientDataRecord { InstanceBehavior = StubBehaviors.DefaultValue, RecordSizeGet = () => 8 };
+            var second = new EscherContainerRecord();
+            second.AddChildRecord(silent);
+            Assert.Equal(8, second.Serialize(0, new byte[16], new NullEscherSerializationListener()));
+        }
+    }
+}
