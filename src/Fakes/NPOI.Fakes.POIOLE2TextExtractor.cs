@@ -40,8 +40,8 @@ namespace NPOI.Fakes
         public FakesDelegates.Func<string> TextGet;
 
         /// <summary>
-        /// Only DocSummaryInformation, MetadataTextExtractor and SummaryInformation consult this
-        /// flag; Text has no base branch, so CallBase never affects it.
+        /// Only Close, DocSummaryInformation, MetadataTextExtractor and SummaryInformation consult
+        /// this flag; Text has no base branch, so CallBase never affects it.
         /// </summary>
         private bool ___callBase;
 
@@ -80,6 +80,31 @@ namespace NPOI.Fakes
             {
                 this.___callBase = value;
             }
+        }
+
+        /// <summary>
+        /// Sets the stub of POITextExtractor.Close()
+        /// </summary>
+        public override void Close()
+        {
+            IStubObserver stubRuntimeInstanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (stubRuntimeInstanceObserver != null)
+            {
+                FakesDelegates.Action stubRuntimeObserverDelegate = new FakesDelegates.Action(this.Close);
+                stubRuntimeInstanceObserver.Enter(typeof(POITextExtractor), stubRuntimeObserverDelegate);
+            }
+            FakesDelegates.Action value = Close01;
+            if (value != null)
+            {
+                value();
+                return;
+            }
+            if (___callBase)
+            {
+                base.Close();
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubPOIOLE2TextExtractor>(this, "Close");
         }
 
         /// <summary>
