@@ -186,5 +186,69 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCFRecordsAggregate, string>(this, "ToString");
             }
         }
+        
+        /// <summary>
+        ///为 CloneViaReserialise 设置存根
+        ///</summary>
+        public override NPOI.HSSF.Record.Record CloneViaReserialise() {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record> instance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record>(this.CloneViaReserialise);
+                observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), instance);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record> func = this.CloneViaReserialise01;
+            if ((func != null)) {
+                return func();
+            }
+            if (this.___callBase) {
+                return base.CloneViaReserialise();
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCFRecordsAggregate, NPOI.HSSF.Record.Record>(this, "CloneViaReserialise");
+            }
+        }
+        
+        /// <summary>
+        ///为 Serialize 设置存根
+        ///</summary>
+        public override int Serialize(int offset, byte[] data) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> instance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.CFRecordsAggregate), instance, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if ((func != null)) {
+                return func(offset, data);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data);
+            }
+            else {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCFRecordsAggregate, int>(this, "Serialize");
+            }
+        }
+        
+        /// <summary>
+        ///为 VisitContainedRecords 设置存根
+        ///</summary>
+        public override void VisitContainedRecords(NPOI.HSSF.Record.Aggregates.RecordVisitor rv) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor> instance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor>(this.VisitContainedRecords);
+                observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.CFRecordsAggregate), instance, rv);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor> func = this.VisitContainedRecordsRecordVisitor;
+            if ((func != null)) {
+                func(rv);
+                return;
+            }
+            if (this.___callBase) {
+                base.VisitContainedRecords(rv);
+            }
+            else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubCFRecordsAggregate>(this, "VisitContainedRecords");
+            }
+        }
     }
 }

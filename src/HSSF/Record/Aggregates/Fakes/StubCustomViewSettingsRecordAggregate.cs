@@ -131,6 +131,93 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
             }
         }
 
+        /// <summary>Sets the stub of Record.CloneViaReserialise()</summary>
+        public override NPOI.HSSF.Record.Record CloneViaReserialise()
+        {
+            var ___observer = ((IStubObservable)this).InstanceObserver;
+            if (___observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record> ___observerDelegate;
+                ___observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record>(this.CloneViaReserialise);
+                ___observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), ___observerDelegate);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record> ___relayDelegate;
+            ___relayDelegate = this.CloneViaReserialise01;
+            if (((object)___relayDelegate != null))
+            {
+                return ___relayDelegate();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.CloneViaReserialise();
+                }
+                else
+                {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubCustomViewSettingsRecordAggregate, NPOI.HSSF.Record.Record>(this, "CloneViaReserialise");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of RecordAggregate.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var ___observer = ((IStubObservable)this).InstanceObserver;
+            if (___observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> ___observerDelegate;
+                ___observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                ___observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), ___observerDelegate, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> ___relayDelegate;
+            ___relayDelegate = this.SerializeInt32ByteArray;
+            if (((object)___relayDelegate != null))
+            {
+                return ___relayDelegate(offset, data);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.Serialize(offset, data);
+                }
+                else
+                {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubCustomViewSettingsRecordAggregate, int>(this, "Serialize");
+                }
+            }
+        }
+
+        /// <summary>Sets the stub of RecordAggregate.VisitContainedRecords(RecordVisitor rv)</summary>
+        public override void VisitContainedRecords(RecordVisitor rv)
+        {
+            var ___observer = ((IStubObservable)this).InstanceObserver;
+            if (___observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RecordVisitor> ___observerDelegate;
+                ___observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RecordVisitor>(this.VisitContainedRecords);
+                ___observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.CustomViewSettingsRecordAggregate), ___observerDelegate, rv);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RecordVisitor> ___relayDelegate;
+            ___relayDelegate = this.VisitContainedRecordsRecordVisitor;
+            if (((object)___relayDelegate != null))
+            {
+                ___relayDelegate(rv);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.VisitContainedRecords(rv);
+                }
+                else
+                {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubCustomViewSettingsRecordAggregate>(this, "VisitContainedRecords");
+                }
+            }
+        }
+
         /// <summary>Sets the stub of RecordAggregate.get_Sid()</summary>
         public override short Sid
         {

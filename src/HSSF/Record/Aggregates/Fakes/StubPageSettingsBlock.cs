@@ -129,6 +129,76 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes {
 		}
 		
 		/// <summary>
+		/// Sets the stub of PageSettingsBlock.CloneViaReserialise()
+		/// </summary>
+		[global::System.Diagnostics.DebuggerHidden]
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		public override NPOI.HSSF.Record.Record CloneViaReserialise() {
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record>(this.CloneViaReserialise);
+				observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record> hook = this.CloneViaReserialise01;
+			if ((hook != null)) {
+				return hook();
+			}
+			if (this.___callBase) {
+				return base.CloneViaReserialise();
+			}
+			else {
+				return ((IStub)(this)).InstanceBehavior.Result<StubPageSettingsBlock, NPOI.HSSF.Record.Record>(this, "CloneViaReserialise");
+			}
+		}
+		
+		/// <summary>
+		/// Sets the stub of PageSettingsBlock.Serialize(Int32 offset, Byte[] data)
+		/// </summary>
+		[global::System.Diagnostics.DebuggerHidden]
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		public override int Serialize(int offset, byte[] data) {
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+				observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed, offset, data);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+			if ((hook != null)) {
+				return hook(offset, data);
+			}
+			if (this.___callBase) {
+				return base.Serialize(offset, data);
+			}
+			else {
+				return ((IStub)(this)).InstanceBehavior.Result<StubPageSettingsBlock, int>(this, "Serialize");
+			}
+		}
+		
+		/// <summary>
+		/// Sets the stub of PageSettingsBlock.VisitContainedRecords(RecordVisitor rv)
+		/// </summary>
+		[global::System.Diagnostics.DebuggerHidden]
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		public override void VisitContainedRecords(RecordVisitor rv) {
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RecordVisitor> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RecordVisitor>(this.VisitContainedRecords);
+				observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.PageSettingsBlock), observed, rv);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<RecordVisitor> hook = this.VisitContainedRecordsRecordVisitor;
+			if ((hook != null)) {
+				hook(rv);
+				return;
+			}
+			if (this.___callBase) {
+				base.VisitContainedRecords(rv);
+			}
+			else {
+				((IStub)(this)).InstanceBehavior.VoidResult<StubPageSettingsBlock>(this, "VisitContainedRecords");
+			}
+		}
+		
+		/// <summary>
 		/// Sets the stub of RecordAggregate.get_Sid()
 		/// </summary>
 		[global::System.Diagnostics.DebuggerHidden]

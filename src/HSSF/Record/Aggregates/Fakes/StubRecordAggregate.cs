@@ -144,6 +144,29 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes {
 		}
 		
 		/// <summary>
+		/// Sets the stub of RecordAggregate.Serialize(Int32 offset, Byte[] data)
+		/// </summary>
+		[global::System.Diagnostics.DebuggerHidden]
+		[global::System.Diagnostics.DebuggerNonUserCode]
+		public override int Serialize(int offset, byte[] data) {
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+				observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed, offset, data);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+			if ((hook != null)) {
+				return hook(offset, data);
+			}
+			if (this.___callBase) {
+				return base.Serialize(offset, data);
+			}
+			else {
+				return ((IStub)(this)).InstanceBehavior.Result<StubRecordAggregate, int>(this, "Serialize");
+			}
+		}
+		
+		/// <summary>
 		/// Sets the stub of RecordAggregate.get_Sid()
 		/// </summary>
 		[global::System.Diagnostics.DebuggerHidden]

@@ -123,6 +123,77 @@ namespace NPOI.HSSF.Record.Aggregates.Fakes
         }
         
         /// <returns>
+        /// <see cref="NPOI.HSSF.Record.Aggregates.WorksheetProtectionBlock"/>.<see cref="NPOI.HSSF.Record.Aggregates.WorksheetProtectionBlock.CloneViaReserialise"/> 的存根代理。
+        /// </returns>
+        public override global::NPOI.HSSF.Record.Record CloneViaReserialise()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.Record.Record> ___getSignature = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.Record.Record>(this.CloneViaReserialise);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Aggregates.RecordAggregate), ___getSignature);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.Record.Record> ___shouldCallDelegate = CloneViaReserialise01;
+            if ((___shouldCallDelegate != null))
+            {
+                return ___shouldCallDelegate();
+            }
+            if (this.___callBase)
+            {
+                return base.CloneViaReserialise();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubWorksheetProtectionBlock, global::NPOI.HSSF.Record.Record>(this, "CloneViaReserialise");
+        }
+        
+        /// <returns>
+        /// <see cref="NPOI.HSSF.Record.Aggregates.WorksheetProtectionBlock"/>.<see cref="NPOI.HSSF.Record.Aggregates.WorksheetProtectionBlock.Serialize"/> 的存根代理。
+        /// </returns>
+        public override int Serialize(int offset, byte[] data)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> ___getSignature = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Aggregates.RecordAggregate), ___getSignature, offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> ___shouldCallDelegate = SerializeInt32ByteArray;
+            if ((___shouldCallDelegate != null))
+            {
+                return ___shouldCallDelegate(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubWorksheetProtectionBlock, int>(this, "Serialize");
+        }
+        
+        /// <returns>
+        /// <see cref="NPOI.HSSF.Record.Aggregates.WorksheetProtectionBlock"/>.<see cref="NPOI.HSSF.Record.Aggregates.WorksheetProtectionBlock.VisitContainedRecords"/> 的存根代理。
+        /// </returns>
+        public override void VisitContainedRecords(global::NPOI.HSSF.Record.Aggregates.RecordVisitor rv)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.RecordVisitor> ___getSignature = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.RecordVisitor>(this.VisitContainedRecords);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Aggregates.WorksheetProtectionBlock), ___getSignature, rv);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.RecordVisitor> ___shouldCallDelegate = VisitContainedRecordsRecordVisitor;
+            if ((___shouldCallDelegate != null))
+            {
+                ___shouldCallDelegate(rv);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.VisitContainedRecords(rv);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubWorksheetProtectionBlock>(this, "VisitContainedRecords");
+        }
+        
+        /// <returns>
         /// <see cref="NPOI.HSSF.Record.Aggregates.WorksheetProtectionBlock"/>.<see cref="NPOI.HSSF.Record.Aggregates.WorksheetProtectionBlock.Sid"/> 的获取访问器代理。
         /// </returns>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> SidGet;

@@ -196,5 +196,68 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 }
             }
         }
+
+        public override object Clone() {
+            IStubObserver tmpObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((tmpObserver != null)) {
+                FakesDelegates.Func<object> ctx_del;
+                ctx_del = new FakesDelegates.Func<object>(this.Clone);
+                tmpObserver.Enter(typeof(global::NPOI.HSSF.Record.Chart.AreaRecord), ctx_del);
+            }
+            FakesDelegates.Func<object> retval = this.Clone01;
+            if ((retval != null)) {
+                return retval();
+            }
+            else {
+                if (this.___callBase) {
+                    return base.Clone();
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubAreaRecord, object>(this, "Clone");
+                }
+            }
+        }
+
+        public override void Serialize(ILittleEndianOutput out1) {
+            IStubObserver tmpObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((tmpObserver != null)) {
+                FakesDelegates.Action<ILittleEndianOutput> ctx_del;
+                ctx_del = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                tmpObserver.Enter(typeof(global::NPOI.HSSF.Record.Chart.AreaRecord), ctx_del, out1);
+            }
+            FakesDelegates.Action<ILittleEndianOutput> retval = this.SerializeILittleEndianOutput;
+            if ((retval != null)) {
+                retval(out1);
+            }
+            else {
+                if (this.___callBase) {
+                    base.Serialize(out1);
+                }
+                else {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubAreaRecord>(this, "Serialize");
+                }
+            }
+        }
+
+        public override int Serialize(int offset, byte[] data) {
+            IStubObserver tmpObserver = ((IStubObservable)(this)).InstanceObserver;
+            if ((tmpObserver != null)) {
+                FakesDelegates.Func<int, byte[], int> ctx_del;
+                ctx_del = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                tmpObserver.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), ctx_del, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> retval = this.SerializeInt32ByteArray;
+            if ((retval != null)) {
+                return retval(offset, data);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.Serialize(offset, data);
+                }
+                else {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubAreaRecord, int>(this, "Serialize");
+                }
+            }
+        }
     }
 }

@@ -236,5 +236,77 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubAttachedLabelRecord, string>(this, "ToString");
             }
         }
+        
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<object> observerDelegate = this.Clone;
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.AttachedLabelRecord), observerDelegate);
+            }
+            FakesDelegates.Func<object> handler = this.Clone01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubAttachedLabelRecord, object>(this, "Clone");
+            }
+        }
+        
+        /// <summary>Sets the stub of StandardRecord.Serialize(LittleEndianOutput out)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> observerDelegate = this.Serialize;
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.AttachedLabelRecord), observerDelegate, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> handler = this.SerializeILittleEndianOutput;
+            if ((handler != null))
+            {
+                handler(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubAttachedLabelRecord>(this, "Serialize");
+            }
+        }
+        
+        /// <summary>Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int, byte[], int> observerDelegate = this.Serialize;
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), observerDelegate, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> handler = this.SerializeInt32ByteArray;
+            if ((handler != null))
+            {
+                return handler(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubAttachedLabelRecord, int>(this, "Serialize");
+            }
+        }
     }
 }

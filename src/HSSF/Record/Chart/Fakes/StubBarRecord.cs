@@ -172,16 +172,70 @@ namespace NPOI.HSSF.Record.Chart.Fakes
         #region Serialize(ILittleEndianOutput)
         /// <summary>Gets or sets the stub of Serialize</summary>
         public FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutput;
+
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> fakesDelegate = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                instanceObserver.Enter(typeof(NPOI.HSSF.Record.Chart.BarRecord), (Delegate)fakesDelegate, out1);
+            }
+            var func = this.SerializeILittleEndianOutput;
+            if (func != null)
+            {
+                func(out1);
+                return;
+            }
+            if (this.___callBase)
+                base.Serialize(out1);
+            else
+                this.InstanceBehavior.VoidResult<StubBarRecord>(this, "Serialize");
+        }
         #endregion
 
         #region Serialize(Int32, Byte[])
         /// <summary>Gets or sets the stub of Serialize</summary>
         public FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+
+        public override int Serialize(int offset, byte[] data)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], int> fakesDelegate = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserver.Enter(typeof(NPOI.HSSF.Record.StandardRecord), (Delegate)fakesDelegate, offset, data);
+            }
+            var func = this.SerializeInt32ByteArray;
+            if (func != null)
+                return func(offset, data);
+            if (this.___callBase)
+                return base.Serialize(offset, data);
+            else
+                return this.InstanceBehavior.Result<StubBarRecord, int>(this, "Serialize");
+        }
         #endregion
 
         #region Clone
         /// <summary>Gets or sets the stub of Clone</summary>
         public FakesDelegates.Func<object> Clone01;
+
+        public override object Clone()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<object> fakesDelegate = new FakesDelegates.Func<object>(this.Clone);
+                instanceObserver.Enter(typeof(NPOI.HSSF.Record.Chart.BarRecord), (Delegate)fakesDelegate);
+            }
+            var func = this.Clone01;
+            if (func != null)
+                return func();
+            if (this.___callBase)
+                return base.Clone();
+            else
+                return this.InstanceBehavior.Result<StubBarRecord, object>(this, "Clone");
+        }
         #endregion
 
         #region Fields

@@ -229,6 +229,76 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             return ((IStub)this).InstanceBehavior.Result<StubCatLabRecord, string>(this, "ToString");
         }
 
+        /// <summary>Sets the stub of CatLabRecord.Clone()</summary>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> shadow01;
+                shadow01 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Record), shadow01);
+            }
+
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func01 = this.Clone01;
+            if (func01 != null)
+                return func01();
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+
+            return ((IStub)this).InstanceBehavior.Result<StubCatLabRecord, object>(this, "Clone");
+        }
+
+        /// <summary>Sets the stub of CatLabRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> shadow01;
+                shadow01 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.CatLabRecord), shadow01, out1);
+            }
+
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> func01 = this.SerializeILittleEndianOutput;
+            if (func01 != null)
+            {
+                func01(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+
+            ((IStub)this).InstanceBehavior.VoidResult<StubCatLabRecord>(this, "Serialize");
+        }
+
+        /// <summary>Sets the stub of CatLabRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> shadow01;
+                shadow01 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), shadow01, offset, data);
+            }
+
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func01 = this.SerializeInt32ByteArray;
+            if (func01 != null)
+                return func01(offset, data);
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+
+            return ((IStub)this).InstanceBehavior.Result<StubCatLabRecord, int>(this, "Serialize");
+        }
+
         #endregion
     }
 }

@@ -186,5 +186,57 @@ namespace NPOI.HSSF.Record.Chart.Fakes {
             string result = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCatSerRangeRecord, string>(this, "ToString");
             return result;
         }
+        
+        public override object Clone() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.CatSerRangeRecord), callback);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01Local = this.Clone01;
+            if ((Clone01Local != null)) {
+                return Clone01Local();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            object result = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCatSerRangeRecord, object>(this, "Clone");
+            return result;
+        }
+        
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.CatSerRangeRecord), callback, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> SerializeILittleEndianOutputLocal = this.SerializeILittleEndianOutput;
+            if ((SerializeILittleEndianOutputLocal != null)) {
+                SerializeILittleEndianOutputLocal(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.Serialize(out1);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubCatSerRangeRecord>(this, "Serialize");
+        }
+        
+        public override int Serialize(int offset, byte[] data) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), callback, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArrayLocal = this.SerializeInt32ByteArray;
+            if ((SerializeInt32ByteArrayLocal != null)) {
+                return SerializeInt32ByteArrayLocal(offset, data);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data);
+            }
+            int result = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCatSerRangeRecord, int>(this, "Serialize");
+            return result;
+        }
     }
 }

@@ -149,6 +149,72 @@ namespace NPOI.HSSF.Record.Chart.Fakes
 			}
 		}
 		
+		/// <summary>Sets the stub of CrtLineRecord.Clone()</summary>
+		public override object Clone()
+		{
+			var observer = InstanceObserver;
+			if (observer != null)
+			{
+				var caller = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+				observer.Enter(typeof(NPOI.HSSF.Record.Record), caller);
+			}
+			
+			var func = Clone01;
+			if (func != null)
+				return func();
+			
+			if (CallBase)
+				return base.Clone();
+			
+			return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubCrtLineRecord, object>(this, "Clone");
+		}
+		
+		/// <summary>Sets the stub of StandardRecord.Serialize(NPOI.Util.ILittleEndianOutput out1)</summary>
+		public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+		{
+			var observer = InstanceObserver;
+			if (observer != null)
+			{
+				var caller = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+				observer.Enter(typeof(NPOI.HSSF.Record.Chart.CrtLineRecord), caller, out1);
+			}
+			
+			var func = SerializeILittleEndianOutput;
+			if (func != null)
+			{
+				func(out1);
+				return;
+			}
+			
+			if (CallBase)
+			{
+				base.Serialize(out1);
+				return;
+			}
+			
+			((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubCrtLineRecord>(this, "Serialize");
+		}
+		
+		/// <summary>Sets the stub of CrtLineRecord.Serialize(Int32 offset, Byte[] data)</summary>
+		public override int Serialize(int offset, byte[] data)
+		{
+			var observer = InstanceObserver;
+			if (observer != null)
+			{
+				var caller = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+				observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), caller, offset, data);
+			}
+			
+			var func = SerializeInt32ByteArray;
+			if (func != null)
+				return func(offset, data);
+			
+			if (CallBase)
+				return base.Serialize(offset, data);
+			
+			return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubCrtLineRecord, int>(this, "Serialize");
+		}
+		
 		/// <summary>Sets the stub of CrtLineRecord.get_Sid()</summary>
 		public override short Sid
 		{

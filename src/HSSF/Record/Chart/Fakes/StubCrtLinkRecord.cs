@@ -195,5 +195,64 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             }
             return base.ToString();
         }
+        
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> reAction = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.CrtLinkRecord), reAction);
+            }
+            if ((this.Clone01 != null))
+            {
+                return this.Clone01();
+            }
+            if ((this.___callBase == false))
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCrtLinkRecord, object>(this, "Clone");
+            }
+            return base.Clone();
+        }
+        
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> reAction = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.CrtLinkRecord), reAction, out1);
+            }
+            if ((this.SerializeILittleEndianOutput != null))
+            {
+                this.SerializeILittleEndianOutput(out1);
+                return;
+            }
+            if ((this.___callBase == false))
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubCrtLinkRecord>(this, "Serialize");
+                return;
+            }
+            base.Serialize(out1);
+        }
+        
+        public override int Serialize(int offset, byte[] data)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> reAction = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), reAction, offset, data);
+            }
+            if ((this.SerializeInt32ByteArray != null))
+            {
+                return this.SerializeInt32ByteArray(offset, data);
+            }
+            if ((this.___callBase == false))
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCrtLinkRecord, int>(this, "Serialize");
+            }
+            return base.Serialize(offset, data);
+        }
     }
 }

@@ -139,6 +139,65 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             }
         }
         
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> reAction = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Record), reAction);
+            }
+            if ((this.Clone01 != null))
+            {
+                return this.Clone01();
+            }
+            if ((this.___callBase == false))
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCrtMlFrtRecord, object>(this, "Clone");
+            }
+            return base.Clone();
+        }
+        
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> reAction = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.CrtMlFrtRecord), reAction, out1);
+            }
+            if ((this.SerializeILittleEndianOutput != null))
+            {
+                this.SerializeILittleEndianOutput(out1);
+                return;
+            }
+            if ((this.___callBase == false))
+            {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubCrtMlFrtRecord>(this, "Serialize");
+                return;
+            }
+            base.Serialize(out1);
+        }
+        
+        public override int Serialize(int offset, byte[] data)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> reAction = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), reAction, offset, data);
+            }
+            if ((this.SerializeInt32ByteArray != null))
+            {
+                return this.SerializeInt32ByteArray(offset, data);
+            }
+            if ((this.___callBase == false))
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubCrtMlFrtRecord, int>(this, "Serialize");
+            }
+            return base.Serialize(offset, data);
+        }
+        
         public override short Sid
         {
             get

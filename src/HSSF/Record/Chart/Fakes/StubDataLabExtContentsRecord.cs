@@ -128,6 +128,61 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             }
         }
 
+        public override global::System.Object Clone() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>(this.Clone);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Record), call);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> hook = this.Clone01;
+            if ((hook != null)) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataLabExtContentsRecord, global::System.Object>(this, "Clone");
+            }
+        }
+
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.DataLabExtContentsRecord), call, out1);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+            if ((hook != null)) {
+                hook(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.Serialize(out1);
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubDataLabExtContentsRecord>(this, "Serialize");
+            }
+        }
+
+        public override System.Int32 Serialize(System.Int32 offset, System.Byte[] data) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Byte[], System.Int32> call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Byte[], System.Int32>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), call, offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Byte[], System.Int32> hook = this.SerializeInt32ByteArray;
+            if ((hook != null)) {
+                return hook(offset, data);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubDataLabExtContentsRecord, System.Int32>(this, "Serialize");
+            }
+        }
+
         public override short Sid {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;

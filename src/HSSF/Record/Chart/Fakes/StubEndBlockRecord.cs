@@ -233,5 +233,75 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEndBlockRecord, string>(this, "ToString");
             }
         }
+
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ___stubMethodToNotify = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.Record), ___stubMethodToNotify);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if ((func != null))
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEndBlockRecord, object>(this, "Clone");
+            }
+        }
+
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> ___stubMethodToNotify = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.Chart.EndBlockRecord), ___stubMethodToNotify, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> func = this.SerializeILittleEndianOutput;
+            if ((func != null))
+            {
+                func(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEndBlockRecord>(this, "Serialize");
+            }
+        }
+
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> ___stubMethodToNotify = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), ___stubMethodToNotify, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if ((func != null))
+            {
+                return func(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEndBlockRecord, int>(this, "Serialize");
+            }
+        }
     }
 }

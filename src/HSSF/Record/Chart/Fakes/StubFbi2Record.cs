@@ -158,6 +158,68 @@ namespace NPOI.HSSF.Record.Chart.Fakes {
         }
         
         /// <summary>
+        /// Sets the stub of Clone()
+        /// </summary>
+        public override object Clone() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != default(IStubObserver))) {
+                FakesDelegates.Func<object> enter = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Record), enter);
+            }
+            FakesDelegates.Func<object> call = this.Clone01;
+            if ((call != default(FakesDelegates.Func<object>))) {
+                return call();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubFbi2Record, object>(this, "Clone");
+        }
+        
+        /// <summary>
+        /// Sets the stub of Serialize(ILittleEndianOutput)
+        /// </summary>
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != default(IStubObserver))) {
+                FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> enter = new FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.Fbi2Record), enter, out1);
+            }
+            FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> call = this.SerializeILittleEndianOutput;
+            if ((call != default(FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>))) {
+                call(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.Serialize(out1);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubFbi2Record>(this, "Serialize");
+        }
+        
+        /// <summary>
+        /// Sets the stub of Serialize(Int32, Byte[])
+        /// </summary>
+        public override int Serialize(int offset, byte[] data) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != default(IStubObserver))) {
+                FakesDelegates.Func<int, byte[], int> enter = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), enter, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> call = this.SerializeInt32ByteArray;
+            if ((call != default(FakesDelegates.Func<int, byte[], int>))) {
+                return call(offset, data);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data);
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubFbi2Record, int>(this, "Serialize");
+        }
+        
+        /// <summary>
         /// Initializes the stub
         /// </summary>
         private void InitializeStub() {

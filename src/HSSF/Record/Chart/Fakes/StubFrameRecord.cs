@@ -213,5 +213,70 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFrameRecord, string>(this, "ToString");
         }
+        
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                System.Delegate delegate_Clone01;
+                delegate_Clone01 = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.FrameRecord), delegate_Clone01);
+            }
+            if ((this.Clone01 != null))
+            {
+                return this.Clone01();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFrameRecord, object>(this, "Clone");
+        }
+        
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                System.Delegate delegate_SerializeILittleEndianOutput;
+                delegate_SerializeILittleEndianOutput = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.FrameRecord), delegate_SerializeILittleEndianOutput, out1);
+            }
+            if ((this.SerializeILittleEndianOutput != null))
+            {
+                this.SerializeILittleEndianOutput(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubFrameRecord>(this, "Serialize");
+        }
+        
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                System.Delegate delegate_SerializeInt32ByteArray;
+                delegate_SerializeInt32ByteArray = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), delegate_SerializeInt32ByteArray, offset, data);
+            }
+            if ((this.SerializeInt32ByteArray != null))
+            {
+                return this.SerializeInt32ByteArray(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFrameRecord, int>(this, "Serialize");
+        }
     }
 }

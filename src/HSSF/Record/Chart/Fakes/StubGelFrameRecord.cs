@@ -154,6 +154,71 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             }
         }
         
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                System.Object delegate_Clone01;
+                delegate_Clone01 = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), ((System.Delegate)(delegate_Clone01)));
+            }
+            if ((this.Clone01 != null))
+            {
+                return this.Clone01();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubGelFrameRecord, object>(this, "Clone");
+        }
+        
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                System.Object delegate_SerializeILittleEndianOutput;
+                delegate_SerializeILittleEndianOutput = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.GelFrameRecord), ((System.Delegate)(delegate_SerializeILittleEndianOutput)), out1);
+            }
+            if ((this.SerializeILittleEndianOutput != null))
+            {
+                this.SerializeILittleEndianOutput(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubGelFrameRecord>(this, "Serialize");
+        }
+        
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                System.Object delegate_SerializeInt32ByteArray;
+                delegate_SerializeInt32ByteArray = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), ((System.Delegate)(delegate_SerializeInt32ByteArray)), offset, data);
+            }
+            if ((this.SerializeInt32ByteArray != null))
+            {
+                return this.SerializeInt32ByteArray(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubGelFrameRecord, int>(this, "Serialize");
+        }
+        
         public override short Sid
         {
             get

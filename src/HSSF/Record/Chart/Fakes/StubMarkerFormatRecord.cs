@@ -214,5 +214,70 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             // "ToString".
             return ((IStub)(this)).InstanceBehavior.Result<StubMarkerFormatRecord, string>(this, "ToString");
         }
+        
+        /// <summary>Sets the stub of MarkerFormatRecord.Clone()</summary>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> bound = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.MarkerFormatRecord), bound);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if ((func != null))
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubMarkerFormatRecord, object>(this, "Clone");
+        }
+        
+        /// <summary>Sets the stub of MarkerFormatRecord.Serialize(LittleEndianOutput out)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> bound = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.MarkerFormatRecord), bound, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> func = this.SerializeILittleEndianOutput;
+            if ((func != null))
+            {
+                func(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubMarkerFormatRecord>(this, "Serialize");
+        }
+        
+        /// <summary>Sets the stub of MarkerFormatRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> bound = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), bound, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if ((func != null))
+            {
+                return func(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubMarkerFormatRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -197,5 +197,71 @@ namespace NPOI.HSSF.Record.Chart.Fakes {
                 }
             }
         }
+        
+        /// <summary>Stub method for T Clone&lt;T&gt;()</summary>
+        public override object Clone() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed_Clone = this.Clone;
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.PlotAreaRecord), observed_Clone);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved_Clone = this.Clone01;
+            if ((behaved_Clone != null)) {
+                return behaved_Clone();
+            }
+            else {
+                if (this.___callBase) {
+                    return base.Clone();
+                }
+                else {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubPlotAreaRecord, object>(this, "Clone");
+                }
+            }
+        }
+        
+        /// <summary>Stub method for void Serialize(NPOI.Util.ILittleEndianOutput out)</summary>
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> observed_Serialize = this.Serialize;
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.PlotAreaRecord), observed_Serialize, out1);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> behaved_Serialize = this.SerializeILittleEndianOutput;
+            if ((behaved_Serialize != null)) {
+                behaved_Serialize(out1);
+            }
+            else {
+                if (this.___callBase) {
+                    base.Serialize(out1);
+                }
+                else {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubPlotAreaRecord>(this, "Serialize");
+                }
+            }
+        }
+        
+        /// <summary>Stub method for int Serialize(int, byte[])</summary>
+        public override int Serialize(int offset, byte[] data) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> observed_Serialize = this.Serialize;
+                observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), observed_Serialize, offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> behaved_Serialize = this.SerializeInt32ByteArray;
+            if ((behaved_Serialize != null)) {
+                return behaved_Serialize(offset, data);
+            }
+            else {
+                if (this.___callBase) {
+                    return base.Serialize(offset, data);
+                }
+                else {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubPlotAreaRecord, int>(this, "Serialize");
+                }
+            }
+        }
     }
 }

@@ -161,6 +161,57 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             }
         }
         /// <summary>
+        /// Sets the stub of RichTextStreamRecord.Clone()
+        /// </summary>
+        public override object Clone()
+        {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Record), (global::System.Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone));
+            var func = this.Clone01;
+            if (func != null)
+                return func();
+            if (___callBase)
+                return base.Clone();
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubRichTextStreamRecord, object>(this, "Clone");
+        }
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(ILittleEndianOutput out)
+        /// </summary>
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Chart.RichTextStreamRecord), (global::System.Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize), out1);
+            var func = this.SerializeILittleEndianOutput;
+            if (func != null)
+            {
+                func(out1);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubRichTextStreamRecord>(this, "Serialize");
+        }
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), (global::System.Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize), offset, data);
+            var func = this.SerializeInt32ByteArray;
+            if (func != null)
+                return func(offset, data);
+            if (___callBase)
+                return base.Serialize(offset, data);
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubRichTextStreamRecord, int>(this, "Serialize");
+        }
+        /// <summary>
         /// Sets the stub of RichTextStreamRecord.Sid()
         /// </summary>
         public override short Sid

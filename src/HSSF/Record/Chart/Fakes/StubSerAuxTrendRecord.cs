@@ -153,6 +153,48 @@ namespace NPOI.HSSF.Record.Chart.Fakes
 			}
 		}
 
+		/// <summary>Sets the stub of SerAuxTrendRecord.Serialize(ILittleEndianOutput out1)</summary>
+		public override void Serialize(ILittleEndianOutput out1)
+		{
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if ((object)observer != null)
+			{
+				observer.Enter(typeof(NPOI.HSSF.Record.Chart.SerAuxTrendRecord), (Delegate) ((FakesDelegates.Action<ILittleEndianOutput>)(object)new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize)), out1);
+			}
+			var callDelegate = SerializeILittleEndianOutput;
+			if ((object)callDelegate != null)
+			{
+				callDelegate(out1);
+				return;
+			}
+			if (___callBase)
+			{
+				base.Serialize(out1);
+				return;
+			}
+			((IStub)this).InstanceBehavior.VoidResult<StubSerAuxTrendRecord>(this, "Serialize");
+		}
+
+		/// <summary>Sets the stub of SerAuxTrendRecord.Serialize(Int32 offset, Byte[] data)</summary>
+		public override int Serialize(int offset, byte[] data)
+		{
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if ((object)observer != null)
+			{
+				observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), (Delegate) ((FakesDelegates.Func<int, byte[], int>)(object)new FakesDelegates.Func<int, byte[], int>(this.Serialize)), offset, data);
+			}
+			var callDelegate = SerializeInt32ByteArray;
+			if ((object)callDelegate != null)
+			{
+				return callDelegate(offset, data);
+			}
+			if (___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubSerAuxTrendRecord, int>(this, "Serialize");
+		}
+
 		/// <summary>Gets the value of Sid and invokes any pre- and post-observation behavior.</summary>
 		public override short Sid
 		{

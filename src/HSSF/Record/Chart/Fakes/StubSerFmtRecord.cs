@@ -149,6 +149,48 @@ namespace NPOI.HSSF.Record.Chart.Fakes
 			}
 		}
 
+		/// <summary>Sets the stub of SerFmtRecord.Serialize(ILittleEndianOutput out1)</summary>
+		public override void Serialize(ILittleEndianOutput out1)
+		{
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if ((object)observer != null)
+			{
+				observer.Enter(typeof(NPOI.HSSF.Record.Chart.SerFmtRecord), (Delegate) ((FakesDelegates.Action<ILittleEndianOutput>)(object)new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize)), out1);
+			}
+			var callDelegate = SerializeILittleEndianOutput;
+			if ((object)callDelegate != null)
+			{
+				callDelegate(out1);
+				return;
+			}
+			if (___callBase)
+			{
+				base.Serialize(out1);
+				return;
+			}
+			((IStub)this).InstanceBehavior.VoidResult<StubSerFmtRecord>(this, "Serialize");
+		}
+
+		/// <summary>Sets the stub of SerFmtRecord.Serialize(Int32 offset, Byte[] data)</summary>
+		public override int Serialize(int offset, byte[] data)
+		{
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if ((object)observer != null)
+			{
+				observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), (Delegate) ((FakesDelegates.Func<int, byte[], int>)(object)new FakesDelegates.Func<int, byte[], int>(this.Serialize)), offset, data);
+			}
+			var callDelegate = SerializeInt32ByteArray;
+			if ((object)callDelegate != null)
+			{
+				return callDelegate(offset, data);
+			}
+			if (___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubSerFmtRecord, int>(this, "Serialize");
+		}
+
 		/// <summary>Gets the value of Sid and invokes any pre- and post-observation behavior.</summary>
 		public override short Sid
 		{

@@ -209,5 +209,45 @@ namespace NPOI.HSSF.Record.Chart.Fakes
 			// than a property.
 			return ((IStub)this).InstanceBehavior.Result<StubSerToCrtRecord, string>(this, "ToString");
 		}
+		/// <summary>Sets the stub of SerToCrtRecord.Serialize(ILittleEndianOutput out1)</summary>
+		public override void Serialize(ILittleEndianOutput out1)
+		{
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if ((object)observer != null)
+			{
+				observer.Enter(typeof(NPOI.HSSF.Record.Chart.SerToCrtRecord), (Delegate) new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize), out1);
+			}
+			var callDelegate = SerializeILittleEndianOutput;
+			if ((object)callDelegate != null)
+			{
+				callDelegate(out1);
+				return;
+			}
+			if (___callBase)
+			{
+				base.Serialize(out1);
+				return;
+			}
+			((IStub)this).InstanceBehavior.VoidResult<StubSerToCrtRecord>(this, "Serialize");
+		}
+		/// <summary>Sets the stub of SerToCrtRecord.Serialize(Int32 offset, Byte[] data)</summary>
+		public override int Serialize(int offset, byte[] data)
+		{
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if ((object)observer != null)
+			{
+				observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), (Delegate) new FakesDelegates.Func<int, byte[], int>(this.Serialize), offset, data);
+			}
+			var callDelegate = SerializeInt32ByteArray;
+			if ((object)callDelegate != null)
+			{
+				return callDelegate(offset, data);
+			}
+			if (___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubSerToCrtRecord, int>(this, "Serialize");
+		}
 	}
 }

@@ -193,6 +193,67 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubSeriesChartGroupIndexRecord, System.String>(this, "ToString");
             }
         }
+
+        public override object Clone() {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesChartGroupIndexRecord), new FakesDelegates.Func<object>(this.Clone));
+            }
+            FakesDelegates.Func<object> fh13 = this.Clone01;
+            if ((fh13 != null))
+            {
+                return fh13();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSeriesChartGroupIndexRecord, object>(this, "Clone");
+            }
+        }
+
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesChartGroupIndexRecord), new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize), out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> fh13 = this.SerializeILittleEndianOutput;
+            if ((fh13 != null))
+            {
+                fh13(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubSeriesChartGroupIndexRecord>(this, "Serialize");
+            }
+        }
+
+        public override int Serialize(int offset, byte[] data) {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.StandardRecord), new FakesDelegates.Func<int, byte[], int>(this.Serialize), offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> fh13 = this.SerializeInt32ByteArray;
+            if ((fh13 != null))
+            {
+                return fh13(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSeriesChartGroupIndexRecord, int>(this, "Serialize");
+            }
+        }
         public FakesDelegates.Func<string> ToString01;
     }
 }

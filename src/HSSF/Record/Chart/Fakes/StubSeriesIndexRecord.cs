@@ -192,6 +192,67 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubSeriesIndexRecord, System.String>(this, "ToString");
             }
         }
+
+        public override object Clone() {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesIndexRecord), new FakesDelegates.Func<object>(this.Clone));
+            }
+            FakesDelegates.Func<object> fh18 = this.Clone01;
+            if ((fh18 != null))
+            {
+                return fh18();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSeriesIndexRecord, object>(this, "Clone");
+            }
+        }
+
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesIndexRecord), new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize), out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> fh18 = this.SerializeILittleEndianOutput;
+            if ((fh18 != null))
+            {
+                fh18(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubSeriesIndexRecord>(this, "Serialize");
+            }
+        }
+
+        public override int Serialize(int offset, byte[] data) {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.StandardRecord), new FakesDelegates.Func<int, byte[], int>(this.Serialize), offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> fh18 = this.SerializeInt32ByteArray;
+            if ((fh18 != null))
+            {
+                return fh18(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSeriesIndexRecord, int>(this, "Serialize");
+            }
+        }
         public FakesDelegates.Func<string> ToString01;
     }
 }

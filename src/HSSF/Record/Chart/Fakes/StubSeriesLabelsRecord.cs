@@ -193,6 +193,67 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubSeriesLabelsRecord, System.String>(this, "ToString");
             }
         }
+
+        public override object Clone() {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesLabelsRecord), new FakesDelegates.Func<object>(this.Clone));
+            }
+            FakesDelegates.Func<object> fh23 = this.Clone01;
+            if ((fh23 != null))
+            {
+                return fh23();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSeriesLabelsRecord, object>(this, "Clone");
+            }
+        }
+
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesLabelsRecord), new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize), out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> fh23 = this.SerializeILittleEndianOutput;
+            if ((fh23 != null))
+            {
+                fh23(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubSeriesLabelsRecord>(this, "Serialize");
+            }
+        }
+
+        public override int Serialize(int offset, byte[] data) {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.StandardRecord), new FakesDelegates.Func<int, byte[], int>(this.Serialize), offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> fh23 = this.SerializeInt32ByteArray;
+            if ((fh23 != null))
+            {
+                return fh23(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSeriesLabelsRecord, int>(this, "Serialize");
+            }
+        }
         public FakesDelegates.Func<string> ToString01;
     }
 }

@@ -196,6 +196,67 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubSeriesListRecord, System.String>(this, "ToString");
             }
         }
+
+        public override object Clone() {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesListRecord), new FakesDelegates.Func<object>(this.Clone));
+            }
+            FakesDelegates.Func<object> fh28 = this.Clone01;
+            if ((fh28 != null))
+            {
+                return fh28();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSeriesListRecord, object>(this, "Clone");
+            }
+        }
+
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesListRecord), new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize), out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> fh28 = this.SerializeILittleEndianOutput;
+            if ((fh28 != null))
+            {
+                fh28(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubSeriesListRecord>(this, "Serialize");
+            }
+        }
+
+        public override int Serialize(int offset, byte[] data) {
+            if ((((IStubObservable)(this)).InstanceObserver != null))
+            {
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.StandardRecord), new FakesDelegates.Func<int, byte[], int>(this.Serialize), offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> fh28 = this.SerializeInt32ByteArray;
+            if ((fh28 != null))
+            {
+                return fh28(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubSeriesListRecord, int>(this, "Serialize");
+            }
+        }
         public FakesDelegates.Func<string> ToString01;
     }
 }

@@ -155,6 +155,61 @@ namespace NPOI.HSSF.Record.Chart.Fakes {
             }
         }
         
+        public override object Clone() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                object result = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.Record), ((global::System.Delegate)(result)));
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.Clone01;
+            if ((hook != null)) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::NPOI.HSSF.Record.Chart.Fakes.StubSurfRecord, object>(this, "Clone");
+            }
+        }
+        
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                object result = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.Chart.SurfRecord), ((global::System.Delegate)(result)), out1);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+            if ((hook != null)) {
+                hook(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.Serialize(out1);
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubSurfRecord>(this, "Serialize");
+            }
+        }
+        
+        public override int Serialize(int offset, byte[] data) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                object result = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), ((global::System.Delegate)(result)), offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+            if ((hook != null)) {
+                return hook(offset, data);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::NPOI.HSSF.Record.Chart.Fakes.StubSurfRecord, int>(this, "Serialize");
+            }
+        }
+        
         public override short Sid {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;

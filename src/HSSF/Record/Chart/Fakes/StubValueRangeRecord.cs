@@ -213,5 +213,69 @@ namespace NPOI.HSSF.Record.Chart.Fakes {
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::NPOI.HSSF.Record.Chart.Fakes.StubValueRangeRecord, System.String>(this, "ToString");
             }
         }
+        
+        /// <summary>
+        /// Sets the stub of ValueRangeRecord.Clone()
+        /// </summary>
+        public override object Clone() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> message = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.Chart.ValueRangeRecord), ((global::System.Delegate)(message)));
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.Clone01;
+            if ((hook != null)) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::NPOI.HSSF.Record.Chart.Fakes.StubValueRangeRecord, object>(this, "Clone");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of ValueRangeRecord.Serialize(ILittleEndianOutput out1)
+        /// </summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> message = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.Chart.ValueRangeRecord), ((global::System.Delegate)(message)), out1);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+            if ((hook != null)) {
+                hook(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.Serialize(out1);
+            }
+            else {
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubValueRangeRecord>(this, "Serialize");
+            }
+        }
+        
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((stubObserver != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> message = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), ((global::System.Delegate)(message)), offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+            if ((hook != null)) {
+                return hook(offset, data);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data);
+            }
+            else {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::NPOI.HSSF.Record.Chart.Fakes.StubValueRangeRecord, int>(this, "Serialize");
+            }
+        }
     }
 }

@@ -129,6 +129,59 @@ namespace NPOI.HSSF.Record.Chart.Fakes {
             }
         }
 
+        /// <summary>Sets the stub of YMultRecord.Clone()</summary>
+        public override object Clone() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<object> observed = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), observed);
+            }
+            FakesDelegates.Func<object> func = this.Clone01;
+            if (func != null) {
+                return func();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubYMultRecord, object>(this, "Clone");
+        }
+
+        /// <summary>Sets the stub of YMultRecord.Serialize(ILittleEndianOutput out)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> observed = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.YMultRecord), observed, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> func = this.SerializeILittleEndianOutput;
+            if (func != null) {
+                func(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubYMultRecord>(this, "Serialize");
+        }
+
+        /// <summary>Sets the stub of YMultRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, byte[], int> observed = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), observed, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if (func != null) {
+                return func(offset, data);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubYMultRecord, int>(this, "Serialize");
+        }
+
         /// <summary>Sets the stub of YMultRecord.Sid()</summary>
         public override short Sid {
             get {

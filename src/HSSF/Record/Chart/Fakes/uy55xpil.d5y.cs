@@ -226,5 +226,75 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubChartEndObjectRecord, string>(this, "ToString");
             }
         }
+        
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<object> observed = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), observed);
+            }
+            FakesDelegates.Func<object> hook = this.Clone01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            if (___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubChartEndObjectRecord, object>(this, "Clone");
+            }
+        }
+        
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> observed = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.ChartEndObjectRecord), observed, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+            if ((hook != null))
+            {
+                hook(out1);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubChartEndObjectRecord>(this, "Serialize");
+            }
+        }
+        
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int, byte[], int> observed = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), observed, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+            if ((hook != null))
+            {
+                return hook(offset, data);
+            }
+            if (___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((IStub)(this)).InstanceBehavior.Result<StubChartEndObjectRecord, int>(this, "Serialize");
+            }
+        }
     }
 }

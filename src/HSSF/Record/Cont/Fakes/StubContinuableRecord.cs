@@ -129,6 +129,54 @@ namespace NPOI.HSSF.Record.Cont.Fakes
             }
         }
         
+        /// <summary>Sets the stub of  Object.Clone()</summary>
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaviorDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), behaviorDelegate);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fallbackDelegate = this.Clone01;
+            if ((fallbackDelegate != null))
+            {
+                return fallbackDelegate();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubContinuableRecord, object>(this, "Clone");
+            }
+        }
+        
+        /// <summary>Sets the stub of ContinuableRecord.Serialize(Int32 pOffset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> behaviorDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Cont.ContinuableRecord), behaviorDelegate, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> fallbackDelegate = this.SerializeInt32ByteArray;
+            if ((fallbackDelegate != null))
+            {
+                return fallbackDelegate(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubContinuableRecord, int>(this, "Serialize");
+            }
+        }
+        
         /// <summary>Sets the stub of ContinuableRecord.Serialize(ContinuableRecordOutput out1)</summary>
         protected override void Serialize(ContinuableRecordOutput out1)
         {

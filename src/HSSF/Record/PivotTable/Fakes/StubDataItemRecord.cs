@@ -216,5 +216,69 @@ namespace NPOI.HSSF.Record.PivotTable.Fakes
             System.String result0 = ((IStub)(this)).InstanceBehavior.Result<StubDataItemRecord, System.String>(this, "ToString");
             return result0;
         }
+
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), action);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func0 = this.Clone01;
+            if ((func0 != null))
+            {
+                return func0();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            object result0 = ((IStub)(this)).InstanceBehavior.Result<StubDataItemRecord, object>(this, "Clone");
+            return result0;
+        }
+
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.PivotTable.DataItemRecord), action, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> func0 = this.SerializeILittleEndianOutput;
+            if ((func0 != null))
+            {
+                func0(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubDataItemRecord>(this, "Serialize");
+        }
+
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), action, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func0 = this.SerializeInt32ByteArray;
+            if ((func0 != null))
+            {
+                return func0(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            int result0 = ((IStub)(this)).InstanceBehavior.Result<StubDataItemRecord, int>(this, "Serialize");
+            return result0;
+        }
     }
 }

@@ -227,5 +227,73 @@ namespace NPOI.HSSF.Record.PivotTable.Fakes
             // The plain method name ToString identifies the member here, not a get_ name.
             return this.InstanceBehavior.Result<global::NPOI.HSSF.Record.PivotTable.Fakes.StubViewFieldsRecord, string>(this, "ToString");
         }
+        
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)stubObserver != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed;
+                observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.Record), observed);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook;
+            hook = this.Clone01;
+            if ((object)hook != null)
+            {
+                return hook.Invoke();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return this.InstanceBehavior.Result<global::NPOI.HSSF.Record.PivotTable.Fakes.StubViewFieldsRecord, object>(this, "Clone");
+        }
+        
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)stubObserver != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> observed;
+                observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.PivotTable.ViewFieldsRecord), observed, out1);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> hook;
+            hook = this.SerializeILittleEndianOutput;
+            if ((object)hook != null)
+            {
+                hook.Invoke(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubViewFieldsRecord>(this, "Serialize");
+        }
+        
+        public override int Serialize(int offset, byte[] data)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stubObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)stubObserver != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> observed;
+                observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                stubObserver.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), observed, offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> hook;
+            hook = this.SerializeInt32ByteArray;
+            if ((object)hook != null)
+            {
+                return hook.Invoke(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return this.InstanceBehavior.Result<global::NPOI.HSSF.Record.PivotTable.Fakes.StubViewFieldsRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -79,6 +79,84 @@ public class StubAxisParentAggregate : AxisParentAggregate, IStub<AxisParentAggr
         }
     }
     
+    public override Record CloneViaReserialise()
+    {
+        var behavior = ((IStubObservable)this).InstanceObserver;
+        if (behavior != null)
+        {
+            var ___GetResult = new FakesDelegates.Func<Record>(this.CloneViaReserialise);
+            behavior.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), ___GetResult);
+        }
+        var func = this.CloneViaReserialise01;
+        if (func != null)
+            return func();
+        
+        if (CallBase)
+            return base.CloneViaReserialise();
+
+        return ((IStub)this).InstanceBehavior.Result<StubAxisParentAggregate, Record>(this, "CloneViaReserialise");
+    }
+    
+    public override int Serialize(int offset, byte[] data)
+    {
+        var behavior = ((IStubObservable)this).InstanceObserver;
+        if (behavior != null)
+        {
+            var ___GetResult = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+            behavior.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), ___GetResult, offset, data);
+        }
+        var func = this.SerializeInt32ByteArray;
+        if (func != null)
+            return func(offset, data);
+        
+        if (CallBase)
+            return base.Serialize(offset, data);
+
+        return ((IStub)this).InstanceBehavior.Result<StubAxisParentAggregate, int>(this, "Serialize");
+    }
+    
+    protected override bool ShoudWriteStartBlock()
+    {
+        var behavior = ((IStubObservable)this).InstanceObserver;
+        if (behavior != null)
+        {
+            var ___GetResult = new FakesDelegates.Func<bool>(this.ShoudWriteStartBlock);
+            behavior.Enter(typeof(NPOI.HSSF.Record.Aggregates.Chart.ChartRecordAggregate), ___GetResult);
+        }
+        var func = this.ShoudWriteStartBlock01;
+        if (func != null)
+            return func();
+        
+        if (CallBase)
+            return base.ShoudWriteStartBlock();
+
+        return ((IStub)this).InstanceBehavior.Result<StubAxisParentAggregate, bool>(this, "ShoudWriteStartBlock");
+    }
+    
+    public override void VisitContainedRecords(RecordVisitor rv)
+    {
+        var behavior = ((IStubObservable)this).InstanceObserver;
+        if (behavior != null)
+        {
+            var ___GetResult = new FakesDelegates.Action<RecordVisitor>(this.VisitContainedRecords);
+            behavior.Enter(typeof(NPOI.HSSF.Record.Aggregates.Chart.AxisParentAggregate), ___GetResult, rv);
+        }
+        var func = this.VisitContainedRecordsRecordVisitor;
+        if (func != null)
+        {
+            func(rv);
+            return;
+        }
+        
+        if (CallBase)
+        {
+            base.VisitContainedRecords(rv);
+            return;
+        }
+
+        ((IStub)this).InstanceBehavior.VoidResult<StubAxisParentAggregate>(this, "VisitContainedRecords");
+    }
+    
     /// <summary>Sets the stub of RecordAggregate.get_RecordSize()</summary>
     public FakesDelegates.Func<int> RecordSizeGet;
 

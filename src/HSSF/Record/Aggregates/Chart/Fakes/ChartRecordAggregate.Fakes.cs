@@ -78,6 +78,42 @@ public class StubChartRecordAggregate : ChartRecordAggregate, IStub<ChartRecordA
         }
     }
     
+    public override Record CloneViaReserialise()
+    {
+        var behavior = ((IStubObservable)this).InstanceObserver;
+        if (behavior != null)
+        {
+            var ___GetResult = new FakesDelegates.Func<Record>(this.CloneViaReserialise);
+            behavior.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), ___GetResult);
+        }
+        var func = this.CloneViaReserialise01;
+        if (func != null)
+            return func();
+        
+        if (CallBase)
+            return base.CloneViaReserialise();
+
+        return ((IStub)this).InstanceBehavior.Result<StubChartRecordAggregate, Record>(this, "CloneViaReserialise");
+    }
+    
+    public override int Serialize(int offset, byte[] data)
+    {
+        var behavior = ((IStubObservable)this).InstanceObserver;
+        if (behavior != null)
+        {
+            var ___GetResult = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+            behavior.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), ___GetResult, offset, data);
+        }
+        var func = this.SerializeInt32ByteArray;
+        if (func != null)
+            return func(offset, data);
+        
+        if (CallBase)
+            return base.Serialize(offset, data);
+
+        return ((IStub)this).InstanceBehavior.Result<StubChartRecordAggregate, int>(this, "Serialize");
+    }
+    
     /// <summary>Sets the stub of RecordAggregate.get_RecordSize()</summary>
     public FakesDelegates.Func<int> RecordSizeGet;
 

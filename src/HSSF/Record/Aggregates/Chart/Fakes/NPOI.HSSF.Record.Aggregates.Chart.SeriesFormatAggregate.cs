@@ -145,6 +145,108 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
             }
         }
 
+        /// <summary>Sets the stub of CloneViaReserialise()</summary>
+        public override global::NPOI.HSSF.Record.Record CloneViaReserialise()
+        {
+            #pragma warning disable 219
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRecorderRedirect = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            #pragma warning restore 219
+            if (instanceObserverRecorderRedirect != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.Record.Record> callDelegateRecorderRedirect = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.Record.Record>(this.CloneViaReserialise);
+                instanceObserverRecorderRedirect.Enter(typeof(global::NPOI.HSSF.Record.Aggregates.RecordAggregate), callDelegateRecorderRedirect);
+            }
+            #pragma warning disable 219
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NPOI.HSSF.Record.Record> stubDelegate = this.CloneViaReserialise01;
+            #pragma warning restore 219
+            if ((object)stubDelegate != null)
+            {
+                return stubDelegate();
+            }
+            if (this.___callBase)
+            {
+                return base.CloneViaReserialise();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSeriesFormatAggregate, global::NPOI.HSSF.Record.Record>(this, "CloneViaReserialise");
+        }
+
+        /// <summary>Sets the stub of Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            #pragma warning disable 219
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRecorderRedirect = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            #pragma warning restore 219
+            if (instanceObserverRecorderRedirect != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> callDelegateRecorderRedirect = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserverRecorderRedirect.Enter(typeof(global::NPOI.HSSF.Record.Aggregates.RecordAggregate), callDelegateRecorderRedirect, offset, data);
+            }
+            #pragma warning disable 219
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> stubDelegate = this.SerializeInt32ByteArray;
+            #pragma warning restore 219
+            if ((object)stubDelegate != null)
+            {
+                return stubDelegate(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSeriesFormatAggregate, int>(this, "Serialize");
+        }
+
+        /// <summary>Sets the stub of ShoudWriteStartBlock()</summary>
+        protected override bool ShoudWriteStartBlock()
+        {
+            #pragma warning disable 219
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRecorderRedirect = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            #pragma warning restore 219
+            if (instanceObserverRecorderRedirect != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegateRecorderRedirect = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.ShoudWriteStartBlock);
+                instanceObserverRecorderRedirect.Enter(typeof(global::NPOI.HSSF.Record.Aggregates.Chart.ChartRecordAggregate), callDelegateRecorderRedirect);
+            }
+            #pragma warning disable 219
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubDelegate = this.ShoudWriteStartBlock01;
+            #pragma warning restore 219
+            if ((object)stubDelegate != null)
+            {
+                return stubDelegate();
+            }
+            if (this.___callBase)
+            {
+                return base.ShoudWriteStartBlock();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSeriesFormatAggregate, bool>(this, "ShoudWriteStartBlock");
+        }
+
+        /// <summary>Sets the stub of VisitContainedRecords(RecordVisitor rv)</summary>
+        public override void VisitContainedRecords(global::NPOI.HSSF.Record.Aggregates.RecordVisitor rv)
+        {
+            #pragma warning disable 219
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserverRecorderRedirect = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            #pragma warning restore 219
+            if (instanceObserverRecorderRedirect != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.RecordVisitor> callDelegateRecorderRedirect = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.RecordVisitor>(this.VisitContainedRecords);
+                instanceObserverRecorderRedirect.Enter(typeof(global::NPOI.HSSF.Record.Aggregates.Chart.SeriesFormatAggregate), callDelegateRecorderRedirect, rv);
+            }
+            #pragma warning disable 219
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.HSSF.Record.Aggregates.RecordVisitor> stubDelegate = this.VisitContainedRecordsRecordVisitor;
+            #pragma warning restore 219
+            if ((object)stubDelegate != null)
+            {
+                stubDelegate(rv);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.VisitContainedRecords(rv);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSeriesFormatAggregate>(this, "VisitContainedRecords");
+        }
+
         /// <summary>Sets the stub of Serialize(Int32 offset, Byte[] data)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
 

@@ -117,6 +117,88 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
 				return ((IStub)this).InstanceBehavior.Result<StubDVAxisAggregate, Int32>(this, "get_RecordSize");
 			}
 		}
+		/// <summary>Sets the stub of RecordAggregate.CloneViaReserialise()</summary>
+		public override NPOI.HSSF.Record.Record CloneViaReserialise()
+		{
+			IStubObserver instanceObserver = InstanceObserver;
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Func<NPOI.HSSF.Record.Record> observed = new FakesDelegates.Func<NPOI.HSSF.Record.Record>(this.CloneViaReserialise);
+				instanceObserver.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed);
+			}
+			FakesDelegates.Func<NPOI.HSSF.Record.Record> cloneViaReserialise01 = CloneViaReserialise01;
+			if (cloneViaReserialise01 != null)
+			{
+				return cloneViaReserialise01();
+			}
+			if (___callBase)
+			{
+				return base.CloneViaReserialise();
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubDVAxisAggregate, NPOI.HSSF.Record.Record>(this, "CloneViaReserialise");
+		}
+		/// <summary>Sets the stub of RecordAggregate.Serialize(Int32, Byte[])</summary>
+		public override int Serialize(int offset, global::System.Byte[] data)
+		{
+			IStubObserver instanceObserver = InstanceObserver;
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Func<int, global::System.Byte[], int> observed = new FakesDelegates.Func<int, global::System.Byte[], int>(this.Serialize);
+				instanceObserver.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), observed, offset, data);
+			}
+			FakesDelegates.Func<int, global::System.Byte[], int> serializeInt32ByteArray = SerializeInt32ByteArray;
+			if (serializeInt32ByteArray != null)
+			{
+				return serializeInt32ByteArray(offset, data);
+			}
+			if (___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubDVAxisAggregate, int>(this, "Serialize");
+		}
+		/// <summary>Sets the stub of RecordAggregate.ShoudWriteStartBlock()</summary>
+		protected override bool ShoudWriteStartBlock()
+		{
+			IStubObserver instanceObserver = InstanceObserver;
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Func<bool> observed = new FakesDelegates.Func<bool>(this.ShoudWriteStartBlock);
+				instanceObserver.Enter(typeof(NPOI.HSSF.Record.Aggregates.Chart.ChartRecordAggregate), observed);
+			}
+			FakesDelegates.Func<bool> shoudWriteStartBlock01 = ShoudWriteStartBlock01;
+			if (shoudWriteStartBlock01 != null)
+			{
+				return shoudWriteStartBlock01();
+			}
+			if (___callBase)
+			{
+				return base.ShoudWriteStartBlock();
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubDVAxisAggregate, bool>(this, "ShoudWriteStartBlock");
+		}
+		/// <summary>Sets the stub of RecordAggregate.VisitContainedRecords(RecordVisitor)</summary>
+		public override void VisitContainedRecords(NPOI.HSSF.Record.Aggregates.RecordVisitor rv)
+		{
+			IStubObserver instanceObserver = InstanceObserver;
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor> observed = new FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor>(this.VisitContainedRecords);
+				instanceObserver.Enter(typeof(NPOI.HSSF.Record.Aggregates.Chart.DVAxisAggregate), observed, rv);
+			}
+			FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor> visitContainedRecordsRecordVisitor = VisitContainedRecordsRecordVisitor;
+			if (visitContainedRecordsRecordVisitor != null)
+			{
+				visitContainedRecordsRecordVisitor(rv);
+				return;
+			}
+			if (___callBase)
+			{
+				base.VisitContainedRecords(rv);
+				return;
+			}
+			((IStub)this).InstanceBehavior.VoidResult<StubDVAxisAggregate>(this, "VisitContainedRecords");
+		}
 		public override short Sid
 		{
 			get

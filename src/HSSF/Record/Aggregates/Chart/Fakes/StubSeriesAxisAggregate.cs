@@ -88,6 +88,25 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
         /// Sets the stub of CloneViaReserialise()
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record> CloneViaReserialise01;
+
+        /// <summary>
+        /// Sets the stub of CloneViaReserialise()
+        /// </summary>
+        public override NPOI.HSSF.Record.Record CloneViaReserialise()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            if ((observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver) != null)
+            {
+                var boundDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NPOI.HSSF.Record.Record>(this.CloneViaReserialise);
+                observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), boundDelegate);
+            }
+            var stubDelegate = CloneViaReserialise01;
+            if (stubDelegate != null)
+                return stubDelegate();
+            if (___callBase)
+                return base.CloneViaReserialise();
+            return ((IStub)this).InstanceBehavior.Result<StubSeriesAxisAggregate, NPOI.HSSF.Record.Record>(this, "CloneViaReserialise");
+        }
         #endregion
 
         #region Behavior
