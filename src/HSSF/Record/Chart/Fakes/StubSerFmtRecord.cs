@@ -155,7 +155,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
 			var observer = ((IStubObservable)this).InstanceObserver;
 			if ((object)observer != null)
 			{
-				observer.Enter(typeof(NPOI.HSSF.Record.Chart.SerFmtRecord), (Delegate) ((FakesDelegates.Action<ILittleEndianOutput>)(object)new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize)), out1);
+				observer.Enter(typeof(NPOI.HSSF.Record.Chart.SerFmtRecord), (Delegate) new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize), out1);
 			}
 			var callDelegate = SerializeILittleEndianOutput;
 			if ((object)callDelegate != null)
@@ -177,7 +177,7 @@ namespace NPOI.HSSF.Record.Chart.Fakes
 			var observer = ((IStubObservable)this).InstanceObserver;
 			if ((object)observer != null)
 			{
-				observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), (Delegate) ((FakesDelegates.Func<int, byte[], int>)(object)new FakesDelegates.Func<int, byte[], int>(this.Serialize)), offset, data);
+				observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), (Delegate) new FakesDelegates.Func<int, byte[], int>(this.Serialize), offset, data);
 			}
 			var callDelegate = SerializeInt32ByteArray;
 			if ((object)callDelegate != null)
