@@ -340,5 +340,77 @@ namespace NPOI.HSSF.Record.Fakes
 			}
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubArrayRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of Clone()</summary>
+        public override object Clone()
+        {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+				observer.Enter(typeof(ArrayRecord), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.Clone01;
+			if ((hook != null)) {
+				return hook();
+			}
+			if (___callBase) {
+				return base.Clone();
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubArrayRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of ArrayRecord.SerializeExtraData(ILittleEndianOutput out)</summary>
+        protected override void SerializeExtraData(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.SerializeExtraData);
+				observer.Enter(typeof(ArrayRecord), callback, out1);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> hook = this.SerializeExtraDataILittleEndianOutput;
+			if ((hook != null)) {
+				hook(out1);
+				return;
+			}
+			if (___callBase) {
+				base.SerializeExtraData(out1);
+				return;
+			}
+			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubArrayRecord>(this, "SerializeExtraData");
+        }
+        /// <summary>Sets the stub of SharedValueRecordBase.Serialize(ILittleEndianOutput out)</summary>
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+				observer.Enter(typeof(SharedValueRecordBase), callback, out1);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+			if ((hook != null)) {
+				hook(out1);
+				return;
+			}
+			if (___callBase) {
+				base.Serialize(out1);
+				return;
+			}
+			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubArrayRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of SharedValueRecordBase.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+				observer.Enter(typeof(StandardRecord), callback, offset, data);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+			if ((hook != null)) {
+				return hook(offset, data);
+			}
+			if (___callBase) {
+				return base.Serialize(offset, data);
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubArrayRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -201,5 +201,58 @@ namespace NPOI.HSSF.Record.Fakes
 			}
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubBackupRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of StandardRecord.Clone()</summary>
+        public override object Clone()
+        {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+				observer.Enter(typeof(NPOI.HSSF.Record.Record), callback);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.Clone01;
+			if ((hook != null)) {
+				return hook();
+			}
+			if (___callBase) {
+				return base.Clone();
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubBackupRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of BackupRecord.Serialize(ILittleEndianOutput out)</summary>
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+				observer.Enter(typeof(BackupRecord), callback, out1);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+			if ((hook != null)) {
+				hook(out1);
+				return;
+			}
+			if (___callBase) {
+				base.Serialize(out1);
+				return;
+			}
+			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubBackupRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if ((observer != null)) {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+				observer.Enter(typeof(StandardRecord), callback, offset, data);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+			if ((hook != null)) {
+				return hook(offset, data);
+			}
+			if (___callBase) {
+				return base.Serialize(offset, data);
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubBackupRecord, int>(this, "Serialize");
+        }
     }
 }

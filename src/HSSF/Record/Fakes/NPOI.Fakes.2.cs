@@ -497,5 +497,37 @@ namespace NPOI.HSSF.Record.Fakes
             }
             return ((IStub)(this)).InstanceBehavior.Result<StubAbstractEscherHolderRecord, string>(this, "ToString");
         }
+        /// <summary>获取 NPOI.HSSF.Record.Fakes.NPOI.HSSF.Record.AbstractEscherHolderRecord 上的类型为 string 的方法 AbstractEscherHolderRecord.Clone()</summary>
+        public override object Clone() {
+            IStubObserver go = ((IStubObservable)this).InstanceObserver;
+            if ((go != null)) {
+                FakesDelegates.Func<object> observer = new FakesDelegates.Func<object>(this.Clone);
+                go.Enter(typeof(global::NPOI.HSSF.Record.AbstractEscherHolderRecord), observer);
+            }
+            FakesDelegates.Func<object> d = this.Clone01;
+            if ((d != null)) {
+                return d();
+            }
+            if ((this.CallBase == true)) {
+                return base.Clone();
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubAbstractEscherHolderRecord, object>(this, "Clone");
+        }
+        /// <summary>获取 NPOI.HSSF.Record.Fakes.NPOI.HSSF.Record.AbstractEscherHolderRecord 上的类型为 string 的方法 AbstractEscherHolderRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data) {
+            IStubObserver go = ((IStubObservable)this).InstanceObserver;
+            if ((go != null)) {
+                FakesDelegates.Func<int, byte[], int> observer = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                go.Enter(typeof(global::NPOI.HSSF.Record.AbstractEscherHolderRecord), observer, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> d = this.SerializeInt32ByteArray;
+            if ((d != null)) {
+                return d(offset, data);
+            }
+            if ((this.CallBase == true)) {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubAbstractEscherHolderRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -330,6 +330,112 @@ namespace NPOI.HSSF.Record.Fakes
             }
         }
 
+        /// <summary>Sets the stub of ValueRecordBase.AppendValueText(StringBuilder sb)</summary>
+        protected override void AppendValueText(StringBuilder sb)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<StringBuilder> enterDelegate;
+                enterDelegate = new FakesDelegates.Action<StringBuilder>(this.AppendValueText);
+                instanceObserver.Enter(typeof(RKRecord), enterDelegate, sb);
+            }
+            FakesDelegates.Action<StringBuilder> stub = this.AppendValueTextStringBuilder;
+            if ((stub != null))
+            {
+                stub(sb);
+                return;
+            }
+            else if (this.___callBase)
+            {
+                base.AppendValueText(sb);
+                return;
+            }
+            else
+            {
+                this.InstanceBehavior.VoidResult<StubRKRecord>(this, "AppendValueText");
+            }
+        }
+
+        /// <summary>Sets the stub of StandardRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> enterDelegate;
+                enterDelegate = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                instanceObserver.Enter(typeof(CellRecord), enterDelegate, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> stub = this.SerializeILittleEndianOutput;
+            if ((stub != null))
+            {
+                stub(out1);
+                return;
+            }
+            else if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+            {
+                this.InstanceBehavior.VoidResult<StubRKRecord>(this, "Serialize");
+            }
+        }
+
+        /// <summary>Sets the stub of RecordBase.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], int> enterDelegate;
+                enterDelegate = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserver.Enter(typeof(StandardRecord), enterDelegate, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> stub = this.SerializeInt32ByteArray;
+            if ((stub != null))
+            {
+                return stub(offset, data);
+            }
+            else if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return this.InstanceBehavior.Result<StubRKRecord, int>(this, "Serialize");
+            }
+        }
+
+        /// <summary>Sets the stub of ValueRecordBase.SerializeValue(ILittleEndianOutput out1)</summary>
+        protected override void SerializeValue(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> enterDelegate;
+                enterDelegate = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.SerializeValue);
+                instanceObserver.Enter(typeof(RKRecord), enterDelegate, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> stub = this.SerializeValueILittleEndianOutput;
+            if ((stub != null))
+            {
+                stub(out1);
+                return;
+            }
+            else if (this.___callBase)
+            {
+                base.SerializeValue(out1);
+                return;
+            }
+            else
+            {
+                this.InstanceBehavior.VoidResult<StubRKRecord>(this, "SerializeValue");
+            }
+        }
+
         /// <summary>Sets the stub of ValueRecordBase.get_ValueDataSize()</summary>
         protected override int ValueDataSize
         {

@@ -224,5 +224,79 @@ namespace NPOI.HSSF.Record.Fakes
                 return this.InstanceBehavior.Result<StubRecalcIdRecord, string>(this, "ToString");
             }
         }
+        /// <summary>Sets the stub of StandardRecord.Clone()</summary>
+        public override object Clone()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<object> enterDelegate;
+                enterDelegate = new FakesDelegates.Func<object>(this.Clone);
+                instanceObserver.Enter(typeof(NPOI.HSSF.Record.Record), enterDelegate);
+            }
+            FakesDelegates.Func<object> stub = this.Clone01;
+            if ((stub != null))
+            {
+                return stub();
+            }
+            else if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return this.InstanceBehavior.Result<StubRecalcIdRecord, object>(this, "Clone");
+            }
+        }
+        /// <summary>Sets the stub of StandardRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> enterDelegate;
+                enterDelegate = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                instanceObserver.Enter(typeof(RecalcIdRecord), enterDelegate, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> stub = this.SerializeILittleEndianOutput;
+            if ((stub != null))
+            {
+                stub(out1);
+                return;
+            }
+            else if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+            {
+                this.InstanceBehavior.VoidResult<StubRecalcIdRecord>(this, "Serialize");
+            }
+        }
+        /// <summary>Sets the stub of RecordBase.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], int> enterDelegate;
+                enterDelegate = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserver.Enter(typeof(StandardRecord), enterDelegate, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> stub = this.SerializeInt32ByteArray;
+            if ((stub != null))
+            {
+                return stub(offset, data);
+            }
+            else if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return this.InstanceBehavior.Result<StubRecalcIdRecord, int>(this, "Serialize");
+            }
+        }
     }
 }

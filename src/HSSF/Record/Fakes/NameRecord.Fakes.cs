@@ -141,5 +141,56 @@ namespace NPOI.HSSF.Record.Fakes
                 return base.ToString();
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNameRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of Record.Clone()</summary>
+        public override object Clone()
+        {
+            var inst = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (inst != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate = this.Clone;
+                inst.Enter(typeof(global::NPOI.HSSF.Record.Record), enterDelegate);
+            }
+            var fh = this.Clone01;
+            if ((object)fh != null)
+                return fh.Invoke();
+            if (this.___callBase)
+                return base.Clone();
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNameRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of NameRecord.Serialize(ContinuableRecordOutput out1)</summary>
+        protected override void Serialize(NPOI.HSSF.Record.Cont.ContinuableRecordOutput out1)
+        {
+            var inst = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (inst != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HSSF.Record.Cont.ContinuableRecordOutput> enterDelegate = this.Serialize;
+                inst.Enter(typeof(global::NPOI.HSSF.Record.NameRecord), enterDelegate, out1);
+            }
+            var fh = this.SerializeContinuableRecordOutput;
+            if ((object)fh != null)
+            {
+                fh.Invoke(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubNameRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of ContinuableRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var inst = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (inst != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> enterDelegate = this.Serialize;
+                inst.Enter(typeof(global::NPOI.HSSF.Record.Cont.ContinuableRecord), enterDelegate, offset, data);
+            }
+            var fh = this.SerializeInt32ByteArray;
+            if ((object)fh != null)
+                return fh.Invoke(offset, data);
+            if (this.___callBase)
+                return base.Serialize(offset, data);
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNameRecord, int>(this, "Serialize");
+        }
     }
 }

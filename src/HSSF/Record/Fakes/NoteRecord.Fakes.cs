@@ -152,5 +152,56 @@ namespace NPOI.HSSF.Record.Fakes
             // The key "ToString" is the method name, with no get_ prefix as used for getters.
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNoteRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of NoteRecord.Clone()</summary>
+        public override object Clone()
+        {
+            var inst = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (inst != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate = this.Clone;
+                inst.Enter(typeof(global::NPOI.HSSF.Record.NoteRecord), enterDelegate);
+            }
+            var fh = this.Clone01;
+            if ((object)fh != null)
+                return fh.Invoke();
+            if (this.___callBase)
+                return base.Clone();
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNoteRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of NoteRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            var inst = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (inst != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> enterDelegate = this.Serialize;
+                inst.Enter(typeof(global::NPOI.HSSF.Record.NoteRecord), enterDelegate, out1);
+            }
+            var fh = this.SerializeILittleEndianOutput;
+            if ((object)fh != null)
+            {
+                fh.Invoke(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubNoteRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var inst = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (inst != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> enterDelegate = this.Serialize;
+                inst.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), enterDelegate, offset, data);
+            }
+            var fh = this.SerializeInt32ByteArray;
+            if ((object)fh != null)
+                return fh.Invoke(offset, data);
+            if (this.___callBase)
+                return base.Serialize(offset, data);
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNoteRecord, int>(this, "Serialize");
+        }
     }
 }

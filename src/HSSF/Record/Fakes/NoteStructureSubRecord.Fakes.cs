@@ -156,5 +156,41 @@ namespace NPOI.HSSF.Record.Fakes
             // The result is keyed by the plain name "ToString" and typed to this stub.
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNoteStructureSubRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of NoteStructureSubRecord.Clone()</summary>
+        public override object Clone()
+        {
+            var inst = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (inst != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> enterDelegate = this.Clone;
+                inst.Enter(typeof(global::NPOI.HSSF.Record.NoteStructureSubRecord), enterDelegate);
+            }
+            var fh = this.Clone01;
+            if ((object)fh != null)
+                return fh.Invoke();
+            if (this.___callBase)
+                return base.Clone();
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNoteStructureSubRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of NoteStructureSubRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            var inst = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (inst != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> enterDelegate = this.Serialize;
+                inst.Enter(typeof(global::NPOI.HSSF.Record.NoteStructureSubRecord), enterDelegate, out1);
+            }
+            var fh = this.SerializeILittleEndianOutput;
+            if ((object)fh != null)
+            {
+                fh.Invoke(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubNoteStructureSubRecord>(this, "Serialize");
+        }
     }
 }

@@ -212,5 +212,53 @@ namespace NPOI.HSSF.Record.Fakes
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPaneRecord, System.String>(this, "ToString");
             }
         }
+        /// <summary>Sets the stub of  PaneRecord.Clone()</summary>
+        public override System.Object Clone()
+        {
+
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                var delegateInstance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>(this.Clone);
+                observer.Enter((typeof(NPOI.HSSF.Record.PaneRecord)), delegateInstance);
+            }
+            var func = this.Clone01;
+            if ((object)func != null)
+            {
+                return func();
+            }
+            if (___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPaneRecord, System.Object>(this, "Clone");
+            }
+        }
+        /// <summary>Sets the stub of  StandardRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override System.Int32 Serialize(System.Int32 offset, System.Byte[] data)
+        {
+
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                var delegateInstance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Byte[], System.Int32>(this.Serialize);
+                observer.Enter((typeof(NPOI.HSSF.Record.StandardRecord)), delegateInstance, offset, data);
+            }
+            var func = this.SerializeInt32ByteArray;
+            if ((object)func != null)
+            {
+                return func(offset, data);
+            }
+            if (___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPaneRecord, System.Int32>(this, "Serialize");
+            }
+        }
     }
 }

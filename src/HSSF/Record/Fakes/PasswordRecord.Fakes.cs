@@ -215,5 +215,79 @@ namespace NPOI.HSSF.Record.Fakes
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPasswordRecord, System.String>(this, "ToString");
             }
         }
+        /// <summary>Sets the stub of  PasswordRecord.Clone()</summary>
+        public override System.Object Clone()
+        {
+
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                var delegateInstance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>(this.Clone);
+                observer.Enter((typeof(NPOI.HSSF.Record.PasswordRecord)), delegateInstance);
+            }
+            var func = this.Clone01;
+            if ((object)func != null)
+            {
+                return func();
+            }
+            if (___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPasswordRecord, System.Object>(this, "Clone");
+            }
+        }
+        /// <summary>Sets the stub of  PasswordRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                var delegateInstance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter((typeof(NPOI.HSSF.Record.PasswordRecord)), delegateInstance, out1);
+            }
+            var func = this.SerializeILittleEndianOutput;
+            if ((object)func != null)
+            {
+                func(out1);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubPasswordRecord>(this, "Serialize");
+            }
+        }
+        /// <summary>Sets the stub of  StandardRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override System.Int32 Serialize(System.Int32 offset, System.Byte[] data)
+        {
+
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {
+                var delegateInstance = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.Byte[], System.Int32>(this.Serialize);
+                observer.Enter((typeof(NPOI.HSSF.Record.StandardRecord)), delegateInstance, offset, data);
+            }
+            var func = this.SerializeInt32ByteArray;
+            if ((object)func != null)
+            {
+                return func(offset, data);
+            }
+            if (___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPasswordRecord, System.Int32>(this, "Serialize");
+            }
+        }
     }
 }

@@ -175,5 +175,61 @@ namespace NPOI.HSSF.Record.Fakes {
                 return ((IStub)(this)).InstanceBehavior.Result<StubPrintGridlinesRecord, string>(this, "ToString");
             }
         }
+        /// <summary>Sets the stub of PrintGridlinesRecord.Clone()</summary>
+        public override object Clone() {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<object> observed = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(PrintGridlinesRecord), observed);
+            }
+            FakesDelegates.Func<object> hook = this.Clone01;
+            if ((hook != null)) {
+                return hook();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            else {
+                return ((IStub)(this)).InstanceBehavior.Result<StubPrintGridlinesRecord, object>(this, "Clone");
+            }
+        }
+        /// <summary>Sets the stub of PrintGridlinesRecord.serialize(LittleEndianOutput out)</summary>
+        public override void Serialize(ILittleEndianOutput out1) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Action<ILittleEndianOutput> observed = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(PrintGridlinesRecord), observed, out1);
+            }
+            FakesDelegates.Action<ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+            if ((hook != null)) {
+                hook(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.Serialize(out1);
+                return;
+            }
+            else {
+                ((IStub)(this)).InstanceBehavior.VoidResult<StubPrintGridlinesRecord>(this, "Serialize");
+            }
+        }
+        /// <summary>Sets the stub of PrintGridlinesRecord.serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                FakesDelegates.Func<int, byte[], int> observed = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(StandardRecord), observed, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+            if ((hook != null)) {
+                return hook(offset, data);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data);
+            }
+            else {
+                return ((IStub)(this)).InstanceBehavior.Result<StubPrintGridlinesRecord, int>(this, "Serialize");
+            }
+        }
     }
 }

@@ -192,5 +192,73 @@ namespace NPOI.HSSF.Record.Fakes
             }
             return ((IStub)this).InstanceBehavior.Result<StubRightMarginRecord, string>(this, "ToString");
         }
+        /// <summary>
+        /// Sets the stub of RightMarginRecord.Clone()
+        /// </summary>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object> caller = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(RightMarginRecord), caller);
+            }
+            var fallback = this.Clone01;
+            if (fallback != null)
+            {
+                return fallback();
+            }
+            if (CallBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubRightMarginRecord, object>(this, "Clone");
+        }
+        /// <summary>
+        /// Sets the stub of RightMarginRecord.Serialize(ILittleEndianOutput out1)
+        /// </summary>
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<ILittleEndianOutput> caller = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(RightMarginRecord), caller, out1);
+            }
+            var fallback = this.SerializeILittleEndianOutput;
+            if (fallback != null)
+            {
+                fallback(out1);
+                return;
+            }
+            if (CallBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubRightMarginRecord>(this, "Serialize");
+        }
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, byte[], int> caller = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(StandardRecord), caller, offset, data);
+            }
+            var fallback = this.SerializeInt32ByteArray;
+            if (fallback != null)
+            {
+                return fallback(offset, data);
+            }
+            if (CallBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubRightMarginRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -385,6 +385,152 @@ namespace NPOI.HSSF.Record.Fakes
                 return (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.Result<StubBoolErrRecord, System.String>(this, "ToString");
             }
         }
+
+        /// <summary>
+        /// Sets the stub of BoolErrRecord.AppendValueText(System.Text.StringBuilder sb)
+        /// </summary>
+        protected override void AppendValueText(System.Text.StringBuilder buffer)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+            if ((object) observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder>(this.AppendValueText);
+                
+                observer.Enter(typeof (global::NPOI.HSSF.Record.BoolErrRecord), callDelegate, buffer);
+            }
+            
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder> f0 = this.AppendValueTextStringBuilder;
+            if (f0 != null)
+            {
+                f0(buffer);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.AppendValueText(buffer);
+                return;
+            }
+            else
+            {
+                (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.VoidResult<StubBoolErrRecord>(this, "AppendValueText");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of CellRecord.Clone()
+        /// </summary>
+        public override global::System.Object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+            if ((object) observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>(this.Clone);
+                
+                observer.Enter(typeof (global::NPOI.HSSF.Record.BoolErrRecord), callDelegate);
+            }
+            
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object> f0 = this.Clone01;
+            if (f0 != null)
+            {
+                return f0();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.Result<StubBoolErrRecord, global::System.Object>(this, "Clone");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of CellRecord.Serialize(NPOI.Util.ILittleEndianOutput out1)
+        /// </summary>
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+            if ((object) observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                
+                observer.Enter(typeof (global::NPOI.HSSF.Record.CellRecord), callDelegate, out1);
+            }
+            
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> f0 = this.SerializeILittleEndianOutput;
+            if (f0 != null)
+            {
+                f0(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+            {
+                (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.VoidResult<StubBoolErrRecord>(this, "Serialize");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of CellRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override global::System.Int32 Serialize(Int32 offset, Byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+            if ((object) observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Int32, Byte[], Int32> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Int32, Byte[], Int32>(this.Serialize);
+                
+                observer.Enter(typeof (global::NPOI.HSSF.Record.StandardRecord), callDelegate, offset, data);
+            }
+            
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Int32, Byte[], Int32> f0 = this.SerializeInt32ByteArray;
+            if (f0 != null)
+            {
+                return f0(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.Result<StubBoolErrRecord, global::System.Int32>(this, "Serialize");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of BoolErrRecord.SerializeValue(NPOI.Util.ILittleEndianOutput out1)
+        /// </summary>
+        protected override void SerializeValue(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+            if ((object) observer != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.SerializeValue);
+                
+                observer.Enter(typeof (global::NPOI.HSSF.Record.BoolErrRecord), callDelegate, out1);
+            }
+            
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> f0 = this.SerializeValueILittleEndianOutput;
+            if (f0 != null)
+            {
+                f0(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SerializeValue(out1);
+                return;
+            }
+            else
+            {
+                (this as Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior.VoidResult<StubBoolErrRecord>(this, "SerializeValue");
+            }
+        }
         
         /// <summary>
         /// Sets the stub of BoolErrRecord.get_ValueDataSize()

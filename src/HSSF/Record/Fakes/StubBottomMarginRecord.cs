@@ -174,5 +174,52 @@ if ((getSid != null)) {
 			// InstanceBehavior.
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBottomMarginRecord, string>(this, "ToString");
 		}
+		/// <summary>Sets the stub of BottomMarginRecord.Clone()</summary>
+		[SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code.")]
+		public override object Clone() {
+			if ((((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver != null)) {
+				((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver.Enter(typeof(global::NPOI.HSSF.Record.BottomMarginRecord), ((System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(this.Clone))));
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> clone = this.Clone01;
+			if ((clone != null)) {
+				return clone();
+			}
+			if (this.___callBase) {
+				return base.Clone();
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBottomMarginRecord, object>(this, "Clone");
+		}
+		/// <summary>Sets the stub of BottomMarginRecord.Serialize(ILittleEndianOutput out1)</summary>
+		[SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code.")]
+		public override void Serialize(ILittleEndianOutput out1) {
+			if ((((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver != null)) {
+				((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver.Enter(typeof(global::NPOI.HSSF.Record.BottomMarginRecord), ((System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput>)(this.Serialize))), out1);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput> serialize = this.SerializeILittleEndianOutput;
+			if ((serialize != null)) {
+				serialize(out1);
+				return;
+			}
+			if (this.___callBase) {
+				base.Serialize(out1);
+				return;
+			}
+			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubBottomMarginRecord>(this, "Serialize");
+		}
+		/// <summary>Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)</summary>
+		[SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code.")]
+		public override int Serialize(int offset, byte[] data) {
+			if ((((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver != null)) {
+				((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), ((System.Delegate)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>)(this.Serialize))), offset, data);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> serialize = this.SerializeInt32ByteArray;
+			if ((serialize != null)) {
+				return serialize(offset, data);
+			}
+			if (this.___callBase) {
+				return base.Serialize(offset, data);
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubBottomMarginRecord, int>(this, "Serialize");
+		}
 	}
 }

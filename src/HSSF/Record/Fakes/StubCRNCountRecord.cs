@@ -157,6 +157,71 @@ namespace NPOI.HSSF.Record.Fakes
 			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubCRNCountRecord, string>(this, "ToString");
 		}
 
+		public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+		{
+			var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				var callback_Serialize = (FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>)this.Serialize;
+				observer.Enter(typeof(global::NPOI.HSSF.Record.CRNCountRecord), callback_Serialize, out1);
+			}
+		
+			var callback = this.SerializeILittleEndianOutput;
+			if (callback != null)
+			{
+				callback(out1);
+				return;
+			}
+			if (___callBase)
+			{
+				base.Serialize(out1);
+				return;
+			}
+			((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubCRNCountRecord>(this, "Serialize");
+		}
+
+		public override int Serialize(int offset, byte[] data)
+		{
+			var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				var callback_Serialize = (FakesDelegates.Func<int, byte[], int>)this.Serialize;
+				observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), callback_Serialize, offset, data);
+			}
+		
+			var callback = this.SerializeInt32ByteArray;
+			if (callback != null)
+			{
+				return callback(offset, data);
+			}
+			if (___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubCRNCountRecord, int>(this, "Serialize");
+		}
+
+		public override object Clone()
+		{
+			var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+			if (observer != null)
+			{
+				var callback_Clone = (FakesDelegates.Func<object>)this.Clone;
+				observer.Enter(typeof(global::NPOI.HSSF.Record.Record), callback_Clone);
+			}
+		
+			var callback = this.Clone01;
+			if (callback != null)
+			{
+				return callback();
+			}
+			if (___callBase)
+			{
+				return base.Clone();
+			}
+			return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubCRNCountRecord, object>(this, "Clone");
+		}
+
 		public FakesDelegates.Func<int> DataSizeGet;
 
 		public FakesDelegates.Func<short> SidGet;

@@ -274,5 +274,85 @@ namespace NPOI.HSSF.Record.Fakes
                 return this.InstanceBehavior.Result<StubDSFRecord, string>(this, "ToString");
             }
         }
+        /// <summary>
+        /// Sets the stub of DSFRecord.Serialize(ILittleEndianOutput out1)
+        /// </summary>
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> eh = (FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>)this.Serialize;
+                observer.Enter(typeof(DSFRecord), eh, out1);
+            }
+
+            FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> f = this.SerializeILittleEndianOutput;
+            if (f != null)
+            {
+                f(out1);
+                return;
+            }
+            else if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+            {
+                this.InstanceBehavior.VoidResult<StubDSFRecord>(this, "Serialize");
+            }
+        }
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, byte[], int> eh = (FakesDelegates.Func<int, byte[], int>)this.Serialize;
+                observer.Enter(typeof(StandardRecord), eh, offset, data);
+            }
+
+            FakesDelegates.Func<int, byte[], int> f = this.SerializeInt32ByteArray;
+            if (f != null)
+            {
+                return f(offset, data);
+            }
+            else if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return this.InstanceBehavior.Result<StubDSFRecord, int>(this, "Serialize");
+            }
+        }
+        /// <summary>
+        /// Sets the stub of Record.Clone()
+        /// </summary>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object> eh = (FakesDelegates.Func<object>)this.Clone;
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), eh);
+            }
+
+            FakesDelegates.Func<object> f = this.Clone01;
+            if (f != null)
+            {
+                return f();
+            }
+            else if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return this.InstanceBehavior.Result<StubDSFRecord, object>(this, "Clone");
+            }
+        }
     }
 }

@@ -223,5 +223,73 @@ namespace NPOI.HSSF.Record.Fakes
             // "ToString".
             return this.InstanceBehavior.Result<StubDefaultColWidthRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of DefaultColWidthRecord.Clone()</summary>
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fakesDelegate193;
+                fakesDelegate193 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.DefaultColWidthRecord), fakesDelegate193);
+            }
+            func = this.Clone01;
+            if ((func != null))
+            {
+                return func();
+            }
+            if ((this.___callBase == true))
+            {
+                return base.Clone();
+            }
+            return this.InstanceBehavior.Result<StubDefaultColWidthRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of DefaultColWidthRecord.Serialize(ILittleEndianOutput out)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> func;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> fakesDelegate193;
+                fakesDelegate193 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.DefaultColWidthRecord), fakesDelegate193, out1);
+            }
+            func = this.SerializeILittleEndianOutput;
+            if ((func != null))
+            {
+                func(out1);
+                return;
+            }
+            if ((this.___callBase == true))
+            {
+                base.Serialize(out1);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubDefaultColWidthRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> fakesDelegate193;
+                fakesDelegate193 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), fakesDelegate193, offset, data);
+            }
+            func = this.SerializeInt32ByteArray;
+            if ((func != null))
+            {
+                return func(offset, data);
+            }
+            if ((this.___callBase == true))
+            {
+                return base.Serialize(offset, data);
+            }
+            return this.InstanceBehavior.Result<StubDefaultColWidthRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -183,5 +183,64 @@ namespace NPOI.HSSF.Record.Fakes
 			}
 			return ((IStub)this).InstanceBehavior.Result<StubDimensionsRecord, string>(this, "ToString");
 		}
+		public override object Clone()
+		{
+			IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+			if (instanceObserver != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+				instanceObserver.Enter(typeof(DimensionsRecord), action);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = Clone01;
+			if (func != null)
+			{
+				return func();
+			}
+			if (___callBase)
+			{
+				return base.Clone();
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubDimensionsRecord, object>(this, "Clone");
+		}
+		public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+		{
+			IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+			if (instanceObserver != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+				instanceObserver.Enter(typeof(DimensionsRecord), action, out1);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> func = SerializeILittleEndianOutput;
+			if (func != null)
+			{
+				func(out1);
+				return;
+			}
+			if (___callBase)
+			{
+				base.Serialize(out1);
+				return;
+			}
+			((IStub)this).InstanceBehavior.VoidResult<StubDimensionsRecord>(this, "Serialize");
+		}
+		public override int Serialize(int offset, byte[] data)
+		{
+			IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+			if (instanceObserver != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+				instanceObserver.Enter(typeof(StandardRecord), action, offset, data);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = SerializeInt32ByteArray;
+			if (func != null)
+			{
+				return func(offset, data);
+			}
+			if (___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubDimensionsRecord, int>(this, "Serialize");
+		}
 	}
 }

@@ -176,5 +176,43 @@ namespace NPOI.HSSF.Record.Fakes
 			}
 			return ((IStub)this).InstanceBehavior.Result<StubDrawingGroupRecord, string>(this, "ToString");
 		}
+		public override object Clone()
+		{
+			IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+			if (instanceObserver != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+				instanceObserver.Enter(typeof(AbstractEscherHolderRecord), action);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = Clone01;
+			if (func != null)
+			{
+				return func();
+			}
+			if (___callBase)
+			{
+				return base.Clone();
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubDrawingGroupRecord, object>(this, "Clone");
+		}
+		public override int Serialize(int offset, byte[] data)
+		{
+			IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+			if (instanceObserver != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> action = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+				instanceObserver.Enter(typeof(DrawingGroupRecord), action, offset, data);
+			}
+			Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = SerializeInt32ByteArray;
+			if (func != null)
+			{
+				return func(offset, data);
+			}
+			if (___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubDrawingGroupRecord, int>(this, "Serialize");
+		}
 	}
 }

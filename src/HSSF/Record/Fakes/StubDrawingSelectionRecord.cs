@@ -172,5 +172,37 @@ namespace NPOI.HSSF.Record.Fakes {
             }
             return ((IStub)this).InstanceBehavior.Result<StubDrawingSelectionRecord, System.String>(this, "ToString");
         }
+        /// <summary>Sets the stub of Clone()</summary>
+        public override object Clone() {
+            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
+            if ((observer1 != null)) {
+                FakesDelegates.Func<object> d = new FakesDelegates.Func<object>(this.Clone);
+                observer1.Enter(typeof(NPOI.HSSF.Record.AbstractEscherHolderRecord), d);
+            }
+            FakesDelegates.Func<object> func = this.Clone01;
+            if ((func != null)) {
+                return func();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubDrawingSelectionRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of Serialize(System.Int32 offset, System.Byte[] data)</summary>
+        public override int Serialize(System.Int32 offset, System.Byte[] data) {
+            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
+            if ((observer1 != null)) {
+                FakesDelegates.Func<System.Int32, System.Byte[], System.Int32> d = new FakesDelegates.Func<System.Int32, System.Byte[], System.Int32>(this.Serialize);
+                observer1.Enter(typeof(NPOI.HSSF.Record.AbstractEscherHolderRecord), d, offset, data);
+            }
+            FakesDelegates.Func<System.Int32, System.Byte[], System.Int32> func = this.SerializeInt32ByteArray;
+            if ((func != null)) {
+                return func(offset, data);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubDrawingSelectionRecord, int>(this, "Serialize");
+        }
     }
 }

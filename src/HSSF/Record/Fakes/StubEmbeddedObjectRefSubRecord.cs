@@ -171,5 +171,39 @@ namespace NPOI.HSSF.Record.Fakes {
             }
             return ((IStub)this).InstanceBehavior.Result<StubEmbeddedObjectRefSubRecord, System.String>(this, "ToString");
         }
+        /// <summary>Sets the stub of EmbeddedObjectRefSubRecord.Serialize(NPOI.Util.ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
+            if ((observer1 != null)) {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> d = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer1.Enter(typeof(NPOI.HSSF.Record.EmbeddedObjectRefSubRecord), d, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> func = this.SerializeILittleEndianOutput;
+            if ((func != null)) {
+                func(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubEmbeddedObjectRefSubRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of SubRecord.Clone()</summary>
+        public override object Clone() {
+            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
+            if ((observer1 != null)) {
+                FakesDelegates.Func<object> d = new FakesDelegates.Func<object>(this.Clone);
+                observer1.Enter(typeof(NPOI.HSSF.Record.EmbeddedObjectRefSubRecord), d);
+            }
+            FakesDelegates.Func<object> func = this.Clone01;
+            if ((func != null)) {
+                return func();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEmbeddedObjectRefSubRecord, object>(this, "Clone");
+        }
     }
 }

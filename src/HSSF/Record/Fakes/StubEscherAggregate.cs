@@ -184,5 +184,43 @@ namespace NPOI.HSSF.Record.Fakes
             }
             return ((IStub) this).InstanceBehavior.Result<StubEscherAggregate, string>(this, "ToString");
         }
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object> behavior = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(AbstractEscherHolderRecord), behavior);
+            }
+            FakesDelegates.Func<object> hook = this.Clone01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub) this).InstanceBehavior.Result<StubEscherAggregate, object>(this, "Clone");
+        }
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, byte[], int> behavior = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(EscherAggregate), behavior, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+            if (hook != null)
+            {
+                return hook(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub) this).InstanceBehavior.Result<StubEscherAggregate, int>(this, "Serialize");
+        }
     }
 }

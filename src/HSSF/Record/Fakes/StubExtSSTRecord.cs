@@ -153,5 +153,64 @@ namespace NPOI.HSSF.Record.Fakes
             // property getter.
             return ((IStub) this).InstanceBehavior.Result<StubExtSSTRecord, string>(this, "ToString");
         }
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object> behavior = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), behavior);
+            }
+            FakesDelegates.Func<object> hook = this.Clone01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub) this).InstanceBehavior.Result<StubExtSSTRecord, object>(this, "Clone");
+        }
+        protected override void Serialize(ContinuableRecordOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<ContinuableRecordOutput> behavior = new FakesDelegates.Action<ContinuableRecordOutput>(this.Serialize);
+                observer.Enter(typeof(ExtSSTRecord), behavior, out1);
+            }
+            FakesDelegates.Action<ContinuableRecordOutput> hook = this.SerializeContinuableRecordOutput;
+            if (hook != null)
+            {
+                hook(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub) this).InstanceBehavior.VoidResult<StubExtSSTRecord>(this, "Serialize");
+        }
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, byte[], int> behavior = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Cont.ContinuableRecord), behavior, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+            if (hook != null)
+            {
+                return hook(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub) this).InstanceBehavior.Result<StubExtSSTRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -112,6 +112,50 @@ namespace NPOI.HSSF.Record.Fakes
             return ((IStub)this).InstanceBehavior.Result<StubExternSheetSubRecord, System.String>(this, "ToString");
         }
         /// <summary>
+        /// Sets the stub of ExternSheetSubRecord.Clone()
+        /// </summary>
+        public override object Clone()
+        {
+            IStubObserver instanceObserver = this.InstanceObserver;
+            if (instanceObserver != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> @delegate = (new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone));
+                instanceObserver.Enter(typeof(NPOI.HSSF.Record.Record), @delegate);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubExternSheetSubRecord, object>(this, "Clone");
+        }
+        /// <summary>
+        /// Sets the stub of ExternSheetSubRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = this.InstanceObserver;
+            if (instanceObserver != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> @delegate = (new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize));
+                instanceObserver.Enter(typeof(NPOI.HSSF.Record.ExternSheetSubRecord), @delegate, offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if (func != null)
+            {
+                return func(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubExternSheetSubRecord, int>(this, "Serialize");
+        }
+        /// <summary>
         /// Gets or sets the instance behavior.
         /// </summary>
         public IStubBehavior InstanceBehavior

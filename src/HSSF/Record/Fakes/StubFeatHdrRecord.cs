@@ -148,6 +148,74 @@ namespace NPOI.HSSF.Record.Fakes
             return ((IStub)this).InstanceBehavior.Result<StubFeatHdrRecord, System.String>(this, "ToString");
         }
         /// <summary>
+        /// Sets the stub of FeatHdrRecord.Clone()
+        /// </summary>
+        public override object Clone()
+        {
+            IStubObserver instanceObserver = this.InstanceObserver;
+            if (instanceObserver != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> @delegate = (new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone));
+                instanceObserver.Enter(typeof(NPOI.HSSF.Record.FeatHdrRecord), @delegate);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubFeatHdrRecord, object>(this, "Clone");
+        }
+        /// <summary>
+        /// Sets the stub of FeatHdrRecord.Serialize(ILittleEndianOutput out1)
+        /// </summary>
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver instanceObserver = this.InstanceObserver;
+            if (instanceObserver != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput> @delegate = (new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput>(this.Serialize));
+                instanceObserver.Enter(typeof(NPOI.HSSF.Record.FeatHdrRecord), @delegate, out1);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput> func = this.SerializeILittleEndianOutput;
+            if (func != null)
+            {
+                func(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubFeatHdrRecord>(this, "Serialize");
+        }
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = this.InstanceObserver;
+            if (instanceObserver != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> @delegate = (new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize));
+                instanceObserver.Enter(typeof(NPOI.HSSF.Record.StandardRecord), @delegate, offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if (func != null)
+            {
+                return func(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubFeatHdrRecord, int>(this, "Serialize");
+        }
+        /// <summary>
         /// Gets or sets the instance behavior.
         /// </summary>
         public IStubBehavior InstanceBehavior

@@ -108,6 +108,51 @@ namespace NPOI.HSSF.Record.Fakes
             else
                 return this.InstanceBehavior.Result<StubFilePassRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of FilePassRecord.Clone()</summary>
+        public override object Clone()
+        {
+            if (InstanceObserver != null) {    var f = new FakesDelegates.Func<object>(this.Clone);
+    InstanceObserver.Enter(typeof(FilePassRecord), f);}
+            var func = Clone01;
+            if (func != null)
+                return func();
+            else if (CallBase == true)
+                return base.Clone();
+            else
+                return this.InstanceBehavior.Result<StubFilePassRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of FilePassRecord.Serialize(NPOI.Util.ILittleEndianOutput out)</summary>
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            if (InstanceObserver != null) {    var f = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+    InstanceObserver.Enter(typeof(FilePassRecord), f, out1);}
+            var func = SerializeILittleEndianOutput;
+            if (func != null)
+            {
+                func(out1);
+                return;
+            }
+            else if (CallBase == true)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+                this.InstanceBehavior.VoidResult<StubFilePassRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of FilePassRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            if (InstanceObserver != null) {    var f = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+    InstanceObserver.Enter(typeof(StandardRecord), f, offset, data);}
+            var func = SerializeInt32ByteArray;
+            if (func != null)
+                return func(offset, data);
+            else if (CallBase == true)
+                return base.Serialize(offset, data);
+            else
+                return this.InstanceBehavior.Result<StubFilePassRecord, int>(this, "Serialize");
+        }
         #endregion
 
         #region Properties

@@ -164,6 +164,48 @@ namespace NPOI.HSSF.Record.Fakes
                 return base.ToString();
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubFontRecord, global::System.String>(this, "ToString");
         }
+        /// <summary>Sets the stub of FontRecord.Clone()</summary>
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Record), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone));
+            if (this.Clone01 != null)
+                return this.Clone01();
+            if (this.___callBase)
+                return base.Clone();
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubFontRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of FontRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::NPOI.HSSF.Record.FontRecord), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize), out1);
+            if (this.SerializeILittleEndianOutput != null)
+            {
+                this.SerializeILittleEndianOutput(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<global::NPOI.HSSF.Record.Fakes.StubFontRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(global::System.Int32 offset, global::System.Byte[] data)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32,global::System.Byte[],global::System.Int32>(this.Serialize), offset, data);
+            if (this.SerializeInt32ByteArray != null)
+                return this.SerializeInt32ByteArray(offset, data);
+            if (this.___callBase)
+                return base.Serialize(offset, data);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubFontRecord, int>(this, "Serialize");
+        }
         /// <summary>
         /// False by default, so a new stub sends every member to the instance behavior. The
         /// delegate fields below are read on each call, so assigning one at any time takes effect

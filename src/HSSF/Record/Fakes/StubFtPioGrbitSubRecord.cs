@@ -184,5 +184,41 @@ namespace NPOI.HSSF.Record.Fakes
             else
                 return ((IStub)this).InstanceBehavior.Result<StubFtPioGrbitSubRecord, string>(this, @"ToString");
         }
+        /// <summary>Sets the stub of FtPioGrbitSubRecord.Clone()</summary>
+        public override object Clone()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)instanceObserver != null)
+                instanceObserver.Enter(typeof(FtPioGrbitSubRecord), (Delegate)(new FakesDelegates.Func<object>(this.Clone)));
+            FakesDelegates.Func<object> func;
+            func = this.Clone01;
+            if (func != null)
+                return func();
+            if (___callBase)
+                return base.Clone();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubFtPioGrbitSubRecord, object>(this, @"Clone");
+        }
+        /// <summary>Sets the stub of FtPioGrbitSubRecord.Serialize(ILittleEndianOutput)</summary>
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)instanceObserver != null)
+                instanceObserver.Enter(typeof(FtPioGrbitSubRecord), (Delegate)(new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize)), out1);
+            FakesDelegates.Action<ILittleEndianOutput> func;
+            func = this.SerializeILittleEndianOutput;
+            if (func != null)
+            {
+                func(out1);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubFtPioGrbitSubRecord>(this, @"Serialize");
+        }
     }
 }

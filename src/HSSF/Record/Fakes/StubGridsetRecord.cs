@@ -177,5 +177,56 @@ namespace NPOI.HSSF.Record.Fakes
             else
                 return ((IStub)this).InstanceBehavior.Result<StubGridsetRecord, string>(this, @"ToString");
         }
+        /// <summary>Sets the stub of StandardRecord.Clone()</summary>
+        public override object Clone()
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)instanceObserver != null)
+                instanceObserver.Enter(typeof(GridsetRecord), (Delegate)(new FakesDelegates.Func<object>(this.Clone)));
+            FakesDelegates.Func<object> func;
+            func = this.Clone01;
+            if (func != null)
+                return func();
+            if (___callBase)
+                return base.Clone();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubGridsetRecord, object>(this, @"Clone");
+        }
+        /// <summary>Sets the stub of StandardRecord.Serialize(ILittleEndianOutput)</summary>
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)instanceObserver != null)
+                instanceObserver.Enter(typeof(GridsetRecord), (Delegate)(new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize)), out1);
+            FakesDelegates.Action<ILittleEndianOutput> func;
+            func = this.SerializeILittleEndianOutput;
+            if (func != null)
+            {
+                func(out1);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubGridsetRecord>(this, @"Serialize");
+        }
+        /// <summary>Sets the stub of GridsetRecord.Serialize(Int32, Byte[])</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)instanceObserver != null)
+                instanceObserver.Enter(typeof(StandardRecord), (Delegate)(new FakesDelegates.Func<int, byte[], int>(this.Serialize)), offset, data);
+            FakesDelegates.Func<int, byte[], int> func;
+            func = this.SerializeInt32ByteArray;
+            if (func != null)
+                return func(offset, data);
+            if (___callBase)
+                return base.Serialize(offset, data);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubGridsetRecord, int>(this, @"Serialize");
+        }
     }
 }

@@ -196,6 +196,68 @@ namespace NPOI.HSSF.Record.Fakes
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHideObjRecord, string>(this, "ToString");
         }
 
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::System.Delegate sh_c07455f28c6b44ca840f0dbf04c8ad16 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), sh_c07455f28c6b44ca840f0dbf04c8ad16);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> sh_02c4c631cfeb474b8f877fbd3c97ccfb = Clone01;
+            if (sh_02c4c631cfeb474b8f877fbd3c97ccfb != null)
+            {
+                return sh_02c4c631cfeb474b8f877fbd3c97ccfb();
+            }
+            else if ((this.___callBase == true))
+            {
+                return base.Clone();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHideObjRecord, object>(this, "Clone");
+        }
+
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::System.Delegate sh_c07455f28c6b44ca840f0dbf04c8ad16 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.HideObjRecord), sh_c07455f28c6b44ca840f0dbf04c8ad16, out1);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> sh_02c4c631cfeb474b8f877fbd3c97ccfb = SerializeILittleEndianOutput;
+            if (sh_02c4c631cfeb474b8f877fbd3c97ccfb != null)
+            {
+                sh_02c4c631cfeb474b8f877fbd3c97ccfb(out1);
+                return;
+            }
+            else if ((this.___callBase == true))
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::NPOI.HSSF.Record.Fakes.StubHideObjRecord>(this, "Serialize");
+        }
+
+        public override int Serialize(int offset, byte[] data)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::System.Delegate sh_c07455f28c6b44ca840f0dbf04c8ad16 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), sh_c07455f28c6b44ca840f0dbf04c8ad16, offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> sh_02c4c631cfeb474b8f877fbd3c97ccfb = SerializeInt32ByteArray;
+            if (sh_02c4c631cfeb474b8f877fbd3c97ccfb != null)
+            {
+                return sh_02c4c631cfeb474b8f877fbd3c97ccfb(offset, data);
+            }
+            else if ((this.___callBase == true))
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHideObjRecord, int>(this, "Serialize");
+        }
+
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
 
         /// <summary>

@@ -198,6 +198,68 @@ namespace NPOI.HSSF.Record.Fakes
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHorizontalPageBreakRecord, string>(this, "ToString");
         }
 
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::System.Delegate sh_c107555362dd4d389c2fe72c2bac6a8e = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.HorizontalPageBreakRecord), sh_c107555362dd4d389c2fe72c2bac6a8e);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> sh_fe86f2cb078e434ebe65828405bd8e5a = Clone01;
+            if (sh_fe86f2cb078e434ebe65828405bd8e5a != null)
+            {
+                return sh_fe86f2cb078e434ebe65828405bd8e5a();
+            }
+            else if ((this.___callBase == true))
+            {
+                return base.Clone();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHorizontalPageBreakRecord, object>(this, "Clone");
+        }
+
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::System.Delegate sh_c107555362dd4d389c2fe72c2bac6a8e = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.PageBreakRecord), sh_c107555362dd4d389c2fe72c2bac6a8e, out1);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> sh_fe86f2cb078e434ebe65828405bd8e5a = SerializeILittleEndianOutput;
+            if (sh_fe86f2cb078e434ebe65828405bd8e5a != null)
+            {
+                sh_fe86f2cb078e434ebe65828405bd8e5a(out1);
+                return;
+            }
+            else if ((this.___callBase == true))
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::NPOI.HSSF.Record.Fakes.StubHorizontalPageBreakRecord>(this, "Serialize");
+        }
+
+        public override int Serialize(int offset, byte[] data)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::System.Delegate sh_c107555362dd4d389c2fe72c2bac6a8e = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), sh_c107555362dd4d389c2fe72c2bac6a8e, offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> sh_fe86f2cb078e434ebe65828405bd8e5a = SerializeInt32ByteArray;
+            if (sh_fe86f2cb078e434ebe65828405bd8e5a != null)
+            {
+                return sh_fe86f2cb078e434ebe65828405bd8e5a(offset, data);
+            }
+            else if ((this.___callBase == true))
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHorizontalPageBreakRecord, int>(this, "Serialize");
+        }
+
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
 
         /// <summary>

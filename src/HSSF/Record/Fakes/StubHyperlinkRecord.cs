@@ -192,6 +192,68 @@ namespace NPOI.HSSF.Record.Fakes
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHyperlinkRecord, string>(this, "ToString");
         }
 
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::System.Delegate sh_e38a9236668740dc8e6f134b07ba8dff = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), sh_e38a9236668740dc8e6f134b07ba8dff);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> sh_0a29a6a43f8b4496b526fa5c47b09229 = Clone01;
+            if (sh_0a29a6a43f8b4496b526fa5c47b09229 != null)
+            {
+                return sh_0a29a6a43f8b4496b526fa5c47b09229();
+            }
+            else if ((this.___callBase == true))
+            {
+                return base.Clone();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHyperlinkRecord, object>(this, "Clone");
+        }
+
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::System.Delegate sh_e38a9236668740dc8e6f134b07ba8dff = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), sh_e38a9236668740dc8e6f134b07ba8dff, out1);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> sh_0a29a6a43f8b4496b526fa5c47b09229 = SerializeILittleEndianOutput;
+            if (sh_0a29a6a43f8b4496b526fa5c47b09229 != null)
+            {
+                sh_0a29a6a43f8b4496b526fa5c47b09229(out1);
+                return;
+            }
+            else if ((this.___callBase == true))
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::NPOI.HSSF.Record.Fakes.StubHyperlinkRecord>(this, "Serialize");
+        }
+
+        public override int Serialize(int offset, byte[] data)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::System.Delegate sh_e38a9236668740dc8e6f134b07ba8dff = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), sh_e38a9236668740dc8e6f134b07ba8dff, offset, data);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> sh_0a29a6a43f8b4496b526fa5c47b09229 = SerializeInt32ByteArray;
+            if (sh_0a29a6a43f8b4496b526fa5c47b09229 != null)
+            {
+                return sh_0a29a6a43f8b4496b526fa5c47b09229(offset, data);
+            }
+            else if ((this.___callBase == true))
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::NPOI.HSSF.Record.Fakes.StubHyperlinkRecord, int>(this, "Serialize");
+        }
+
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
 
         /// <summary>

@@ -197,6 +197,83 @@ namespace NPOI.HSSF.Record.Fakes
             return ((IStub)this).InstanceBehavior.Result<StubInterfaceHdrRecord, string>(this, "ToString");
         }
 
+        /// <summary>
+        /// Sets the stub of Record.Clone()
+        /// </summary>
+        public override object Clone()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<object> instanceParameter = new FakesDelegates.Func<object>(this.Clone);
+                instanceObserver.Enter(typeof(global::NPOI.HSSF.Record.Record), instanceParameter);
+            }
+
+            if (Clone01 != null)
+            {
+                return Clone01();
+            }
+
+            if (___callBase)
+            {
+                return base.Clone();
+            }
+
+            return ((IStub)this).InstanceBehavior.Result<StubInterfaceHdrRecord, object>(this, "Clone");
+        }
+
+        /// <summary>
+        /// Sets the stub of InterfaceHdrRecord.Serialize(ILittleEndianOutput out1)
+        /// </summary>
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<ILittleEndianOutput> instanceParameter = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                instanceObserver.Enter(typeof(global::NPOI.HSSF.Record.InterfaceHdrRecord), instanceParameter, out1);
+            }
+
+            if (SerializeILittleEndianOutput != null)
+            {
+                SerializeILittleEndianOutput(out1);
+                return;
+            }
+
+            if (___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+
+            ((IStub)this).InstanceBehavior.VoidResult<StubInterfaceHdrRecord>(this, "Serialize");
+        }
+
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], int> instanceParameter = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserver.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), instanceParameter, offset, data);
+            }
+
+            if (SerializeInt32ByteArray != null)
+            {
+                return SerializeInt32ByteArray(offset, data);
+            }
+
+            if (___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+
+            return ((IStub)this).InstanceBehavior.Result<StubInterfaceHdrRecord, int>(this, "Serialize");
+        }
+
         /// <summary>Constructs a stub object</summary>
         public StubInterfaceHdrRecord(global::NPOI.HSSF.Record.RecordInputStream in1)
             : base(in1)

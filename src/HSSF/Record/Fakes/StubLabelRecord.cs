@@ -158,6 +158,56 @@ namespace NPOI.HSSF.Record.Fakes
             return ((IStub)this).InstanceBehavior.Result<StubLabelRecord, string>(this, "ToString");
         }
 
+        /// <summary>
+        /// Sets the stub of LabelRecord.Clone()
+        /// </summary>
+        public override object Clone()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<object> instanceParameter = new FakesDelegates.Func<object>(this.Clone);
+                instanceObserver.Enter(typeof(global::NPOI.HSSF.Record.LabelRecord), instanceParameter);
+            }
+
+            if (Clone01 != null)
+            {
+                return Clone01();
+            }
+
+            if (___callBase)
+            {
+                return base.Clone();
+            }
+
+            return ((IStub)this).InstanceBehavior.Result<StubLabelRecord, object>(this, "Clone");
+        }
+
+        /// <summary>
+        /// Sets the stub of LabelRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], int> instanceParameter = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserver.Enter(typeof(global::NPOI.HSSF.Record.LabelRecord), instanceParameter, offset, data);
+            }
+
+            if (SerializeInt32ByteArray != null)
+            {
+                return SerializeInt32ByteArray(offset, data);
+            }
+
+            if (___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+
+            return ((IStub)this).InstanceBehavior.Result<StubLabelRecord, int>(this, "Serialize");
+        }
+
         /// <summary>Constructs a stub object</summary>
         public StubLabelRecord()
         {

@@ -331,6 +331,97 @@ namespace NPOI.HSSF.Record.Fakes
                 return ((string)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLabelSSTRecord, string>(this, "ToString")));
             }
         }
+
+        protected override void AppendValueText(System.Text.StringBuilder sb) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder>(this.AppendValueText);
+                observer.Enter(typeof(NPOI.HSSF.Record.LabelSSTRecord), value, sb);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder> func = this.AppendValueTextStringBuilder;
+            if ((func != null)) {
+                func(sb);
+                return;
+            }
+            if (this.___callBase) {
+                base.AppendValueText(sb);
+                return;
+            } else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLabelSSTRecord>(this, "AppendValueText");
+            }
+        }
+
+        public override object Clone() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.LabelSSTRecord), value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if ((func != null)) {
+                return func();
+            }
+            if (this.___callBase) {
+                return base.Clone();
+            } else {
+                return ((object)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLabelSSTRecord, object>(this, "Clone")));
+            }
+        }
+
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.CellRecord), value, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> func = this.SerializeILittleEndianOutput;
+            if ((func != null)) {
+                func(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.Serialize(out1);
+                return;
+            } else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLabelSSTRecord>(this, "Serialize");
+            }
+        }
+
+        public override int Serialize(int offset, byte[] data) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), value, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if ((func != null)) {
+                return func(offset, data);
+            }
+            if (this.___callBase) {
+                return base.Serialize(offset, data);
+            } else {
+                return ((int)(((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubLabelSSTRecord, int>(this, "Serialize")));
+            }
+        }
+
+        protected override void SerializeValue(NPOI.Util.ILittleEndianOutput out1) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.SerializeValue);
+                observer.Enter(typeof(NPOI.HSSF.Record.LabelSSTRecord), value, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> func = this.SerializeValueILittleEndianOutput;
+            if ((func != null)) {
+                func(out1);
+                return;
+            }
+            if (this.___callBase) {
+                base.SerializeValue(out1);
+                return;
+            } else {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubLabelSSTRecord>(this, "SerializeValue");
+            }
+        }
         
         protected override int ValueDataSize {
             get {

@@ -151,5 +151,53 @@ namespace NPOI.HSSF.Record.Fakes
             else
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubMMSRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of MMSRecord.Clone()</summary>
+        public override object Clone()
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::NPOI.HSSF.Record.Record), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone));
+            var func = this.Clone01;
+            if (func != null)
+                return func();
+            if (this.___callBase)
+                return base.Clone();
+            else
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubMMSRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of MMSRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::NPOI.HSSF.Record.MMSRecord), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize), out1);
+            var func = this.SerializeILittleEndianOutput;
+            if (func != null)
+            {
+                func(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubMMSRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of MMSRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize), offset, data);
+            var func = this.SerializeInt32ByteArray;
+            if (func != null)
+                return func(offset, data);
+            if (this.___callBase)
+                return base.Serialize(offset, data);
+            else
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubMMSRecord, int>(this, "Serialize");
+        }
     }
 }

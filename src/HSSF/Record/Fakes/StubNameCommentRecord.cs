@@ -184,5 +184,53 @@ namespace NPOI.HSSF.Record.Fakes
             // stored name or comment.
             return ((IStub) this).InstanceBehavior.Result<StubNameCommentRecord, System.String>(this, "ToString");
         }
+        /// <summary>Sets the stub of NameCommentRecord.Clone()</summary>
+        public override object Clone() {
+            if (((IStubObservable) this).InstanceObserver != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                ((IStubObservable) this).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.Record), d);
+            }
+            
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> h = this.Clone01;
+            if (h != null)
+                return h();
+            if (this.___callBase)
+                return base.Clone();
+            return ((IStub) this).InstanceBehavior.Result<StubNameCommentRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of NameCommentRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+            if (((IStubObservable) this).InstanceObserver != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                ((IStubObservable) this).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.NameCommentRecord), d, out1);
+            }
+            
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> h = this.SerializeILittleEndianOutput;
+            if (h != null)
+            {
+                h(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub) this).InstanceBehavior.VoidResult<StubNameCommentRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of NameCommentRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data) {
+            if (((IStubObservable) this).InstanceObserver != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                ((IStubObservable) this).InstanceObserver.Enter(typeof(NPOI.HSSF.Record.StandardRecord), d, offset, data);
+            }
+            
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> h = this.SerializeInt32ByteArray;
+            if (h != null)
+                return h(offset, data);
+            if (this.___callBase)
+                return base.Serialize(offset, data);
+            return ((IStub) this).InstanceBehavior.Result<StubNameCommentRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -393,6 +393,157 @@ namespace NPOI.HSSF.Record.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of NumberRecord.AppendValueText(StringBuilder sb)
+        /// </summary>
+        protected override void AppendValueText(System.Text.StringBuilder sb)
+        {
+            var behaviorInstance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+
+            if (behaviorInstance != null)
+            {
+                var hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder>(this.AppendValueText);
+                behaviorInstance.Enter(typeof(NumberRecord), hook, sb);
+            }
+
+            var hook01 = AppendValueTextStringBuilder;
+            if (hook01 != null)
+            {
+                hook01(sb);
+                return;
+            }
+
+            if (CallBase)
+            {
+                base.AppendValueText(sb);
+                return;
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubNumberRecord>(this, "AppendValueText");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of NumberRecord.Clone()
+        /// </summary>
+        public override object Clone()
+        {
+            var behaviorInstance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+
+            if (behaviorInstance != null)
+            {
+                var hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                behaviorInstance.Enter(typeof(NumberRecord), hook);
+            }
+
+            var hook01 = Clone01;
+            if (hook01 != null)
+            {
+                return hook01();
+            }
+
+            if (CallBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNumberRecord, object>(this, "Clone");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(ILittleEndianOutput out1)
+        /// </summary>
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            var behaviorInstance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+
+            if (behaviorInstance != null)
+            {
+                var hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                behaviorInstance.Enter(typeof(CellRecord), hook, out1);
+            }
+
+            var hook01 = SerializeILittleEndianOutput;
+            if (hook01 != null)
+            {
+                hook01(out1);
+                return;
+            }
+
+            if (CallBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubNumberRecord>(this, "Serialize");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var behaviorInstance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+
+            if (behaviorInstance != null)
+            {
+                var hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                behaviorInstance.Enter(typeof(StandardRecord), hook, offset, data);
+            }
+
+            var hook01 = SerializeInt32ByteArray;
+            if (hook01 != null)
+            {
+                return hook01(offset, data);
+            }
+
+            if (CallBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubNumberRecord, int>(this, "Serialize");
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of NumberRecord.SerializeValue(ILittleEndianOutput out1)
+        /// </summary>
+        protected override void SerializeValue(ILittleEndianOutput out1)
+        {
+            var behaviorInstance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+
+            if (behaviorInstance != null)
+            {
+                var hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput>(this.SerializeValue);
+                behaviorInstance.Enter(typeof(NumberRecord), hook, out1);
+            }
+
+            var hook01 = SerializeValueILittleEndianOutput;
+            if (hook01 != null)
+            {
+                hook01(out1);
+                return;
+            }
+
+            if (CallBase)
+            {
+                base.SerializeValue(out1);
+                return;
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubNumberRecord>(this, "SerializeValue");
+            }
+        }
+
+        /// <summary>
         /// Sets the stub of NumberRecord.ValueDataSize()
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ValueDataSizeGet;

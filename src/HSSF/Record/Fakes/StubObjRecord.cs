@@ -202,5 +202,61 @@ namespace NPOI.HSSF.Record.Fakes
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubObjRecord, string>(this, "ToString");
             }
         }
+        /// <summary>
+        /// Sets the stub of ObjRecord.Clone()
+        /// </summary>
+        public override object Clone()
+        {
+            var behaviorInstance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+
+            if (behaviorInstance != null)
+            {
+                var hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                behaviorInstance.Enter(typeof(ObjRecord), hook);
+            }
+
+            var hook01 = Clone01;
+            if (hook01 != null)
+            {
+                return hook01();
+            }
+
+            if (CallBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubObjRecord, object>(this, "Clone");
+            }
+        }
+        /// <summary>
+        /// Sets the stub of ObjRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var behaviorInstance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+
+            if (behaviorInstance != null)
+            {
+                var hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                behaviorInstance.Enter(typeof(ObjRecord), hook, offset, data);
+            }
+
+            var hook01 = SerializeInt32ByteArray;
+            if (hook01 != null)
+            {
+                return hook01(offset, data);
+            }
+
+            if (CallBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubObjRecord, int>(this, "Serialize");
+            }
+        }
     }
 }

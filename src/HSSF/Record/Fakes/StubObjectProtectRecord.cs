@@ -250,5 +250,91 @@ namespace NPOI.HSSF.Record.Fakes
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubObjectProtectRecord, string>(this, "ToString");
             }
         }
+        /// <summary>
+        /// Sets the stub of ObjectProtectRecord.Clone()
+        /// </summary>
+        public override object Clone()
+        {
+            var behaviorInstance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+
+            if (behaviorInstance != null)
+            {
+                var hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                behaviorInstance.Enter(typeof(ObjectProtectRecord), hook);
+            }
+
+            var hook01 = Clone01;
+            if (hook01 != null)
+            {
+                return hook01();
+            }
+
+            if (CallBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubObjectProtectRecord, object>(this, "Clone");
+            }
+        }
+        /// <summary>
+        /// Sets the stub of ObjectProtectRecord.Serialize(ILittleEndianOutput out1)
+        /// </summary>
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            var behaviorInstance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+
+            if (behaviorInstance != null)
+            {
+                var hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                behaviorInstance.Enter(typeof(ObjectProtectRecord), hook, out1);
+            }
+
+            var hook01 = SerializeILittleEndianOutput;
+            if (hook01 != null)
+            {
+                hook01(out1);
+                return;
+            }
+
+            if (CallBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubObjectProtectRecord>(this, "Serialize");
+            }
+        }
+        /// <summary>
+        /// Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var behaviorInstance = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+
+            if (behaviorInstance != null)
+            {
+                var hook = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                behaviorInstance.Enter(typeof(StandardRecord), hook, offset, data);
+            }
+
+            var hook01 = SerializeInt32ByteArray;
+            if (hook01 != null)
+            {
+                return hook01(offset, data);
+            }
+
+            if (CallBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubObjectProtectRecord, int>(this, "Serialize");
+            }
+        }
     }
 }

@@ -228,6 +228,35 @@ namespace NPOI.HSSF.Record.Fakes
 					this, "ToString");
 			}
 		}
+		/// <summary>
+		/// Sets the stub of OldLabelRecord.AppendValueText(StringBuilder sb)
+		/// </summary>
+		protected override void AppendValueText(System.Text.StringBuilder sb)
+		{
+			IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
+			if ((System.Object)observer1 != null)
+			{
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder> d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder>(
+					this.AppendValueText);
+				observer1.Enter(typeof(NPOI.HSSF.Record.OldLabelRecord), d, sb);
+			}
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder> hook = AppendValueTextStringBuilder;
+			if ((object)hook != null)
+			{
+				hook(sb);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.AppendValueText(sb);
+				return;
+			}
+			else
+			{
+				((IStub)this).InstanceBehavior.VoidResult<StubOldLabelRecord>(
+					this, "AppendValueText");
+			}
+		}
 		#endregion
 
 		#region Ordinary Fields

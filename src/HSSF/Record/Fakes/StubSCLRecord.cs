@@ -208,5 +208,68 @@ namespace NPOI.HSSF.Record.Fakes
             // name "ToString".
             return ((IStub)(this)).InstanceBehavior.Result<StubSCLRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of SCLRecord.Clone()</summary>
+        /// <returns>Type: System.Object</returns>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<object> @delegate = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(SCLRecord), @delegate);
+            }
+            FakesDelegates.Func<object> hook = this.Clone01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            if (___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubSCLRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of SCLRecord.Serialize(NPOI.Util.ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> @delegate = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(SCLRecord), @delegate, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+            if ((hook != null))
+            {
+                hook(out1);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubSCLRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of SCLRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int, byte[], int> @delegate = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(StandardRecord), @delegate, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+            if ((hook != null))
+            {
+                return hook(offset, data);
+            }
+            if (___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubSCLRecord, int>(this, "Serialize");
+        }
     }
 }

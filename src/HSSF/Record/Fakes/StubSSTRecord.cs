@@ -213,5 +213,65 @@ namespace NPOI.HSSF.Record.Fakes
             else
                 return ((IStub)this).InstanceBehavior.Result<StubSSTRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of SSTRecord.Serialize(ContinuableRecordOutput out1)</summary>
+        protected override void Serialize(NPOI.HSSF.Record.Cont.ContinuableRecordOutput out1)
+        {
+            var vInstanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)vInstanceObserver != null)
+            {
+                var fd = new FakesDelegates.Action<NPOI.HSSF.Record.Cont.ContinuableRecordOutput>(this.Serialize);
+                vInstanceObserver.Enter(typeof(NPOI.HSSF.Record.SSTRecord), (Delegate)fd, out1);
+            }
+
+            var vSerializeContinuableRecordOutput = this.SerializeContinuableRecordOutput;
+            if ((object)vSerializeContinuableRecordOutput != null)
+            {
+                vSerializeContinuableRecordOutput.Invoke(out1);
+                return;
+            }
+            if (this.CallBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubSSTRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of ContinuableRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var vInstanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)vInstanceObserver != null)
+            {
+                var fd = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                vInstanceObserver.Enter(typeof(NPOI.HSSF.Record.Cont.ContinuableRecord), (Delegate)fd, offset, data);
+            }
+
+            var vSerializeInt32ByteArray = this.SerializeInt32ByteArray;
+            if ((object)vSerializeInt32ByteArray != null)
+                return vSerializeInt32ByteArray.Invoke(offset, data);
+            if (this.CallBase)
+                return base.Serialize(offset, data);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubSSTRecord, int>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of Record.Clone()</summary>
+        public override object Clone()
+        {
+            var vInstanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)vInstanceObserver != null)
+            {
+                var fd = new FakesDelegates.Func<object>(this.Clone);
+                vInstanceObserver.Enter(typeof(NPOI.HSSF.Record.Record), (Delegate)fd);
+            }
+
+            var vClone01 = this.Clone01;
+            if ((object)vClone01 != null)
+                return vClone01.Invoke();
+            if (this.CallBase)
+                return base.Clone();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubSSTRecord, object>(this, "Clone");
+        }
     }
 }

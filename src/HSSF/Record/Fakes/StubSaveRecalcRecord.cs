@@ -187,5 +187,65 @@ namespace NPOI.HSSF.Record.Fakes
             else
                 return ((IStub)this).InstanceBehavior.Result<StubSaveRecalcRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of SaveRecalcRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            var vInstanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)vInstanceObserver != null)
+            {
+                var fd = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                vInstanceObserver.Enter(typeof(NPOI.HSSF.Record.SaveRecalcRecord), (Delegate)fd, out1);
+            }
+
+            var vSerializeILittleEndianOutput = this.SerializeILittleEndianOutput;
+            if ((object)vSerializeILittleEndianOutput != null)
+            {
+                vSerializeILittleEndianOutput.Invoke(out1);
+                return;
+            }
+            if (this.CallBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubSaveRecalcRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var vInstanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)vInstanceObserver != null)
+            {
+                var fd = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                vInstanceObserver.Enter(typeof(NPOI.HSSF.Record.StandardRecord), (Delegate)fd, offset, data);
+            }
+
+            var vSerializeInt32ByteArray = this.SerializeInt32ByteArray;
+            if ((object)vSerializeInt32ByteArray != null)
+                return vSerializeInt32ByteArray.Invoke(offset, data);
+            if (this.CallBase)
+                return base.Serialize(offset, data);
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubSaveRecalcRecord, int>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of SaveRecalcRecord.Clone()</summary>
+        public override object Clone()
+        {
+            var vInstanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)vInstanceObserver != null)
+            {
+                var fd = new FakesDelegates.Func<object>(this.Clone);
+                vInstanceObserver.Enter(typeof(NPOI.HSSF.Record.SaveRecalcRecord), (Delegate)fd);
+            }
+
+            var vClone01 = this.Clone01;
+            if ((object)vClone01 != null)
+                return vClone01.Invoke();
+            if (this.CallBase)
+                return base.Clone();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubSaveRecalcRecord, object>(this, "Clone");
+        }
     }
 }

@@ -206,5 +206,64 @@ namespace NPOI.HSSF.Record.Fakes
             }
             return ((IStub)(this)).InstanceBehavior.Result<StubSelectionRecord, string>(this, "ToString");
         }
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<object> observerHandler = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(SelectionRecord), observerHandler);
+            }
+            FakesDelegates.Func<object> handler = this.Clone01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubSelectionRecord, object>(this, "Clone");
+        }
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> observerHandler = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(SelectionRecord), observerHandler, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> handler = this.SerializeILittleEndianOutput;
+            if ((handler != null))
+            {
+                handler(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubSelectionRecord>(this, "Serialize");
+        }
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int, byte[], int> observerHandler = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(StandardRecord), observerHandler, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> handler = this.SerializeInt32ByteArray;
+            if ((handler != null))
+            {
+                return handler(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubSelectionRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -343,5 +343,85 @@ namespace NPOI.HSSF.Record.Fakes
             }
             return ((IStub)(this)).InstanceBehavior.Result<StubSharedFormulaRecord, string>(this, "ToString");
         }
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<object> observerHandler = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(SharedFormulaRecord), observerHandler);
+            }
+            FakesDelegates.Func<object> handler = this.Clone01;
+            if ((handler != null))
+            {
+                return handler();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubSharedFormulaRecord, object>(this, "Clone");
+        }
+        protected override void SerializeExtraData(ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<ILittleEndianOutput> observerHandler = new FakesDelegates.Action<ILittleEndianOutput>(this.SerializeExtraData);
+                observer.Enter(typeof(SharedFormulaRecord), observerHandler, out1);
+            }
+            FakesDelegates.Action<ILittleEndianOutput> handler = this.SerializeExtraDataILittleEndianOutput;
+            if ((handler != null))
+            {
+                handler(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.SerializeExtraData(out1);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubSharedFormulaRecord>(this, "SerializeExtraData");
+        }
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<ILittleEndianOutput> observerHandler = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(SharedValueRecordBase), observerHandler, out1);
+            }
+            FakesDelegates.Action<ILittleEndianOutput> handler = this.SerializeILittleEndianOutput;
+            if ((handler != null))
+            {
+                handler(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubSharedFormulaRecord>(this, "Serialize");
+        }
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int, byte[], int> observerHandler = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(StandardRecord), observerHandler, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> handler = this.SerializeInt32ByteArray;
+            if ((handler != null))
+            {
+                return handler(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubSharedFormulaRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -162,6 +162,54 @@ namespace NPOI.HSSF.Record.Fakes
             return (string)((IStub)this).InstanceBehavior.Result<StubStringRecord, string>(this, "ToString");
         }
 
+        /// <summary>Sets the stub of StringRecord.Clone()</summary>
+        public override object Clone()
+        {
+            var ___observer = ((IStubObservable)this).InstanceObserver;
+            if (___observer != null)
+                ___observer.Enter(typeof(StringRecord), (FakesDelegates.Func<object>)this.Clone);
+            var ___func = this.Clone01;
+            if ((object)___func != null)
+                return ___func();
+            if (this.___callBase)
+                return base.Clone();
+            return (object)((IStub)this).InstanceBehavior.Result<StubStringRecord, object>(this, "Clone");
+        }
+
+        /// <summary>Sets the stub of StringRecord.Serialize(ContinuableRecordOutput out1)</summary>
+        protected override void Serialize(ContinuableRecordOutput out1)
+        {
+            var ___observer = ((IStubObservable)this).InstanceObserver;
+            if (___observer != null)
+                ___observer.Enter(typeof(StringRecord), (FakesDelegates.Action<ContinuableRecordOutput>)this.Serialize, out1);
+            var ___func = this.SerializeContinuableRecordOutput;
+            if ((object)___func != null)
+            {
+                ___func(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubStringRecord>(this, "Serialize");
+        }
+
+        /// <summary>Sets the stub of StringRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var ___observer = ((IStubObservable)this).InstanceObserver;
+            if (___observer != null)
+                ___observer.Enter(typeof(NPOI.HSSF.Record.Cont.ContinuableRecord), (FakesDelegates.Func<int, byte[], int>)this.Serialize, offset, data);
+            var ___func = this.SerializeInt32ByteArray;
+            if ((object)___func != null)
+                return ___func(offset, data);
+            if (this.___callBase)
+                return base.Serialize(offset, data);
+            return (int)((IStub)this).InstanceBehavior.Result<StubStringRecord, int>(this, "Serialize");
+        }
+
         #endregion
     }
 }

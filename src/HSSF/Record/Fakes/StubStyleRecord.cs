@@ -184,6 +184,54 @@ namespace NPOI.HSSF.Record.Fakes
             return (string)((IStub)this).InstanceBehavior.Result<StubStyleRecord, string>(this, "ToString");
         }
 
+        /// <summary>Sets the stub of StyleRecord.Clone()</summary>
+        public override object Clone()
+        {
+            var ___observer = ((IStubObservable)this).InstanceObserver;
+            if (___observer != null)
+                ___observer.Enter(typeof(NPOI.HSSF.Record.Record), (FakesDelegates.Func<object>)this.Clone);
+            var ___func = this.Clone01;
+            if ((object)___func != null)
+                return ___func();
+            if (this.___callBase)
+                return base.Clone();
+            return (object)((IStub)this).InstanceBehavior.Result<StubStyleRecord, object>(this, "Clone");
+        }
+
+        /// <summary>Sets the stub of StyleRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(ILittleEndianOutput o)
+        {
+            var ___observer = ((IStubObservable)this).InstanceObserver;
+            if (___observer != null)
+                ___observer.Enter(typeof(StyleRecord), (FakesDelegates.Action<ILittleEndianOutput>)this.Serialize, o);
+            var ___func = this.SerializeILittleEndianOutput;
+            if ((object)___func != null)
+            {
+                ___func(o);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(o);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubStyleRecord>(this, "Serialize");
+        }
+
+        /// <summary>Sets the stub of StyleRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var ___observer = ((IStubObservable)this).InstanceObserver;
+            if (___observer != null)
+                ___observer.Enter(typeof(StandardRecord), (FakesDelegates.Func<int, byte[], int>)this.Serialize, offset, data);
+            var ___func = this.SerializeInt32ByteArray;
+            if ((object)___func != null)
+                return ___func(offset, data);
+            if (this.___callBase)
+                return base.Serialize(offset, data);
+            return (int)((IStub)this).InstanceBehavior.Result<StubStyleRecord, int>(this, "Serialize");
+        }
+
         #endregion
     }
 }

@@ -204,5 +204,47 @@ namespace NPOI.HSSF.Record.Fakes
             }
             return this.InstanceBehavior.Result<StubTableStylesRecord, string>(this, "ToString");
         }
+        /// <summary>Sets the stub of StandardRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver instanceObserver = this.InstanceObserver;
+            if ((instanceObserver != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput> ___shadow = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                instanceObserver.Enter(typeof(TableStylesRecord), ___shadow, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput> callDelegate = this.SerializeILittleEndianOutput;
+            if ((callDelegate != null))
+            {
+                callDelegate(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            this.InstanceBehavior.VoidResult<StubTableStylesRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of RecordBase.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = this.InstanceObserver;
+            if ((instanceObserver != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> ___shadow = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserver.Enter(typeof(StandardRecord), ___shadow, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> callDelegate = this.SerializeInt32ByteArray;
+            if ((callDelegate != null))
+            {
+                return callDelegate(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return this.InstanceBehavior.Result<StubTableStylesRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -154,6 +154,68 @@ namespace NPOI.HSSF.Record.Fakes
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextObjectRecord, string>(this, "ToString");
         }
         /// <summary>Sets the stub of Clone()</summary>
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fakesInstanceObserverLocal = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((fakesInstanceObserverLocal != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fakesValueObserverDelegate1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                fakesInstanceObserverLocal.Enter(typeof(NPOI.HSSF.Record.TextObjectRecord), fakesValueObserverDelegate1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fakesValue1 = this.Clone01;
+            if ((fakesValue1 != null))
+            {
+                return fakesValue1.Invoke();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextObjectRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of NPOI.HSSF.Record.Cont.ContinuableRecord.Serialize(NPOI.HSSF.Record.Cont.ContinuableRecordOutput )</summary>
+        protected override void Serialize(NPOI.HSSF.Record.Cont.ContinuableRecordOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fakesInstanceObserverLocal = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((fakesInstanceObserverLocal != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HSSF.Record.Cont.ContinuableRecordOutput> fakesValueObserverDelegate1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HSSF.Record.Cont.ContinuableRecordOutput>(this.Serialize);
+                fakesInstanceObserverLocal.Enter(typeof(NPOI.HSSF.Record.TextObjectRecord), fakesValueObserverDelegate1, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HSSF.Record.Cont.ContinuableRecordOutput> fakesValue1 = this.SerializeContinuableRecordOutput;
+            if ((fakesValue1 != null))
+            {
+                fakesValue1.Invoke(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTextObjectRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fakesInstanceObserverLocal = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((fakesInstanceObserverLocal != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> fakesValueObserverDelegate1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                fakesInstanceObserverLocal.Enter(typeof(NPOI.HSSF.Record.Cont.ContinuableRecord), fakesValueObserverDelegate1, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> fakesValue1 = this.SerializeInt32ByteArray;
+            if ((fakesValue1 != null))
+            {
+                return fakesValue1.Invoke(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextObjectRecord, int>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of Clone()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
         /// <summary>Sets the stub of NPOI.HSSF.Record.Cont.ContinuableRecord.get_RecordSize()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> RecordSizeGet;

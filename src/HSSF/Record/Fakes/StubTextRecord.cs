@@ -185,6 +185,68 @@ namespace NPOI.HSSF.Record.Fakes
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextRecord, string>(this, "ToString");
         }
         /// <summary>Sets the stub of Clone()</summary>
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fakesInstanceObserverLocal = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((fakesInstanceObserverLocal != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fakesValueObserverDelegate1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                fakesInstanceObserverLocal.Enter(typeof(NPOI.HSSF.Record.TextRecord), fakesValueObserverDelegate1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fakesValue1 = this.Clone01;
+            if ((fakesValue1 != null))
+            {
+                return fakesValue1.Invoke();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of Serialize(NPOI.Util.ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fakesInstanceObserverLocal = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((fakesInstanceObserverLocal != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> fakesValueObserverDelegate1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                fakesInstanceObserverLocal.Enter(typeof(NPOI.HSSF.Record.TextRecord), fakesValueObserverDelegate1, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> fakesValue1 = this.SerializeILittleEndianOutput;
+            if ((fakesValue1 != null))
+            {
+                fakesValue1.Invoke(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubTextRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fakesInstanceObserverLocal = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((fakesInstanceObserverLocal != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> fakesValueObserverDelegate1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                fakesInstanceObserverLocal.Enter(typeof(NPOI.HSSF.Record.StandardRecord), fakesValueObserverDelegate1, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> fakesValue1 = this.SerializeInt32ByteArray;
+            if ((fakesValue1 != null))
+            {
+                return fakesValue1.Invoke(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubTextRecord, int>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of Clone()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
         /// <summary>Sets the stub of TextRecord.get_DataSize()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> DataSizeGet;

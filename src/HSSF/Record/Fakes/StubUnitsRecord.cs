@@ -211,5 +211,70 @@ namespace NPOI.HSSF.Record.Fakes
 			}
 			return ((IStub)this).InstanceBehavior.Result<StubUnitsRecord, string>(this, "ToString");
 		}
+		/// <summary>Sets the stub of UnitsRecord.Clone()<see cref="T:System.Object" /> that represents this instance.</summary>
+		/// <returns>A <see cref="T:System.Object" /> that represents this instance.</returns>
+		public override object Clone()
+		{
+			IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+			if (instanceObserver != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+
+				instanceObserver.Enter(typeof(UnitsRecord), value);
+			}
+			if (Clone01 != null)
+			{
+				return Clone01();
+			}
+			if (___callBase)
+			{
+				return base.Clone();
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubUnitsRecord, object>(this, "Clone");
+		}
+		/// <summary>Sets the stub of UnitsRecord.Serialize(ILittleEndianOutput out1)<see cref="T:System.Void" /> that represents this instance.</summary>
+		/// <returns>A <see cref="T:System.Void" /> that represents this instance.</returns>
+		public override void Serialize(ILittleEndianOutput out1)
+		{
+			IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+			if (instanceObserver != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+
+				instanceObserver.Enter(typeof(UnitsRecord), value, out1);
+			}
+			if (SerializeILittleEndianOutput != null)
+			{
+				SerializeILittleEndianOutput(out1);
+				return;
+			}
+			if (___callBase)
+			{
+				base.Serialize(out1);
+				return;
+			}
+			((IStub)this).InstanceBehavior.VoidResult<StubUnitsRecord>(this, "Serialize");
+		}
+		/// <summary>Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)<see cref="T:System.Int32" /> that represents this instance.</summary>
+		/// <returns>A <see cref="T:System.Int32" /> that represents this instance.</returns>
+		public override int Serialize(int offset, byte[] data)
+		{
+			IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+			if (instanceObserver != null)
+			{
+				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+
+				instanceObserver.Enter(typeof(StandardRecord), value, offset, data);
+			}
+			if (SerializeInt32ByteArray != null)
+			{
+				return SerializeInt32ByteArray(offset, data);
+			}
+			if (___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubUnitsRecord, int>(this, "Serialize");
+		}
 	}
 }

@@ -148,6 +148,50 @@ namespace NPOI.HSSF.Record.Fakes
                     }
                     return this.CallBase ? base.ToString() : ((IStub) this).InstanceBehavior.Result<StubUnknownSubRecord, System.String>(this, "ToString");                          
         }
+
+        public override object Clone()
+        {
+                    IStubObserver observer=((IStubObservable)this).InstanceObserver;
+                    if(observer!=null)
+                    {
+                        FakesDelegates.Func<object>  handler94 = new FakesDelegates.Func<object>(this.Clone);
+                        observer.Enter(typeof(NPOI.HSSF.Record.UnknownSubRecord), handler94);
+                    }
+                    
+                    FakesDelegates.Func<object>  handler = this.Clone01;                
+
+                    if(handler!=null)
+                    {
+                    
+                    return handler();
+                    }
+                    return this.CallBase ? base.Clone() : ((IStub) this).InstanceBehavior.Result<StubUnknownSubRecord, object>(this, "Clone");                          
+        }
+
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+                    IStubObserver observer=((IStubObservable)this).InstanceObserver;
+                    if(observer!=null)
+                    {
+                        FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>  handler94 = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                        observer.Enter(typeof(NPOI.HSSF.Record.UnknownSubRecord), handler94, out1);
+                    }
+                    
+                    FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>  handler = this.SerializeILittleEndianOutput;                
+
+                    if(handler!=null)
+                    {
+                    
+                    handler(out1);
+                    return;
+                    }
+                    if (this.CallBase)
+                    {
+                        base.Serialize(out1);
+                        return;
+                    }
+                    ((IStub) this).InstanceBehavior.VoidResult<StubUnknownSubRecord>(this, "Serialize");
+        }
         
         #endregion
         

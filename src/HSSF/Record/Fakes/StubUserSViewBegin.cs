@@ -161,6 +161,69 @@ namespace NPOI.HSSF.Record.Fakes
                     }
                     return this.CallBase ? base.ToString() : ((IStub) this).InstanceBehavior.Result<StubUserSViewBegin, System.String>(this, "ToString");                          
         }
+
+        public override object Clone()
+        {
+                    IStubObserver observer=((IStubObservable)this).InstanceObserver;
+                    if(observer!=null)
+                    {
+                        FakesDelegates.Func<object>  handler98 = new FakesDelegates.Func<object>(this.Clone);
+                        observer.Enter(typeof(NPOI.HSSF.Record.UserSViewBegin), handler98);
+                    }
+                    
+                    FakesDelegates.Func<object>  handler = this.Clone01;                
+
+                    if(handler!=null)
+                    {
+                    
+                    return handler();
+                    }
+                    return this.CallBase ? base.Clone() : ((IStub) this).InstanceBehavior.Result<StubUserSViewBegin, object>(this, "Clone");                          
+        }
+
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+                    IStubObserver observer=((IStubObservable)this).InstanceObserver;
+                    if(observer!=null)
+                    {
+                        FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>  handler98 = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                        observer.Enter(typeof(NPOI.HSSF.Record.UserSViewBegin), handler98, out1);
+                    }
+                    
+                    FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>  handler = this.SerializeILittleEndianOutput;                
+
+                    if(handler!=null)
+                    {
+                    
+                    handler(out1);
+                    return;
+                    }
+                    if (this.CallBase)
+                    {
+                        base.Serialize(out1);
+                        return;
+                    }
+                    ((IStub) this).InstanceBehavior.VoidResult<StubUserSViewBegin>(this, "Serialize");
+        }
+
+        public override int Serialize(int offset, byte[] data)
+        {
+                    IStubObserver observer=((IStubObservable)this).InstanceObserver;
+                    if(observer!=null)
+                    {
+                        FakesDelegates.Func<int, byte[], int>  handler98 = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                        observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), handler98, offset, data);
+                    }
+                    
+                    FakesDelegates.Func<int, byte[], int>  handler = this.SerializeInt32ByteArray;                
+
+                    if(handler!=null)
+                    {
+                    
+                    return handler(offset, data);
+                    }
+                    return this.CallBase ? base.Serialize(offset, data) : ((IStub) this).InstanceBehavior.Result<StubUserSViewBegin, int>(this, "Serialize");                          
+        }
         
         #endregion
         

@@ -221,5 +221,85 @@ namespace NPOI.HSSF.Record.Fakes
 
         }
 
+        public override global::System.Object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = this.Clone;
+                observer.Enter(typeof(global::NPOI.HSSF.Record.WindowTwoRecord), callback);
+            }
+
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.Clone01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.Clone();
+                }
+
+                return ((IStub)this).InstanceBehavior.Result<StubWindowTwoRecord, global::System.Object>(this, "Clone");
+            }
+
+        }
+
+        public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> callback = this.Serialize;
+                observer.Enter(typeof(global::NPOI.HSSF.Record.WindowTwoRecord), callback, out1);
+            }
+
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+            if (hook != null)
+            {
+                hook(out1);
+                return;
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.Serialize(out1);
+                    return;
+                }
+
+                ((IStub)this).InstanceBehavior.VoidResult<StubWindowTwoRecord>(this, "Serialize");
+            }
+
+        }
+
+        public override global::System.Int32 Serialize(int offset, global::System.Byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Byte[], int> callback = this.Serialize;
+                observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), callback, offset, data);
+            }
+
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Byte[], int> hook = this.SerializeInt32ByteArray;
+            if (hook != null)
+            {
+                return hook(offset, data);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.Serialize(offset, data);
+                }
+
+                return ((IStub)this).InstanceBehavior.Result<StubWindowTwoRecord, global::System.Int32>(this, "Serialize");
+            }
+
+        }
+
     }
 }
