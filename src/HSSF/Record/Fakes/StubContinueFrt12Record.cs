@@ -141,6 +141,59 @@ namespace NPOI.HSSF.Record.Fakes
 				return ((IStub)this).InstanceBehavior.Result<StubContinueFrt12Record, short>(this, "get_Sid");
 			}
 		}
+		/// <summary>Sets the stub of ContinueFrt12Record.Clone()</summary>
+		public override object Clone() {
+			if ((this.InstanceObserver != null))
+			{
+				this.InstanceObserver.Enter(typeof(NPOI.HSSF.Record.Record), (Delegate)(FakesDelegates.Func<object>)this.Clone);
+			}
+			FakesDelegates.Func<object> stub = this.Clone01;
+			if (stub != null)
+			{
+				return stub();
+			}
+			if (this.___callBase)
+			{
+				return base.Clone();
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubContinueFrt12Record, object>(this, "Clone");
+		}
+		/// <summary>Sets the stub of ContinueFrt12Record.Serialize(NPOI.Util.ILittleEndianOutput out)</summary>
+		public override void Serialize(NPOI.Util.ILittleEndianOutput out1) {
+			if ((this.InstanceObserver != null))
+			{
+				this.InstanceObserver.Enter(typeof(NPOI.HSSF.Record.ContinueFrt12Record), (Delegate)(FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>)this.Serialize, out1);
+			}
+			FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> stub = this.SerializeILittleEndianOutput;
+			if (stub != null)
+			{
+				stub(out1);
+				return;
+			}
+			if (this.___callBase)
+			{
+				base.Serialize(out1);
+				return;
+			}
+			((IStub)this).InstanceBehavior.VoidResult<StubContinueFrt12Record>(this, "Serialize");
+		}
+		/// <summary>Sets the stub of ContinueFrt12Record.Serialize(System.Int32 offset, System.Byte[] data)</summary>
+		public override int Serialize(int offset, byte[] data) {
+			if ((this.InstanceObserver != null))
+			{
+				this.InstanceObserver.Enter(typeof(NPOI.HSSF.Record.StandardRecord), (Delegate)(FakesDelegates.Func<int, byte[], int>)this.Serialize, offset, data);
+			}
+			FakesDelegates.Func<int, byte[], int> stub = this.SerializeInt32ByteArray;
+			if (stub != null)
+			{
+				return stub(offset, data);
+			}
+			if (this.___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubContinueFrt12Record, int>(this, "Serialize");
+		}
 		
 		/// <summary>Initializes a new instance</summary>
 		public StubContinueFrt12Record(NPOI.HSSF.Record.RecordInputStream ris) : 

@@ -162,5 +162,64 @@ namespace NPOI.HSSF.Record.Fakes
                 return ((IStub) this).InstanceBehavior.Result<StubExcel9FileRecord, short>(this, "get_Sid");
             }
         }
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<object> behavior = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), behavior);
+            }
+            FakesDelegates.Func<object> hook = this.Clone01;
+            if (hook != null)
+            {
+                return hook();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub) this).InstanceBehavior.Result<StubExcel9FileRecord, object>(this, "Clone");
+        }
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Action<ILittleEndianOutput> behavior = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(Excel9FileRecord), behavior, out1);
+            }
+            FakesDelegates.Action<ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+            if (hook != null)
+            {
+                hook(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub) this).InstanceBehavior.VoidResult<StubExcel9FileRecord>(this, "Serialize");
+        }
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                FakesDelegates.Func<int, byte[], int> behavior = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(StandardRecord), behavior, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+            if (hook != null)
+            {
+                return hook(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub) this).InstanceBehavior.Result<StubExcel9FileRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -192,5 +192,45 @@ namespace NPOI.HSSF.Record.Fakes
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHeaderFooterBase, short>(this, "get_Sid");
             }
         }
+        /// <summary>Sets the stub of Record.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)behavior != null)
+            {
+                var inst_ = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(Serialize);
+                behavior.Enter(typeof(global::NPOI.HSSF.Record.HeaderFooterBase), inst_, out1);
+            }
+            var func = this.SerializeILittleEndianOutput;
+            if ((object)func != null)
+            {
+                func(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubHeaderFooterBase>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of Record.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)behavior != null)
+            {
+                var inst_ = new FakesDelegates.Func<int, byte[], int>(Serialize);
+                behavior.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), inst_, offset, data);
+            }
+            var func = this.SerializeInt32ByteArray;
+            if ((object)func != null)
+                return func(offset, data);
+            if (this.___callBase)
+                return base.Serialize(offset, data);
+            else
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubHeaderFooterBase, int>(this, "Serialize");
+        }
     }
 }

@@ -128,5 +128,62 @@ namespace NPOI.HSSF.Record.Fakes
                     return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPrintSizeRecord, short>(this, "get_Sid");
             }
         }
+        /// <summary>Sets the stub of PrintSizeRecord.Clone()</summary>
+        public override object Clone()
+        {
+            var @this = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (@this != null)
+            {
+                var @call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                @this.Enter(typeof(global::NPOI.HSSF.Record.PrintSizeRecord), @call);
+            }
+            var @delegate = this.Clone01;
+            if (@delegate != null)
+                return @delegate();
+            if (this.CallBase)
+                return base.Clone();
+            else
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPrintSizeRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of PrintSizeRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            var @this = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (@this != null)
+            {
+                var @call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                @this.Enter(typeof(global::NPOI.HSSF.Record.PrintSizeRecord), @call, out1);
+            }
+            var @delegate = this.SerializeILittleEndianOutput;
+            if (@delegate != null)
+            {
+                @delegate(out1);
+                return;
+            }
+            if (this.CallBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubPrintSizeRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            var @this = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (@this != null)
+            {
+                var @call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                @this.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), @call, offset, data);
+            }
+            var @delegate = this.SerializeInt32ByteArray;
+            if (@delegate != null)
+                return @delegate(offset, data);
+            if (this.CallBase)
+                return base.Serialize(offset, data);
+            else
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubPrintSizeRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -181,5 +181,67 @@ namespace NPOI.HSSF.Record.Fakes
                 return ((IStub)(this)).InstanceBehavior.Result<StubRowDataRecord, short>(this, "get_Sid");
             }
         }
+        /// <summary>Sets the stub of Record.Clone()</summary>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<object> @delegate = new FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), @delegate);
+            }
+            FakesDelegates.Func<object> hook = this.Clone01;
+            if ((hook != null))
+            {
+                return hook();
+            }
+            if (___callBase)
+            {
+                return base.Clone();
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubRowDataRecord, object>(this, "Clone");
+        }
+        /// <summary>Sets the stub of RowDataRecord.Serialize(NPOI.Util.ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> @delegate = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(RowDataRecord), @delegate, out1);
+            }
+            FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> hook = this.SerializeILittleEndianOutput;
+            if ((hook != null))
+            {
+                hook(out1);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubRowDataRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of RowDataRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<int, byte[], int> @delegate = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(StandardRecord), @delegate, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> hook = this.SerializeInt32ByteArray;
+            if ((hook != null))
+            {
+                return hook(offset, data);
+            }
+            if (___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubRowDataRecord, int>(this, "Serialize");
+        }
     }
 }

@@ -164,5 +164,47 @@ namespace NPOI.HSSF.Record.Fakes
                     return ((IStub)this).InstanceBehavior.Result<StubScrollableObjectSubRecord, short>(this, "get_Sid");
             }
         }
+        /// <summary>Sets the stub of ScrollableObjectSubRecord.Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            var vInstanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)vInstanceObserver != null)
+            {
+                var fd = new FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                vInstanceObserver.Enter(typeof(NPOI.HSSF.Record.ScrollableObjectSubRecord), (Delegate)fd, out1);
+            }
+
+            var vSerializeILittleEndianOutput = this.SerializeILittleEndianOutput;
+            if ((object)vSerializeILittleEndianOutput != null)
+            {
+                vSerializeILittleEndianOutput.Invoke(out1);
+                return;
+            }
+            if (this.CallBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            else
+                ((IStub)this).InstanceBehavior.VoidResult<StubScrollableObjectSubRecord>(this, "Serialize");
+        }
+        /// <summary>Sets the stub of ScrollableObjectSubRecord.Clone()</summary>
+        public override object Clone()
+        {
+            var vInstanceObserver = ((IStubObservable)this).InstanceObserver;
+            if ((object)vInstanceObserver != null)
+            {
+                var fd = new FakesDelegates.Func<object>(this.Clone);
+                vInstanceObserver.Enter(typeof(NPOI.HSSF.Record.ScrollableObjectSubRecord), (Delegate)fd);
+            }
+
+            var vClone01 = this.Clone01;
+            if ((object)vClone01 != null)
+                return vClone01.Invoke();
+            if (this.CallBase)
+                return base.Clone();
+            else
+                return ((IStub)this).InstanceBehavior.Result<StubScrollableObjectSubRecord, object>(this, "Clone");
+        }
     }
 }
