@@ -1,0 +1,38 @@
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+using NPOI.HSSF.Record;
+using NPOI.HSSF.Record.Fakes;
+using Xunit;
+
+namespace NPOI.Fakes.Tests
+{
+    public class HssfRecordOverrideTests
+    {
+        // The overrides added for delegate fields nothing read: NPOI's own code reaches each through the
+        // stub and gets the delegate's answer, NPOI's member under CallBase, or the behavior.
+        [Fact]
+        public void StubDelegateFieldsAreReadThroughNpoiCode()
+        {
+            // Delegate answers a protected member that only NPOI's CellRecord.ToString calls.
+            var number = new StubNumberRecord { CallBase = true, AppendValueTextStringBuilder = sb => sb.Append("from delegate") };
+            Assert.Contains("from delegate", number.ToString());
+
+            // Delegate answers Serialize(int, byte[]), which NPOI's Record.Serialize() calls.
+            var top = new StubTopMarginRecord
+            {
+                RecordSizeGet = () => 3,
+                SerializeInt32ByteArray = (offset, data) => { data[offset] = 0x7F; return 3; },
+            };
+            Assert.Equal(new byte[] { 0x7F, 0, 0 }, top.Serialize());
+
+            // CallBase runs NPOI's own Serialize; a set delegate still wins for the body it writes.
+            Assert.Equal(new UseSelFSRecord(false).Serialize(), new StubUseSelFSRecord(false) { CallBase = true }.Serialize());
+            var written = new StubUseSelFSRecord(false) { CallBase = true, SerializeILittleEndianOutput = out1 => out1.WriteShort(1) };
+            Assert.Equal(new UseSelFSRecord(true).Serialize(), written.Serialize());
+
+            // No delegate and CallBase off: the behavior answers, under the member's own name.
+            var bare = new StubTopMarginRecord { RecordSizeGet = () => 12 };
+            var ex = Assert.Throws<StubNotImplementedException>(() => bare.Serialize());
+            Assert.Contains("StubTopMarginRecord.Serialize.", ex.Message);
+        }
+    }
+}
