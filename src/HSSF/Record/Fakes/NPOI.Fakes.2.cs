@@ -497,7 +497,7 @@ namespace NPOI.HSSF.Record.Fakes
             }
             return ((IStub)(this)).InstanceBehavior.Result<StubAbstractEscherHolderRecord, string>(this, "ToString");
         }
-        /// <summary>获取 NPOI.HSSF.Record.Fakes.NPOI.HSSF.Record.AbstractEscherHolderRecord 上的类型为 string 的方法 AbstractEscherHolderRecord.Clone()</summary>
+        /// <summary>获取 NPOI.HSSF.Record.Fakes.NPOI.HSSF.Record.AbstractEscherHolderRecord 上的类型为 object 的方法 AbstractEscherHolderRecord.Clone()</summary>
         public override object Clone() {
             IStubObserver go = ((IStubObservable)this).InstanceObserver;
             if ((go != null)) {
@@ -513,7 +513,7 @@ namespace NPOI.HSSF.Record.Fakes
             }
             return ((IStub)(this)).InstanceBehavior.Result<StubAbstractEscherHolderRecord, object>(this, "Clone");
         }
-        /// <summary>获取 NPOI.HSSF.Record.Fakes.NPOI.HSSF.Record.AbstractEscherHolderRecord 上的类型为 string 的方法 AbstractEscherHolderRecord.Serialize(Int32 offset, Byte[] data)</summary>
+        /// <summary>获取 NPOI.HSSF.Record.Fakes.NPOI.HSSF.Record.AbstractEscherHolderRecord 上的类型为 int 的方法 AbstractEscherHolderRecord.Serialize(Int32 offset, Byte[] data)</summary>
         public override int Serialize(int offset, byte[] data) {
             IStubObserver go = ((IStubObservable)this).InstanceObserver;
             if ((go != null)) {
