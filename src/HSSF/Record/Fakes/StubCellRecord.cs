@@ -92,6 +92,22 @@ namespace NPOI.HSSF.Record.Fakes
         /// <summary>Sets the stub of Clone()</summary>
         public FakesDelegates.Func<object> Clone01;
     
+        /// <summary>Sets the stub of Clone()</summary>
+        public override object Clone()
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<object> d = this.Clone;
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), (Delegate)d);
+            }
+            FakesDelegates.Func<object> sh = this.Clone01;
+            if (sh != null)
+                return sh();
+            if (___callBase)
+                return base.Clone();
+            return ((IStub)this).InstanceBehavior.Result<StubCellRecord, object>(this, "Clone");
+        }
+    
         #endregion
     
         #region get_DataSize()
@@ -230,12 +246,50 @@ namespace NPOI.HSSF.Record.Fakes
         /// <summary>Sets the stub of Serialize(ILittleEndianOutput out1)</summary>
         public FakesDelegates.Action<ILittleEndianOutput> SerializeILittleEndianOutput;
     
+        /// <summary>Sets the stub of Serialize(ILittleEndianOutput out1)</summary>
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Action<ILittleEndianOutput> d = this.Serialize;
+                observer.Enter(typeof(CellRecord), (Delegate)d, out1);
+            }
+            FakesDelegates.Action<ILittleEndianOutput> sh = this.SerializeILittleEndianOutput;
+            if (sh != null)
+            {
+                sh(out1);
+                return;
+            }
+            if (___callBase)
+            {
+                base.Serialize(out1);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubCellRecord>(this, "Serialize");
+        }
+    
         #endregion
     
         #region Serialize(Int32, Byte[])
     
         /// <summary>Sets the stub of Serialize(Int32 offset, Byte[] data)</summary>
         public FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+    
+        /// <summary>Sets the stub of Serialize(Int32 offset, Byte[] data)</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<int, byte[], int> d = this.Serialize;
+                observer.Enter(typeof(StandardRecord), (Delegate)d, offset, data);
+            }
+            FakesDelegates.Func<int, byte[], int> sh = this.SerializeInt32ByteArray;
+            if (sh != null)
+                return sh(offset, data);
+            if (___callBase)
+                return base.Serialize(offset, data);
+            return ((IStub)this).InstanceBehavior.Result<StubCellRecord, int>(this, "Serialize");
+        }
     
         #endregion
     
@@ -307,60 +361,6 @@ namespace NPOI.HSSF.Record.Fakes
             if (___callBase)
                 return base.ToString();
             return ((IStub)this).InstanceBehavior.Result<StubCellRecord, string>(this, "ToString");
-        }
-
-        /// <summary>Sets the stub of Clone()</summary>
-        public override object Clone()
-        {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (observer != null) {
-                FakesDelegates.Func<object> d = this.Clone;
-                observer.Enter(typeof(NPOI.HSSF.Record.Record), (Delegate)d);
-            }
-            FakesDelegates.Func<object> sh = this.Clone01;
-            if (sh != null)
-                return sh();
-            if (___callBase)
-                return base.Clone();
-            return ((IStub)this).InstanceBehavior.Result<StubCellRecord, object>(this, "Clone");
-        }
-
-        /// <summary>Sets the stub of Serialize(ILittleEndianOutput out1)</summary>
-        public override void Serialize(ILittleEndianOutput out1)
-        {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (observer != null) {
-                FakesDelegates.Action<ILittleEndianOutput> d = this.Serialize;
-                observer.Enter(typeof(CellRecord), (Delegate)d, out1);
-            }
-            FakesDelegates.Action<ILittleEndianOutput> sh = this.SerializeILittleEndianOutput;
-            if (sh != null)
-            {
-                sh(out1);
-                return;
-            }
-            if (___callBase)
-            {
-                base.Serialize(out1);
-                return;
-            }
-            ((IStub)this).InstanceBehavior.VoidResult<StubCellRecord>(this, "Serialize");
-        }
-
-        /// <summary>Sets the stub of Serialize(Int32 offset, Byte[] data)</summary>
-        public override int Serialize(int offset, byte[] data)
-        {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if (observer != null) {
-                FakesDelegates.Func<int, byte[], int> d = this.Serialize;
-                observer.Enter(typeof(StandardRecord), (Delegate)d, offset, data);
-            }
-            FakesDelegates.Func<int, byte[], int> sh = this.SerializeInt32ByteArray;
-            if (sh != null)
-                return sh(offset, data);
-            if (___callBase)
-                return base.Serialize(offset, data);
-            return ((IStub)this).InstanceBehavior.Result<StubCellRecord, int>(this, "Serialize");
         }
     
         #endregion
