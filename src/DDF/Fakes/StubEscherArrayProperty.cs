@@ -392,5 +392,26 @@ namespace NPOI.DDF.Fakes
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<NPOI.DDF.Fakes.StubEscherArrayProperty, int>(this, "SerializeSimplePart");
         }
+        
+        /// <summary>Delegate type for ToXml(string)</summary>
+        public override string ToXml(string tab)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instanceObserver = ((NPOI.DDF.Fakes.StubEscherArrayProperty)(this)).InstanceObserver;
+            if ((object)instanceObserver != null)
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> toXmlString_ = this.ToXml;
+                instanceObserver.Enter(typeof(global::NPOI.DDF.EscherArrayProperty), (System.Delegate)toXmlString_, tab);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> toXmlString = this.ToXmlString;
+            if ((object)toXmlString != null)
+            {
+                return toXmlString(tab);
+            }
+            if (this.___callBase)
+            {
+                return base.ToXml(tab);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<NPOI.DDF.Fakes.StubEscherArrayProperty, string>(this, "ToXml");
+        }
     }
 }

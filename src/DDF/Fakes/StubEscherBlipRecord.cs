@@ -508,6 +508,30 @@ namespace NPOI.DDF.Fakes
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubEscherBlipRecord>(this, "Display");
         }
 
+        /// <summary>
+        /// Sets the stub of EscherRecord.ToXml(String tab)
+        /// </summary>
+        public override string ToXml(string tab)
+        {
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if (observer != null)
+            {
+                var enter = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(this.ToXml);
+                observer.Enter(typeof(EscherBlipRecord), enter, tab);
+            }
+            var stub = ToXmlString;
+            if (stub != null)
+            {
+                return stub(tab);
+            }
+            if (___callBase)
+            {
+                return base.ToXml(tab);
+            }
+
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherBlipRecord, string>(this, "ToXml");
+        }
+
         private void InitializeStub()
         {
         }

@@ -422,5 +422,27 @@ observer.Enter(type, d);
             }
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubEscherBoolProperty, int>(this, "SerializeSimplePart");
         }
+        
+        /// <summary>
+        /// Sets the stub of EscherBoolProperty.ToXml(String tab)
+        /// </summary>
+        public override string ToXml(string tab)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null) {
+                System.Type type = typeof(NPOI.DDF.EscherBoolProperty);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(this.ToXml);
+
+                observer.Enter(type, d, tab);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> toXmlString = this.ToXmlString;
+            if ((object)toXmlString != null) {
+                return toXmlString(tab);
+            }
+            if ((this.___callBase == true)) {
+                return base.ToXml(tab);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubEscherBoolProperty, string>(this, "ToXml");
+        }
     }
 }

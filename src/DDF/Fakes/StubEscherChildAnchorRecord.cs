@@ -459,6 +459,28 @@ namespace NPOI.DDF.Fakes
             return ((IStub)(this)).InstanceBehavior.Result<StubEscherChildAnchorRecord, int>(this, "Serialize");
         }
         
+        /// <summary>Sets the stub of EscherChildAnchorRecord.ToXml(String tab)</summary>
+        public override string ToXml(string tab)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Func<string, string> func;
+            if ((observer != null))
+            {
+                FakesDelegates.Func<string, string> act = new FakesDelegates.Func<string, string>(this.ToXml);
+                observer.Enter(typeof(EscherChildAnchorRecord), act, tab);
+            }
+            func = this.ToXmlString;
+            if ((func != null))
+            {
+                return func(tab);
+            }
+            if (this.___callBase)
+            {
+                return base.ToXml(tab);
+            }
+            return ((IStub)(this)).InstanceBehavior.Result<StubEscherChildAnchorRecord, string>(this, "ToXml");
+        }
+        
         /// <summary>Sets the stub of EscherChildAnchorRecord.Version()</summary>
         public override short Version
         {

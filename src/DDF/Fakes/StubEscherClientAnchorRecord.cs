@@ -522,6 +522,33 @@ namespace NPOI.DDF.Fakes
             }
         }
         
+        /// <summary>Sets the stub of EscherRecord.ToXml(String tab)</summary>
+        public override string ToXml(string tab)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != default(IStubObserver)))
+            {
+                FakesDelegates.Func<string, string> ___callbackProxy = new FakesDelegates.Func<string, string>(this.ToXml);
+                observer.Enter(typeof(NPOI.DDF.EscherClientAnchorRecord), ___callbackProxy, tab);
+            }
+            FakesDelegates.Func<string, string> callback = this.ToXmlString;
+            if ((callback != default(FakesDelegates.Func<string, string>)))
+            {
+                return callback(tab);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    return base.ToXml(tab);
+                }
+                else
+                {
+                    return ((IStub)(this)).InstanceBehavior.Result<StubEscherClientAnchorRecord, string>(this, "ToXml");
+                }
+            }
+        }
+        
         /// <summary>Sets the stub of EscherRecord.get_Version()</summary>
         public override short Version
         {

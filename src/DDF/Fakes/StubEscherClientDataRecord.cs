@@ -449,6 +449,27 @@ namespace NPOI.DDF.Fakes {
             }
             return ((IStub)this).InstanceBehavior.Result<StubEscherClientDataRecord, int>(this, "Serialize");
         }
+        
+        /// <summary>Stub container for method <see cref="M:NPOI.DDF.EscherClientDataRecord.ToXml(System.String)" />.</summary>
+        /// <param name="tab">Value for parameter tab.</param>
+        /// <returns>Value returned from the stub, if present, or the value returned by the base method; otherwise default(<see cref="T:System.String" />).</returns>
+        public override string ToXml(string tab) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                FakesDelegates.Func<string, string> invoker = new FakesDelegates.Func<string, string>(this.ToXml);
+                observer.Enter(typeof(NPOI.DDF.EscherClientDataRecord), invoker, tab);
+            }
+
+            FakesDelegates.Func<string, string> invoker0 = ToXmlString;
+            if (invoker0 != null) {
+                return invoker0(tab);
+            }
+
+            if (___callBase) {
+                return base.ToXml(tab);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherClientDataRecord, string>(this, "ToXml");
+        }
         /// <summary>Gets or sets the stub container for <see cref="P:NPOI.DDF.EscherRecord.Version" />.</summary>
         public override short Version {
             get {

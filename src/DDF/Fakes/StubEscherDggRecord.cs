@@ -400,6 +400,29 @@ namespace NPOI.DDF.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of EscherRecord.ToXml(System.String tab)
+        /// </summary>
+        public override string ToXml(string tab)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(this.ToXml);
+                observer.Enter(typeof(EscherDggRecord), fakesDelegate, tab);
+            }
+            var func = this.ToXmlString;
+            if (func != null)
+            { 
+                return func(tab);
+            }
+            if (this.___callBase)
+            {
+                return base.ToXml(tab);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherDggRecord, string>(this, "ToXml");
+        }
+
+        /// <summary>
         /// Stubs EscherRecord.RecordSize
         /// </summary>
         /// <remarks>

@@ -390,5 +390,27 @@ namespace NPOI.DDF.Fakes
 
 			return CallBase ? base.SerializeSimplePart(data, offset) : ((IStub)this).InstanceBehavior.Result<StubEscherSimpleProperty, int>(this, "SerializeSimplePart");
 		}
+
+		/// <summary>
+		/// Sets the stub of ToXml(String tab)
+		/// </summary>
+		public override string ToXml(string tab)
+		{
+			var instanceObserver = ((IStubObservable)this).InstanceObserver;
+
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Func<string, string> baseDelegate = this.ToXml;
+				instanceObserver.Enter(typeof(EscherSimpleProperty), baseDelegate, tab);
+			}
+
+			var hook = ToXmlString;
+			if (hook != null)
+			{
+				return hook(tab);
+			}
+
+			return CallBase ? base.ToXml(tab) : ((IStub)this).InstanceBehavior.Result<StubEscherSimpleProperty, string>(this, "ToXml");
+		}
 	}
 }

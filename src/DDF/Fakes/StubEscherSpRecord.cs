@@ -407,6 +407,23 @@ namespace NPOI.DDF.Fakes
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<NPOI.DDF.Fakes.StubEscherSpRecord, int>(this, "Serialize");
         }
 
+        /// <summary>Sets the stub of EscherSpRecord.ToXml(String tab)</summary>
+        public override string ToXml(string tab)
+        {
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                var ev = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>)this.ToXml;
+                observer.Enter(typeof(global::NPOI.DDF.EscherSpRecord), ev, tab);
+            }
+            var f = this.ToXmlString;
+            if (f != null)
+                return f(tab);
+            if (___callBase)
+                return base.ToXml(tab);
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<NPOI.DDF.Fakes.StubEscherSpRecord, string>(this, "ToXml");
+        }
+
         /// <summary>Gets the stub of EscherSpRecord.RecordId()</summary>
         public override short RecordId
         {

@@ -479,6 +479,26 @@ namespace NPOI.DDF.Fakes
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherSpgrRecord, int>(this, "FillFields");
         }
         
+        public override string ToXml(string tab)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) 
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(this.ToXml);
+                observer.Enter(typeof(global::NPOI.DDF.EscherSpgrRecord), observed, tab);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> func = this.ToXmlString;
+            if ((func != null)) 
+            {
+                return func(tab);
+            }
+            if (this.___callBase) 
+            {
+                return base.ToXml(tab);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherSpgrRecord, string>(this, "ToXml");
+        }
+        
         /// <summary>Sets the stub of EscherRecord.FillFields(Byte[] data, Int32 pos, IEscherRecordFactory recordFactory)</summary>
         [Microsoft.QualityTools.Testing.Fakes.Stubs.StubAttachAttribute()]
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, NPOI.DDF.IEscherRecordFactory, int> FillFieldsByteArrayInt32IEscherRecordFactory;

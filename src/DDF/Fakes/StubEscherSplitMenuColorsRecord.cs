@@ -499,6 +499,30 @@ namespace NPOI.DDF.Fakes
             return ((IStub)this).InstanceBehavior.Result<StubEscherSplitMenuColorsRecord, int>(this, "Serialize");
         }
 
+        /// <summary>Sets the stub of String ToXml(System.String tab)</summary>
+        [DebuggerNonUserCode]
+        [SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands")]
+        public override string ToXml(string tab)
+        {
+            IStubObserver instance = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<string, string> func;
+            if ((object)instance != null)
+            {
+                FakesDelegates.Func<string, string> enter = ToXml;
+                instance.Enter(typeof(EscherSplitMenuColorsRecord), enter, tab);
+            }
+            func = ToXmlString;
+            if ((object)func != null)
+            {
+                return func(tab);
+            }
+            if (___callBase)
+            {
+                return base.ToXml(tab);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherSplitMenuColorsRecord, string>(this, "ToXml");
+        }
+
         /// <summary>Sets the stub of EscherSplitMenuColorsRecord.Version()</summary>
         [SuppressMessage("Microsoft.Security", "CA2122:DoNotIndirectlyExposeMethodsWithLinkDemands")]
         [DebuggerNonUserCode]

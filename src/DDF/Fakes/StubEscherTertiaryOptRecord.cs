@@ -141,6 +141,23 @@ public class StubEscherTertiaryOptRecord : NPOI.DDF.EscherTertiaryOptRecord, ISt
   }
   /// <summary>Sets the stub of EscherRecord.DisplayInt32(Int32)</summary>
   public FakesDelegates.Action<System.Int32> DisplayInt32;
+  public override void Display(System.Int32 indent)
+  {
+    var observer = ((IStubObservable)this).InstanceObserver;
+    if (observer != null)
+      observer.Enter(typeof(NPOI.DDF.EscherRecord), new FakesDelegates.Action<System.Int32>(this.Display), indent);
+    if (this.DisplayInt32 != null)
+    {
+      this.DisplayInt32(indent);
+      return;
+    }
+    if (this.CallBase)
+    {
+      base.Display(indent);
+      return;
+    }
+    ((IStub)this).InstanceBehavior.VoidResult<StubEscherTertiaryOptRecord>(this, "Display");
+  }
   /// <summary>Sets the stub of EscherTertiaryOptRecord.FillFields(Byte[] data, Int32 pOffset, NPOI.DDF.IEscherRecordFactory recordFactory)</summary>
   public FakesDelegates.Func<System.Byte[], System.Int32, NPOI.DDF.IEscherRecordFactory, System.Int32> FillFieldsByteArrayInt32IEscherRecordFactory;
 

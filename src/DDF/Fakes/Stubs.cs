@@ -734,6 +734,50 @@ namespace NPOI.DDF.Fakes
                 }
             }
         }
+        public override int SerializeComplexPart(byte[] data, int pos)
+        {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int>(this.SerializeComplexPart);
+				observer.Enter(typeof(NPOI.DDF.EscherSimpleProperty), callback, data, pos);
+            }
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> callback1 = this.SerializeComplexPartByteArrayInt32;
+            if ((callback1 != null))
+            {
+                return callback1(data, pos);
+            }
+            if ((this.___callBase == true))
+            {
+                return base.SerializeComplexPart(data, pos);
+            }
+            else
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherRGBProperty, int>(this, "SerializeComplexPart");
+            }
+        }
+        public override int SerializeSimplePart(byte[] data, int pos)
+        {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int>(this.SerializeSimplePart);
+				observer.Enter(typeof(NPOI.DDF.EscherSimpleProperty), callback, data, pos);
+            }
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int> callback1 = this.SerializeSimplePartByteArrayInt32;
+            if ((callback1 != null))
+            {
+                return callback1(data, pos);
+            }
+            if ((this.___callBase == true))
+            {
+                return base.SerializeSimplePart(data, pos);
+            }
+            else
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherRGBProperty, int>(this, "SerializeSimplePart");
+            }
+        }
         public override string ToString()
         {
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
@@ -757,6 +801,28 @@ namespace NPOI.DDF.Fakes
             else
             {
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherRGBProperty, string>(this, "ToString");
+            }
+        }
+        public override string ToXml(string tab)
+        {
+			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(this.ToXml);
+				observer.Enter(typeof(NPOI.DDF.EscherRGBProperty), callback, tab);
+            }
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> callback1 = this.ToXmlString;
+            if ((callback1 != null))
+            {
+                return callback1(tab);
+            }
+            if ((this.___callBase == true))
+            {
+                return base.ToXml(tab);
+            }
+            else
+            {
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubEscherRGBProperty, string>(this, "ToXml");
             }
         }
     }

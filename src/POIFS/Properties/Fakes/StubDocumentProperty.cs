@@ -169,6 +169,28 @@ namespace NPOI.POIFS.Properties.Fakes
         }
         
         /// <summary>
+        /// Prepares the property for writing
+        /// </summary>
+        public override void PreWrite()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))  {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action f = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.PreWrite);
+                observer.Enter(typeof(DocumentProperty), f);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _1 = this.PreWrite01;
+            if ((_1 != null))  {
+                _1();
+                return;
+            }
+            if (this.___callBase)  {
+                base.PreWrite();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubDocumentProperty>(this, "PreWrite");
+        }
+        
+        /// <summary>
         /// Gets or sets the size.
         /// </summary>
         public override int Size
