@@ -1,6 +1,10 @@
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using NPOI.DDF;
 using NPOI.DDF.Fakes;
+using NPOI.POIFS.Common;
+using NPOI.POIFS.Properties;
+using NPOI.POIFS.Properties.Fakes;
+using NPOI.POIFS.Storage;
 using NPOI.Util;
 using NPOI.Util.Fakes;
 using Xunit;
@@ -12,7 +16,9 @@ namespace NPOI.Fakes.Tests
         // The method overrides added for delegate fields nothing read: NPOI's container reaches
         // its child's Serialize, FillFields and ToXml through the delegates; NPOI's own
         // POILogger.Log(level, obj1, obj2) runs under CallBase and calls the stub's Check and
-        // Log(level, obj1) back; with no delegate, the behavior answers Serialize.
+        // Log(level, obj1) back; with no delegate, the behavior answers Serialize. NPOI's opt
+        // record writes a property's simple part through its delegate and the complex part under
+        // CallBase; NPOI's property table reaches a property's PreWrite through its delegate.
         [Fact]
         public void MethodOverridesReadDelegateThenCallBaseThenBehavior()
         {
@@ -28,6 +34,17 @@ namespace NPOI.Fakes.Tests
             container.AddChildRecord(child);
             Assert.Equal(0x42, container.Serialize()[8]);
             Assert.Contains("\t<child/>", container.ToXml(""));
+
+            var rgb = new StubEscherRGBProperty(0x0181, 0) { CallBase = true, SerializeSimplePartByteArrayInt32 = (data, pos) => { data[pos] = 0x99; return 6; } };
+            var opt = new EscherOptRecord();
+            opt.AddEscherProperty(rgb);
+            Assert.Equal(0x99, opt.Serialize()[8]);
+
+            int preWrites = 0;
+            var table = new PropertyTable(new HeaderBlock(POIFSConstants.SMALLER_BIG_BLOCK_SIZE_DETAILS));
+            table.AddProperty(new StubDirectoryProperty(1, new byte[128], 0) { PreWrite01 = () => preWrites++ });
+            table.PreWrite();
+            Assert.Equal(1, preWrites);
 
             byte[] bytes = new byte[24];
             LittleEndian.PutShort(bytes, 0, 0x000F);
