@@ -170,6 +170,50 @@ namespace NPOI.HSSF.Record.Fakes
             // CallBase is true.
             return ((this.ToString01 != null)) ? this.ToString01() : ((!this.___callBase) ? ((string)((IStub)this).InstanceBehavior.Result<StubChartFormatRecord, string>(this, "ToString")) : base.ToString());
         }
+        [DebuggerStepThrough]
+        public override object Clone()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<object> value = new FakesDelegates.Func<object>(this.Clone);
+                instanceObserver.Enter(typeof(ChartFormatRecord), value);
+            }
+            return ((this.Clone01 != null)) ? this.Clone01() : ((!this.___callBase) ? ((object)((IStub)this).InstanceBehavior.Result<StubChartFormatRecord, object>(this, "Clone")) : base.Clone());
+        }
+        [DebuggerStepThrough]
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<ILittleEndianOutput> value = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                instanceObserver.Enter(typeof(ChartFormatRecord), value, out1);
+            }
+            if (this.SerializeILittleEndianOutput != null)
+            {
+                this.SerializeILittleEndianOutput(out1);
+            }
+            else if (!this.___callBase)
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubChartFormatRecord>(this, "Serialize");
+            }
+            else
+            {
+                base.Serialize(out1);
+            }
+        }
+        [DebuggerStepThrough]
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], int> value = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserver.Enter(typeof(StandardRecord), value, offset, data);
+            }
+            return ((this.SerializeInt32ByteArray != null)) ? this.SerializeInt32ByteArray(offset, data) : ((!this.___callBase) ? ((int)((IStub)this).InstanceBehavior.Result<StubChartFormatRecord, int>(this, "Serialize")) : base.Serialize(offset, data));
+        }
 
         // Fields
         private bool ___callBase;
@@ -333,6 +377,50 @@ namespace NPOI.HSSF.Record.Fakes
             // The behaviour supplies the text unless ToString01 is set or CallBase is true.
             return ((this.ToString01 != null)) ? this.ToString01() : ((!this.___callBase) ? ((string)((IStub)this).InstanceBehavior.Result<StubCodepageRecord, string>(this, "ToString")) : base.ToString());
         }
+        [DebuggerStepThrough]
+        public override object Clone()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<object> value = new FakesDelegates.Func<object>(this.Clone);
+                instanceObserver.Enter(typeof(Record), value);
+            }
+            return ((this.Clone01 != null)) ? this.Clone01() : ((!this.___callBase) ? ((object)((IStub)this).InstanceBehavior.Result<StubCodepageRecord, object>(this, "Clone")) : base.Clone());
+        }
+        [DebuggerStepThrough]
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<ILittleEndianOutput> value = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                instanceObserver.Enter(typeof(CodepageRecord), value, out1);
+            }
+            if (this.SerializeILittleEndianOutput != null)
+            {
+                this.SerializeILittleEndianOutput(out1);
+            }
+            else if (!this.___callBase)
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubCodepageRecord>(this, "Serialize");
+            }
+            else
+            {
+                base.Serialize(out1);
+            }
+        }
+        [DebuggerStepThrough]
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], int> value = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserver.Enter(typeof(StandardRecord), value, offset, data);
+            }
+            return ((this.SerializeInt32ByteArray != null)) ? this.SerializeInt32ByteArray(offset, data) : ((!this.___callBase) ? ((int)((IStub)this).InstanceBehavior.Result<StubCodepageRecord, int>(this, "Serialize")) : base.Serialize(offset, data));
+        }
 
         // Fields
         private bool ___callBase;
@@ -489,6 +577,50 @@ namespace NPOI.HSSF.Record.Fakes
             }
             // The behaviour supplies the text unless ToString01 is set or CallBase is true.
             return ((this.ToString01 != null)) ? this.ToString01() : ((!this.___callBase) ? ((string)((IStub)this).InstanceBehavior.Result<StubColumnInfoRecord, string>(this, "ToString")) : base.ToString());
+        }
+        [DebuggerStepThrough]
+        public override object Clone()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<object> value = new FakesDelegates.Func<object>(this.Clone);
+                instanceObserver.Enter(typeof(ColumnInfoRecord), value);
+            }
+            return ((this.Clone01 != null)) ? this.Clone01() : ((!this.___callBase) ? ((object)((IStub)this).InstanceBehavior.Result<StubColumnInfoRecord, object>(this, "Clone")) : base.Clone());
+        }
+        [DebuggerStepThrough]
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<ILittleEndianOutput> value = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                instanceObserver.Enter(typeof(ColumnInfoRecord), value, out1);
+            }
+            if (this.SerializeILittleEndianOutput != null)
+            {
+                this.SerializeILittleEndianOutput(out1);
+            }
+            else if (!this.___callBase)
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubColumnInfoRecord>(this, "Serialize");
+            }
+            else
+            {
+                base.Serialize(out1);
+            }
+        }
+        [DebuggerStepThrough]
+        public override int Serialize(int offset, byte[] data)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<int, byte[], int> value = new FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                instanceObserver.Enter(typeof(StandardRecord), value, offset, data);
+            }
+            return ((this.SerializeInt32ByteArray != null)) ? this.SerializeInt32ByteArray(offset, data) : ((!this.___callBase) ? ((int)((IStub)this).InstanceBehavior.Result<StubColumnInfoRecord, int>(this, "Serialize")) : base.Serialize(offset, data));
         }
 
         // Fields
@@ -652,6 +784,39 @@ namespace NPOI.HSSF.Record.Fakes
             }
             // The behaviour supplies the text unless ToString01 is set or CallBase is true.
             return ((this.ToString01 != null)) ? this.ToString01() : ((!this.___callBase) ? ((string)((IStub)this).InstanceBehavior.Result<StubCommonObjectDataSubRecord, string>(this, "ToString")) : base.ToString());
+        }
+        [DebuggerStepThrough]
+        public override object Clone()
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<object> value = new FakesDelegates.Func<object>(this.Clone);
+                instanceObserver.Enter(typeof(CommonObjectDataSubRecord), value);
+            }
+            return ((this.Clone01 != null)) ? this.Clone01() : ((!this.___callBase) ? ((object)((IStub)this).InstanceBehavior.Result<StubCommonObjectDataSubRecord, object>(this, "Clone")) : base.Clone());
+        }
+        [DebuggerStepThrough]
+        public override void Serialize(ILittleEndianOutput out1)
+        {
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Action<ILittleEndianOutput> value = new FakesDelegates.Action<ILittleEndianOutput>(this.Serialize);
+                instanceObserver.Enter(typeof(CommonObjectDataSubRecord), value, out1);
+            }
+            if (this.SerializeILittleEndianOutput != null)
+            {
+                this.SerializeILittleEndianOutput(out1);
+            }
+            else if (!this.___callBase)
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubCommonObjectDataSubRecord>(this, "Serialize");
+            }
+            else
+            {
+                base.Serialize(out1);
+            }
         }
 
         // Fields

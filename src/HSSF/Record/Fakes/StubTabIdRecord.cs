@@ -252,5 +252,25 @@ namespace NPOI.HSSF.Record.Fakes
             }
             return this.InstanceBehavior.Result<StubTabIdRecord, int>(this, "Serialize");
         }
+        /// <summary>Sets the stub of Record.Clone()</summary>
+        public override object Clone()
+        {
+            IStubObserver instanceObserver = this.InstanceObserver;
+            if ((instanceObserver != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ___shadow = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                instanceObserver.Enter(typeof(NPOI.HSSF.Record.Record), ___shadow);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callDelegate = this.Clone01;
+            if ((callDelegate != null))
+            {
+                return callDelegate();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            return this.InstanceBehavior.Result<StubTabIdRecord, object>(this, "Clone");
+        }
     }
 }

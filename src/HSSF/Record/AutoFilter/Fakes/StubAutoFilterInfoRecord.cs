@@ -218,5 +218,72 @@ namespace NPOI.HSSF.Record.AutoFilter.Fakes
 			}
 			return ((IStub)this).InstanceBehavior.Result<StubAutoFilterInfoRecord, string>(this, "ToString");
 		}
+
+		/// <summary>存根方法；未设置委托时按 CallBase 或实例行为返回。</summary>
+		/// <rettype>System.Object</rettype>
+		public override object Clone()
+		{
+			IStubObserver instanceObserver = InstanceObserver;
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Func<object> value = Clone;
+				instanceObserver.Enter(typeof(AutoFilterInfoRecord), value);
+			}
+			FakesDelegates.Func<object> clone = Clone01;
+			if (clone != null)
+			{
+				return clone();
+			}
+			if (___callBase)
+			{
+				return base.Clone();
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubAutoFilterInfoRecord, object>(this, "Clone");
+		}
+
+		/// <summary>存根方法；未设置委托时按 CallBase 或实例行为返回。</summary>
+		public override void Serialize(ILittleEndianOutput out1)
+		{
+			IStubObserver instanceObserver = InstanceObserver;
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Action<ILittleEndianOutput> value = Serialize;
+				instanceObserver.Enter(typeof(AutoFilterInfoRecord), value, out1);
+			}
+			FakesDelegates.Action<ILittleEndianOutput> serializeILittleEndianOutput = SerializeILittleEndianOutput;
+			if (serializeILittleEndianOutput != null)
+			{
+				serializeILittleEndianOutput(out1);
+				return;
+			}
+			if (___callBase)
+			{
+				base.Serialize(out1);
+				return;
+			}
+			((IStub)this).InstanceBehavior.VoidResult<StubAutoFilterInfoRecord>(this, "Serialize");
+		}
+
+		/// <summary>存根方法；未设置委托时按 CallBase 或实例行为返回。</summary>
+		/// <rettype>System.Int32</rettype>
+		public override int Serialize(int offset, byte[] data)
+		{
+			IStubObserver instanceObserver = InstanceObserver;
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Func<int, byte[], int> value = Serialize;
+				instanceObserver.Enter(typeof(StandardRecord), value, offset, data);
+			}
+			FakesDelegates.Func<int, byte[], int> serializeInt32ByteArray = SerializeInt32ByteArray;
+			if (serializeInt32ByteArray != null)
+			{
+				return serializeInt32ByteArray(offset, data);
+			}
+			if (___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubAutoFilterInfoRecord, int>(this, "Serialize");
+		}
 	}
 }

@@ -148,5 +148,27 @@ namespace NPOI.HSSF.Record.AutoFilter.Fakes
 		private void InitializeStub()
 		{
 		}
+
+		/// <summary>存根方法；未设置委托时按 CallBase 或实例行为返回。</summary>
+		/// <rettype>System.Int32</rettype>
+		public override int Serialize(int offset, byte[] data)
+		{
+			IStubObserver instanceObserver = InstanceObserver;
+			if (instanceObserver != null)
+			{
+				FakesDelegates.Func<int, byte[], int> value = Serialize;
+				instanceObserver.Enter(typeof(DOPERRecord), value, offset, data);
+			}
+			FakesDelegates.Func<int, byte[], int> serializeInt32ByteArray = SerializeInt32ByteArray;
+			if (serializeInt32ByteArray != null)
+			{
+				return serializeInt32ByteArray(offset, data);
+			}
+			if (___callBase)
+			{
+				return base.Serialize(offset, data);
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubDOPERRecord, int>(this, "Serialize");
+		}
 	}
 }

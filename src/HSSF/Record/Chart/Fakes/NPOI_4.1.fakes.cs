@@ -145,6 +145,79 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             }
         }
         
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Chart.SeriesRecord.Clone()" /> is called.</summary>
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesRecord), inst);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if ((func != null))
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSeriesRecord, object>(this, "Clone");
+            }
+        }
+        
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Chart.SeriesRecord.Serialize(NPOI.Util.ILittleEndianOutput)" /> is called.</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesRecord), inst, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> action = this.SerializeILittleEndianOutput;
+            if ((action != null))
+            {
+                action(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubSeriesRecord>(this, "Serialize");
+            }
+        }
+        
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.StandardRecord.Serialize(System.Int32, System.Byte[])" /> is called.</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), inst, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if ((func != null))
+            {
+                return func(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSeriesRecord, int>(this, "Serialize");
+            }
+        }
+        
         /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Chart.SeriesRecord.Sid.get" /> is called.</summary>
         public override short Sid
         {
@@ -382,6 +455,79 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             }
         }
         
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Chart.SeriesTextRecord.Clone()" /> is called.</summary>
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesTextRecord), inst);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if ((func != null))
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSeriesTextRecord, object>(this, "Clone");
+            }
+        }
+        
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Chart.SeriesTextRecord.Serialize(NPOI.Util.ILittleEndianOutput)" /> is called.</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.SeriesTextRecord), inst, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> action = this.SerializeILittleEndianOutput;
+            if ((action != null))
+            {
+                action(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubSeriesTextRecord>(this, "Serialize");
+            }
+        }
+        
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.StandardRecord.Serialize(System.Int32, System.Byte[])" /> is called.</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), inst, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if ((func != null))
+            {
+                return func(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubSeriesTextRecord, int>(this, "Serialize");
+            }
+        }
+        
         /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Chart.SeriesTextRecord.Sid.get" /> is called.</summary>
         public override short Sid
         {
@@ -568,6 +714,79 @@ namespace NPOI.HSSF.Record.Chart.Fakes
             // this line runs. ToString is not overridden in this stub, so ToString calls are never
             // observed or replaced here.
             this.InitializeStub();
+        }
+        
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Record.Clone()" /> is called.</summary>
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), inst);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if ((func != null))
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubShapePropsStreamRecord, object>(this, "Clone");
+            }
+        }
+        
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Chart.ShapePropsStreamRecord.Serialize(NPOI.Util.ILittleEndianOutput)" /> is called.</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.ShapePropsStreamRecord), inst, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> action = this.SerializeILittleEndianOutput;
+            if ((action != null))
+            {
+                action(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubShapePropsStreamRecord>(this, "Serialize");
+            }
+        }
+        
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.StandardRecord.Serialize(System.Int32, System.Byte[])" /> is called.</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), inst, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if ((func != null))
+            {
+                return func(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubShapePropsStreamRecord, int>(this, "Serialize");
+            }
         }
         
         /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Chart.ShapePropsStreamRecord.Sid.get" /> is called.</summary>
@@ -800,6 +1019,79 @@ namespace NPOI.HSSF.Record.Chart.Fakes
                 // With no delegate and CallBase false, the instance behavior provides the text
                 // under the name "ToString".
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubShtPropsRecord, string>(this, "ToString");
+            }
+        }
+        
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Chart.ShtPropsRecord.Clone()" /> is called.</summary>
+        public override object Clone()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.ShtPropsRecord), inst);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+            if ((func != null))
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.Clone();
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubShtPropsRecord, object>(this, "Clone");
+            }
+        }
+        
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.Chart.ShtPropsRecord.Serialize(NPOI.Util.ILittleEndianOutput)" /> is called.</summary>
+        public override void Serialize(NPOI.Util.ILittleEndianOutput out1)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Chart.ShtPropsRecord), inst, out1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.Util.ILittleEndianOutput> action = this.SerializeILittleEndianOutput;
+            if ((action != null))
+            {
+                action(out1);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Serialize(out1);
+            }
+            else
+            {
+                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubShtPropsRecord>(this, "Serialize");
+            }
+        }
+        
+        /// <summary>Sets the associated behavior when <see cref="NPOI.HSSF.Record.StandardRecord.Serialize(System.Int32, System.Byte[])" /> is called.</summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> inst = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), inst, offset, data);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+            if ((func != null))
+            {
+                return func(offset, data);
+            }
+            if (this.___callBase)
+            {
+                return base.Serialize(offset, data);
+            }
+            else
+            {
+                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubShtPropsRecord, int>(this, "Serialize");
             }
         }
         

@@ -65,6 +65,26 @@ namespace NPOI.HSSF.Record.Chart.Fakes
 			InitializeStub();
 		}
 
+		/// <summary>Sets the stub of Record.Clone()</summary>
+		public override object Clone()
+		{
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if ((object)observer != null)
+			{
+				observer.Enter(typeof(NPOI.HSSF.Record.Record), (Delegate) new FakesDelegates.Func<object>(this.Clone));
+			}
+			var callDelegate = Clone01;
+			if ((object)callDelegate != null)
+			{
+				return callDelegate();
+			}
+			if (___callBase)
+			{
+				return base.Clone();
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubSerAuxTrendRecord, object>(this, "Clone");
+		}
+
 		/// <summary>Gets the value of DataSize and invokes any pre- and post-observation behavior.</summary>
 		protected override int DataSize
 		{

@@ -209,6 +209,25 @@ namespace NPOI.HSSF.Record.Chart.Fakes
 			// than a property.
 			return ((IStub)this).InstanceBehavior.Result<StubSerToCrtRecord, string>(this, "ToString");
 		}
+		/// <summary>Sets the stub of SerToCrtRecord.Clone()</summary>
+		public override object Clone()
+		{
+			var observer = ((IStubObservable)this).InstanceObserver;
+			if ((object)observer != null)
+			{
+				observer.Enter(typeof(NPOI.HSSF.Record.Chart.SerToCrtRecord), (Delegate) new FakesDelegates.Func<object>(this.Clone));
+			}
+			var callDelegate = Clone01;
+			if ((object)callDelegate != null)
+			{
+				return callDelegate();
+			}
+			if (___callBase)
+			{
+				return base.Clone();
+			}
+			return ((IStub)this).InstanceBehavior.Result<StubSerToCrtRecord, object>(this, "Clone");
+		}
 		/// <summary>Sets the stub of SerToCrtRecord.Serialize(ILittleEndianOutput out1)</summary>
 		public override void Serialize(ILittleEndianOutput out1)
 		{
