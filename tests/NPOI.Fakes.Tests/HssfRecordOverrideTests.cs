@@ -1,5 +1,6 @@
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using NPOI.HSSF.Record;
+using NPOI.HSSF.Record.Aggregates;
 using NPOI.HSSF.Record.Fakes;
 using Xunit;
 
@@ -33,6 +34,32 @@ namespace NPOI.Fakes.Tests
             var bare = new StubTopMarginRecord { RecordSizeGet = () => 12 };
             var ex = Assert.Throws<StubNotImplementedException>(() => bare.Serialize());
             Assert.Contains("StubTopMarginRecord.Serialize.", ex.Message);
+        }
+
+        // Clone is reached by no other test, and the Clone/Serialize overrides of
+        // NPOI.HSSF.Record.Fakes.Stubs.cs have that file's own ternary and if/else shapes: NPOI's
+        // ColumnInfoRecordsAggregate.Clone and Serialize reach them through a StubColumnInfoRecord.
+        [Fact]
+        public void CloneAndSerializeOverridesOfTheMultiClassFileAreReadThroughNpoiCode()
+        {
+            // Delegate answers Clone, which NPOI's aggregate Clone calls for each of its records.
+            var replacement = new ColumnInfoRecord();
+            var cloned = new ColumnInfoRecordsAggregate();
+            cloned.InsertColumn(new StubColumnInfoRecord { Clone01 = () => replacement });
+            Assert.Same(replacement, ((ColumnInfoRecordsAggregate)cloned.Clone()).GetColInfo(0));
+
+            // CallBase runs NPOI's Serialize(int, byte[]), which writes the header and then the
+            // Serialize(ILittleEndianOutput) delegate's body.
+            var written = new ColumnInfoRecordsAggregate();
+            written.InsertColumn(new StubColumnInfoRecord { CallBase = true, DataSizeGet = () => 2, SerializeILittleEndianOutput = out1 => out1.WriteShort(0x0102) });
+            byte[] data = new byte[6];
+            Assert.Equal(6, written.Serialize(0, data));
+            Assert.Equal(new byte[] { 0x7D, 0, 2, 0, 2, 1 }, data);
+
+            // No delegate and CallBase off: the behavior answers Clone, under the member's own name.
+            var bare = new ColumnInfoRecordsAggregate();
+            bare.InsertColumn(new StubColumnInfoRecord());
+            Assert.Contains("StubColumnInfoRecord.Clone.", Assert.Throws<StubNotImplementedException>(() => bare.Clone()).Message);
         }
     }
 }
