@@ -120,6 +120,58 @@ namespace NPOI.SS.Format.Fakes
             }
         }
 
+        public override void SimpleValue(StringBuilder toAppendTo, object value)
+        {
+            var inst = ((IStubObservable)this).InstanceObserver;
+            if ((inst != null))
+            {
+                FakesDelegates.Action<StringBuilder, object> callDescriptor = new FakesDelegates.Action<StringBuilder, object>(this.SimpleValue);
+                inst.Enter(typeof(CellGeneralFormatter), callDescriptor, toAppendTo, value);
+            }
+            FakesDelegates.Action<StringBuilder, object> stub = this.SimpleValueStringBuilderObject;
+            if ((stub != null))
+            {
+                stub(toAppendTo, value);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.SimpleValue(toAppendTo, value);
+                }
+                else
+                {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubCellGeneralFormatter>(this, "SimpleValue");
+                }
+            }
+        }
+
+        public override void FormatValue(StringBuilder toAppendTo, object value)
+        {
+            var inst = ((IStubObservable)this).InstanceObserver;
+            if ((inst != null))
+            {
+                FakesDelegates.Action<StringBuilder, object> callDescriptor = new FakesDelegates.Action<StringBuilder, object>(this.FormatValue);
+                inst.Enter(typeof(CellGeneralFormatter), callDescriptor, toAppendTo, value);
+            }
+            FakesDelegates.Action<StringBuilder, object> stub = this.FormatValueStringBuilderObject;
+            if ((stub != null))
+            {
+                stub(toAppendTo, value);
+            }
+            else
+            {
+                if (this.___callBase)
+                {
+                    base.FormatValue(toAppendTo, value);
+                }
+                else
+                {
+                    ((IStub)(this)).InstanceBehavior.VoidResult<StubCellGeneralFormatter>(this, "FormatValue");
+                }
+            }
+        }
+
         private bool ___callBase;
 
         private IStubBehavior ___instanceBehavior;

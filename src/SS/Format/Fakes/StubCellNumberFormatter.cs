@@ -100,5 +100,51 @@ namespace NPOI.SS.Format.Fakes
                 return ((IStub)this).InstanceBehavior.Result<StubCellNumberFormatter, global::System.String>(this, "ToString");
             }
         }
+        
+        public override void FormatValue(global::System.Text.StringBuilder toAppendTo, object value)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {            
+            	Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder, object> defaultValueProvider = this.FormatValue;
+            	observer.Enter(typeof(CellNumberFormatter), defaultValueProvider, toAppendTo, value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder, object> FormatValueStringBuilderObject = this.FormatValueStringBuilderObject;
+            if ((object)FormatValueStringBuilderObject != null)
+            {
+                FormatValueStringBuilderObject(toAppendTo, value);
+            }
+            else if (this.___callBase)
+            {
+                base.FormatValue(toAppendTo, value);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubCellNumberFormatter>(this, "FormatValue");
+            }
+        }
+        
+        public override void SimpleValue(global::System.Text.StringBuilder toAppendTo, object value)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+            {            
+            	Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder, object> defaultValueProvider = this.SimpleValue;
+            	observer.Enter(typeof(CellNumberFormatter), defaultValueProvider, toAppendTo, value);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Text.StringBuilder, object> SimpleValueStringBuilderObject = this.SimpleValueStringBuilderObject;
+            if ((object)SimpleValueStringBuilderObject != null)
+            {
+                SimpleValueStringBuilderObject(toAppendTo, value);
+            }
+            else if (this.___callBase)
+            {
+                base.SimpleValue(toAppendTo, value);
+            }
+            else
+            {
+                ((IStub)this).InstanceBehavior.VoidResult<StubCellNumberFormatter>(this, "SimpleValue");
+            }
+        }
     }
 }
