@@ -5,7 +5,9 @@ using Microsoft.QualityTools.Testing.Fakes.Delegates;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using NPOI.DDF.Fakes;
+using NPOI.SS.Formula;
 using NPOI.SS.Formula.PTG;
+using NPOI.SS.Formula.PTG.Fakes;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.SS.Util.Fakes;
@@ -149,15 +151,23 @@ namespace NPOI.Fakes.Tests
             Assert.Equal(typeof(ILittleEndianInput), observer.Calls[0].Key);
             Assert.EndsWith("ILittleEndianInput.ReadUShort", observer.Calls[0].Value.Method.Name);
             Assert.Equal(99, observer.Calls[0].Value.DynamicInvoke());
+
+            // An array argument reaches the observer as the one argument it is.
+            var operation = new StubValueOperatorPtg { NumberOfOperandsGet = () => 1, ToFormulaStringStringArray = ops => "-" + ops[0], InstanceObserver = observer };
+            Assert.Equal("-3", FormulaRenderer.ToFormulaString(null, new Ptg[] { new IntPtg(3), operation }));
+            object[] args = observer.Args[observer.Calls.FindIndex(c => c.Value.Method.Name.EndsWith("ToFormulaString"))];
+            Assert.Equal(new object[] { new[] { "3" } }, args);
         }
 
         private sealed class Recorder : IStubObserver
         {
             public readonly List<KeyValuePair<Type, Delegate>> Calls = new List<KeyValuePair<Type, Delegate>>();
+            public readonly List<object[]> Args = new List<object[]>();
 
             public void Enter(Type stubbedType, Delegate stubCall, params object[] args)
             {
                 Calls.Add(new KeyValuePair<Type, Delegate>(stubbedType, stubCall));
+                Args.Add(args);
             }
         }
     }

@@ -178,7 +178,7 @@ namespace NPOI.POIFS.Storage.Fakes
             if ((observer != null))
             {
                 FakesDelegates.Action<ListManagedBlock[]> behaviorDelegate = new FakesDelegates.Action<ListManagedBlock[]>(this.SetBlocks);
-                observer.Enter(typeof(NPOI.POIFS.Storage.BlockListImpl), behaviorDelegate, blocks);
+                observer.Enter(typeof(NPOI.POIFS.Storage.BlockListImpl), behaviorDelegate, (object)blocks);
             }
             FakesDelegates.Action<ListManagedBlock[]> hook = this.SetBlocksListManagedBlockArray;
             if ((hook != null))

@@ -143,7 +143,7 @@ namespace NPOI.POIFS.Storage.Fakes
             IStubObserver observer_SetBlocks = ((IStubObservable)(this)).InstanceObserver;
             if ((observer_SetBlocks != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ListManagedBlock[]> del_SetBlocks = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ListManagedBlock[]>(this.SetBlocks);
-                observer_SetBlocks.Enter(typeof(BlockListImpl), del_SetBlocks, blocks);
+                observer_SetBlocks.Enter(typeof(BlockListImpl), del_SetBlocks, (object)blocks);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ListManagedBlock[]> d__SetBlocks = this.SetBlocksListManagedBlockArray;
             if ((d__SetBlocks != null)) {

@@ -217,7 +217,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
                 // The observer receives a delegate to this override together with the operands
                 // array, so the recorded call keeps its argument.
                 Func<string[], string> value = new Func<string[], string>(this.ToFormulaString);
-                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(OperationPtg), value, operands);
+                ((IStubObservable)(this)).InstanceObserver.Enter(typeof(OperationPtg), value, (object)operands);
 			}
             FakesDelegates.Func<string[], string> callBase = this.ToFormulaStringStringArray;
             if ((callBase != null))

@@ -214,7 +214,7 @@ namespace NPOI.SS.Formula.PTG.Fakes
 			if (!object.ReferenceEquals(instanceObserver, null))
 			{
 				FakesDelegates.Func<string[], string> func = new FakesDelegates.Func<string[], string>(this.ToFormulaString);
-				instanceObserver.Enter(typeof(OperationPtg), func, operands);
+				instanceObserver.Enter(typeof(OperationPtg), func, (object)operands);
 			}
 			FakesDelegates.Func<string[], string> toFormulaString = this.ToFormulaStringStringArray;
 			if (toFormulaString != null)
