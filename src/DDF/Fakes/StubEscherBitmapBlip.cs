@@ -556,6 +556,29 @@ namespace NPOI.DDF.Fakes
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubEscherBitmapBlip>(this, "Display");
         }
+        
+        /// <summary>
+        /// Sets the stub of EscherBitmapBlip.ToXml(String tab)
+        /// </summary>
+        public override string ToXml(string tab)
+        {
+            var instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
+            {
+                FakesDelegates.Func<string, string> observerDelegate = this.ToXml;
+                instanceObserver.Enter(typeof(EscherBitmapBlip), observerDelegate, tab);
+            }
+            var stubbedValue = this.ToXmlString;
+            if (stubbedValue != null)
+            {
+                return stubbedValue(tab);
+            }
+            if (this.___callBase)
+            {
+                return base.ToXml(tab);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubEscherBitmapBlip, string>(this, "ToXml");
+        }
         /// <summary>
         /// Sets the stub of EscherBitmapBlip.ToString()
         /// </summary>
@@ -576,9 +599,9 @@ namespace NPOI.DDF.Fakes
         public FakesDelegates.Func<int, byte[], EscherSerializationListener, int> SerializeInt32ByteArrayEscherSerializationListener;
 
         #endregion
-        #region EscherRecord.ToXmlString(string)
+        #region EscherBitmapBlip.ToXml(string)
         /// <summary>
-        /// Sets the stub of EscherRecord.ToXmlString(String indent)
+        /// Sets the stub of EscherBitmapBlip.ToXml(String tab)
         /// </summary>
         public FakesDelegates.Func<string, string> ToXmlString;
 
