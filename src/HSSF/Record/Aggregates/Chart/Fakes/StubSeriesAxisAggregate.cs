@@ -176,6 +176,25 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
         /// Sets the stub of Serialize(Int32, Byte[])
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> SerializeInt32ByteArray;
+
+        /// <summary>
+        /// Sets the stub of RecordAggregate.Serialize(Int32, Byte[])
+        /// </summary>
+        public override int Serialize(int offset, byte[] data)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            if ((observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver) != null)
+            {
+                var boundDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.RecordAggregate), boundDelegate, offset, data);
+            }
+            var stubDelegate = SerializeInt32ByteArray;
+            if (stubDelegate != null)
+                return stubDelegate(offset, data);
+            if (___callBase)
+                return base.Serialize(offset, data);
+            return ((IStub)this).InstanceBehavior.Result<StubSeriesAxisAggregate, int>(this, "Serialize");
+        }
         #endregion
 
         #region ShoudWriteStartBlock01
@@ -183,6 +202,25 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
         /// Sets the stub of ShoudWriteStartBlock()
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> ShoudWriteStartBlock01;
+
+        /// <summary>
+        /// Sets the stub of ChartRecordAggregate.ShoudWriteStartBlock()
+        /// </summary>
+        protected override bool ShoudWriteStartBlock()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            if ((observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver) != null)
+            {
+                var boundDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.ShoudWriteStartBlock);
+                observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.Chart.ChartRecordAggregate), boundDelegate);
+            }
+            var stubDelegate = ShoudWriteStartBlock01;
+            if (stubDelegate != null)
+                return stubDelegate();
+            if (___callBase)
+                return base.ShoudWriteStartBlock();
+            return ((IStub)this).InstanceBehavior.Result<StubSeriesAxisAggregate, bool>(this, "ShoudWriteStartBlock");
+        }
         #endregion
 
         #region Sid
@@ -227,6 +265,31 @@ namespace NPOI.HSSF.Record.Aggregates.Chart.Fakes
         /// Sets the stub of VisitContainedRecords(RecordVisitor)
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor> VisitContainedRecordsRecordVisitor;
+
+        /// <summary>
+        /// Sets the stub of SeriesAxisAggregate.VisitContainedRecords(RecordVisitor)
+        /// </summary>
+        public override void VisitContainedRecords(NPOI.HSSF.Record.Aggregates.RecordVisitor rv)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer;
+            if ((observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver) != null)
+            {
+                var boundDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NPOI.HSSF.Record.Aggregates.RecordVisitor>(this.VisitContainedRecords);
+                observer.Enter(typeof(NPOI.HSSF.Record.Aggregates.Chart.SeriesAxisAggregate), boundDelegate, rv);
+            }
+            var stubDelegate = VisitContainedRecordsRecordVisitor;
+            if (stubDelegate != null)
+            {
+                stubDelegate(rv);
+                return;
+            }
+            if (___callBase)
+            {
+                base.VisitContainedRecords(rv);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubSeriesAxisAggregate>(this, "VisitContainedRecords");
+        }
         #endregion
 
     }
