@@ -379,6 +379,117 @@ namespace NPOI.HSSF.Record.Fakes
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFormulaRecord, string>(this, "ToString");
             }
 
+            /// <summary>Sets the stub of FormulaRecord.AppendValueText(StringBuilder sb)</summary>
+            protected override void AppendValueText(global::System.Text.StringBuilder sb)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Text.StringBuilder> attr = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Text.StringBuilder>(this.AppendValueText);
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.FormulaRecord), attr, sb);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Text.StringBuilder> func = this.AppendValueTextStringBuilder;
+                if (func != null)
+                {
+                    func(sb);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.AppendValueText(sb);
+                    return;
+                }
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubFormulaRecord>(this, "AppendValueText");
+            }
+
+            /// <summary>Sets the stub of FormulaRecord.Clone()</summary>
+            public override object Clone()
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> attr = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.FormulaRecord), attr);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+                if (func != null)
+                {
+                    return func();
+                }
+                if (this.___callBase)
+                {
+                    return base.Clone();
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFormulaRecord, object>(this, "Clone");
+            }
+
+            /// <summary>Sets the stub of CellRecord.Serialize(ILittleEndianOutput out1)</summary>
+            public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> attr = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.CellRecord), attr, out1);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> func = this.SerializeILittleEndianOutput;
+                if (func != null)
+                {
+                    func(out1);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.Serialize(out1);
+                    return;
+                }
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubFormulaRecord>(this, "Serialize");
+            }
+
+            /// <summary>Sets the stub of StandardRecord.Serialize(Int32 offset, Byte[] data)</summary>
+            public override int Serialize(int offset, byte[] data)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> attr = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.StandardRecord), attr, offset, data);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> func = this.SerializeInt32ByteArray;
+                if (func != null)
+                {
+                    return func(offset, data);
+                }
+                if (this.___callBase)
+                {
+                    return base.Serialize(offset, data);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFormulaRecord, int>(this, "Serialize");
+            }
+
+            /// <summary>Sets the stub of FormulaRecord.SerializeValue(ILittleEndianOutput out1)</summary>
+            protected override void SerializeValue(global::NPOI.Util.ILittleEndianOutput out1)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> attr = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.SerializeValue);
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.FormulaRecord), attr, out1);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> func = this.SerializeValueILittleEndianOutput;
+                if (func != null)
+                {
+                    func(out1);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.SerializeValue(out1);
+                    return;
+                }
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubFormulaRecord>(this, "SerializeValue");
+            }
+
         #endregion
 
         #region Indexers

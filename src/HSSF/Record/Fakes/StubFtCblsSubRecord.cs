@@ -232,6 +232,50 @@ namespace NPOI.HSSF.Record.Fakes
                 return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFtCblsSubRecord, string>(this, "ToString");
             }
 
+            /// <summary>Sets the stub of FtCblsSubRecord.Clone()</summary>
+            public override object Clone()
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> attr = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.FtCblsSubRecord), attr);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.Clone01;
+                if (func != null)
+                {
+                    return func();
+                }
+                if (this.___callBase)
+                {
+                    return base.Clone();
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubFtCblsSubRecord, object>(this, "Clone");
+            }
+
+            /// <summary>Sets the stub of FtCblsSubRecord.Serialize(ILittleEndianOutput out1)</summary>
+            public override void Serialize(global::NPOI.Util.ILittleEndianOutput out1)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                {
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> attr = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                    observer.Enter(typeof(global::NPOI.HSSF.Record.FtCblsSubRecord), attr, out1);
+                }
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> func = this.SerializeILittleEndianOutput;
+                if (func != null)
+                {
+                    func(out1);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.Serialize(out1);
+                    return;
+                }
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubFtCblsSubRecord>(this, "Serialize");
+            }
+
         #endregion
 
         #region Indexers
