@@ -14,7 +14,7 @@ namespace NPOI.Fakes.Tests
     public class DdfPoifsUtilOverrideTests
     {
         // The method overrides added for delegate fields nothing read: NPOI's container reaches
-        // its child's Serialize, FillFields and ToXml through the delegates; NPOI's own
+        // its child's Serialize, FillFields and ToXml through the delegates, as NPOI's ToXml() a bitmap blip's; NPOI's own
         // POILogger.Log(level, obj1, obj2) runs under CallBase and calls the stub's Check and
         // Log(level, obj1) back; with no delegate, the behavior answers Serialize. NPOI's opt
         // record writes a property's simple part through its delegate and the complex part under
@@ -34,6 +34,7 @@ namespace NPOI.Fakes.Tests
             container.AddChildRecord(child);
             Assert.Equal(0x42, container.Serialize()[8]);
             Assert.Contains("\t<child/>", container.ToXml(""));
+            Assert.Equal("<blip/>", new StubEscherBitmapBlip { ToXmlString = tab => tab + "<blip/>" }.ToXml());
 
             var rgb = new StubEscherRGBProperty(0x0181, 0) { CallBase = true, SerializeSimplePartByteArrayInt32 = (data, pos) => { data[pos] = 0x99; return 6; } };
             var opt = new EscherOptRecord();

@@ -1,3 +1,4 @@
+using System.Linq;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using NPOI.HSSF.Record;
 using NPOI.HSSF.Record.Aggregates;
@@ -16,6 +17,10 @@ namespace NPOI.Fakes.Tests
             // Delegate answers a protected member that only NPOI's CellRecord.ToString calls.
             var number = new StubNumberRecord { CallBase = true, AppendValueTextStringBuilder = sb => sb.Append("from delegate") };
             Assert.Contains("from delegate", number.ToString());
+
+            // Under CallBase, NPOI's CellRecord.Serialize writes a formula's value through SerializeValue.
+            var formula = new StubFormulaRecord { CallBase = true, ValueDataSizeGet = () => 8, SerializeValueILittleEndianOutput = out1 => out1.WriteLong(0x0102030405060708) };
+            Assert.Equal(new byte[] { 8, 7, 6, 5, 4, 3, 2, 1 }, formula.Serialize().Skip(10).Take(8));
 
             // Delegate answers Serialize(int, byte[]), which NPOI's Record.Serialize() calls.
             var top = new StubTopMarginRecord
