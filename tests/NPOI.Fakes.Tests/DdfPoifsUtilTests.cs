@@ -28,7 +28,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 1: an interface stub handed to NPOI: the container asks the factory for its child.
+        // An interface stub handed to NPOI: the container asks the factory for its child.
         [Fact]
         public void RecordFactoryStubMakesTheContainersChild()
         {
@@ -48,7 +48,7 @@ namespace NPOI.Fakes.Tests
             Assert.Same(child, Assert.Single(container.ChildRecords));
         }
 
-        // Job 2: a class stub: a delegate replaces a virtual member, CallBase runs NPOI's, and a
+        // A class stub: a delegate replaces a virtual member, CallBase runs NPOI's, and a
         // settable property keeps its value under the default-value behavior.
         [Fact]
         public void ClientDataRecordStubDelegateCallBaseAndBackingField()
@@ -67,7 +67,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal(3, kept.Version);
         }
 
-        // Job 3 and the mended BindProperty calls of DDF/Fakes/Stubs.cs: the observer is handed the
+        // Stub fallbacks and the mended BindProperty calls of DDF/Fakes/Stubs.cs: the observer is handed the
         // getter that NPOI's Lookup reads; the behavior answers where no delegate is set.
         [Fact]
         public void EscherPropertyStubObserverAndBehaviors()
@@ -86,7 +86,7 @@ namespace NPOI.Fakes.Tests
             Assert.Same(property, opt.Lookup(7));
         }
 
-        // Job 4: a static shim reaches NPOI's own caller until the context ends.
+        // A static shim reaches NPOI's own caller until the context ends.
         [Fact]
         public void StringUtilStaticShimUntilContextEnds()
         {
@@ -99,7 +99,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal(plain, StringUtil.GetEncodedSize("abc"));
         }
 
-        // Job 5: one instance's shim wins over the all-instances shim; NPOI sums both children.
+        // One instance's shim wins over the all-instances shim; NPOI sums both children.
         [Fact]
         public void ClientDataRecordShimForOneInstanceAndAllInstances()
         {
@@ -132,7 +132,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 6 and the mended flags of HPSF/Fakes/ShimCustomProperty.cs: NPOI's Put builds a
+        // A constructor shim and the mended flags of HPSF/Fakes/ShimCustomProperty.cs: NPOI's Put builds a
         // CustomProperty whose constructor body the shim replaces; new ShimX() runs no constructor.
         [Fact]
         public void CustomPropertyConstructorShimAndUninitializedInstance()
@@ -150,7 +150,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 7 and the mended IShimBehavior of ShimPOIFSDocumentPath.cs.
+        // Shim behaviors and the mended IShimBehavior of ShimPOIFSDocumentPath.cs.
         [Fact]
         public void DocumentPathBehaviors()
         {
@@ -165,7 +165,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 8 and the re-pointed Util/Collections/Fakes/ShimHashSet.cs: its shims are NPOI's
+        // Bind and the re-pointed Util/Collections/Fakes/ShimHashSet.cs: its shims are NPOI's
         // HashSet<T>'s, and Bind sends the enumeration to the target.
         [Fact]
         public void HashSetShimIsNpoisHashSet()
@@ -188,7 +188,7 @@ namespace NPOI.Fakes.Tests
             Assert.Single(set);
         }
 
-        // Job 9: generic-method shims close on their type argument (value-type arguments: the
+        // Generic-method shims close on their type argument (value-type arguments: the
         // runtime's detours are not reached for reference-type instantiations of a generic method).
         [Fact]
         public void GenericMethodShimsCloseOnTheirTypeArgument()
@@ -214,7 +214,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 10 and the mended Uncurrify calls of Util/Fakes/NPOI.Fakes.2.cs: a by-ref array.
+        // A by-ref argument and the mended Uncurrify calls of Util/Fakes/ShimByteFieldToCharacter.cs: a by-ref array.
         [Fact]
         public void CrcByRefHandlerChangesCallersArray()
         {

@@ -48,7 +48,7 @@ namespace NPOI.Fakes.Tests
             return workbook;
         }
 
-        // Job 1: a stub of an NPOI interface, registered as a user-defined function, answers NPOI's evaluator.
+        // A stub of an NPOI interface, registered as a user-defined function, answers NPOI's evaluator.
         [Fact]
         public void StubFreeRefFunctionAnswersWorkbookEvaluation()
         {
@@ -85,7 +85,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal(new byte[] { 0x1E, 7, 0 }, bytes);
         }
 
-        // Job 2: CallBase runs AreaPtgBase's own members, a delegate wins over CallBase, and under the
+        // CallBase runs AreaPtgBase's own members, a delegate wins over CallBase, and under the
         // default-value behavior the settable properties keep what is set; NPOI formats either one
         // (CallBase on once the values are set, so AreaPtgBase's own ToFormulaString runs).
         [Fact]
@@ -107,7 +107,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal("$B$10:$D$5", callBase.ToFormulaString());
         }
 
-        // Job 3: StubRefEval (its sheet indexes now on ISheetRange) read by NPOI's OperandResolver;
+        // StubRefEval (its sheet indexes now on ISheetRange) read by NPOI's OperandResolver;
         // fallbacks follow InstanceBehavior and the observer sees each call with its arguments.
         [Fact]
         public void StubRefEvalFallbacksAndObserver()
@@ -132,7 +132,7 @@ namespace NPOI.Fakes.Tests
             Assert.Throws<StubNotImplementedException>(() => OperandResolver.GetSingleValue(reference, 0, 0));
         }
 
-        // Job 4: a static shim reaches NPOI's callers (SQRT coerces its operand) until the context ends.
+        // A static shim reaches NPOI's callers (SQRT coerces its operand) until the context ends.
         [Fact]
         public void StaticShimOfOperandResolverReachesFunctionsUntilDisposed()
         {
@@ -145,7 +145,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal(4.0, Evaluate(workbook, "SQRT(16)"));
         }
 
-        // Job 5: a shim for all instances (TEXT, one of the FAKING files) and one for one instance
+        // A shim for all instances (TEXT, one of the FAKING files) and one for one instance
         // (ErrorConstant, whose Uncurrify calls were mended) while another instance keeps NPOI's code.
         [Fact]
         public void AllInstancesAndOneInstanceShims()
@@ -164,7 +164,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 6: a constructor shim runs when NPOI's parser builds its tokens; new ShimIntPtg() makes an
+        // A constructor shim runs when NPOI's parser builds its tokens; new ShimIntPtg() makes an
         // instance with no constructor run, whose members can then be shimmed.
         [Fact]
         public void ConstructorShimAndUninitializedInstance()
@@ -182,7 +182,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 7: BehaveAsNotImplemented makes unshimmed members throw; BehaveAsCurrent runs NPOI's code.
+        // BehaveAsNotImplemented makes unshimmed members throw; BehaveAsCurrent runs NPOI's code.
         [Fact]
         public void ShimBehaviorsOfErrorConstant()
         {
@@ -195,7 +195,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 8: Bind (mended with its type arguments) makes NPOI's TODAY instance run on a stub Function.
+        // Bind (mended with its type arguments) makes NPOI's TODAY instance run on a stub Function.
         [Fact]
         public void BoundTodayRunsOnStubFunction()
         {

@@ -30,7 +30,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 1: an interface stub handed to NPOI's listener chain gets the records NPOI passes on.
+        // An interface stub handed to NPOI's listener chain gets the records NPOI passes on.
         [Fact]
         public void InterfaceStubReceivesRecordsFromNpoiListener()
         {
@@ -43,7 +43,7 @@ namespace NPOI.Fakes.Tests
             Assert.Same(record, Assert.Single(seen));
         }
 
-        // Job 2: a class stub's delegates replace the abstract members that NPOI's own parsing calls.
+        // A class stub's delegates replace the abstract members that NPOI's own parsing calls.
         [Fact]
         public void ClassStubDelegatesFeedNpoiHeaderFooterParsing()
         {
@@ -81,7 +81,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal("FromDelegate", header.Center);
         }
 
-        // Job 3: with no delegate, the stub follows InstanceBehavior; the observer sees each call with its arguments.
+        // With no delegate, the stub follows InstanceBehavior; the observer sees each call with its arguments.
         [Fact]
         public void StubFallbacksFollowBehaviorAndObserverSeesCalls()
         {
@@ -106,7 +106,7 @@ namespace NPOI.Fakes.Tests
             Assert.Same(headerFooter, observer.Calls[1].Item2.Target);
         }
 
-        // Job 4: a static shim reaches NPOI's callers inside the context, and NPOI's code is back after it.
+        // A static shim reaches NPOI's callers inside the context, and NPOI's code is back after it.
         [Fact]
         public void StaticShimReplacesHeaderFooterExtraction()
         {
@@ -122,7 +122,7 @@ namespace NPOI.Fakes.Tests
             Assert.Contains("cell", extractor.Text);
         }
 
-        // Job 5 through the mended HSSFFont and HSSFPatternFormatting shims (double and FillPattern members).
+        // Instance shims through the mended HSSFFont and HSSFPatternFormatting shims (double and FillPattern members).
         [Fact]
         public void InstanceShimsForOneInstanceAndForAll()
         {
@@ -148,7 +148,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal(FillPattern.NoFill, pattern.FillPattern);
         }
 
-        // Job 6: a constructor shim runs instead of the constructor NPOI calls; new ShimX() makes an uninitialized instance.
+        // A constructor shim runs instead of the constructor NPOI calls; new ShimX() makes an uninitialized instance.
         [Fact]
         public void ConstructorShimAndUninitializedInstance()
         {
@@ -166,7 +166,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 7: BehaveAsNotImplemented makes unshimmed members throw; BehaveAsCurrent runs NPOI's code again.
+        // BehaveAsNotImplemented makes unshimmed members throw; BehaveAsCurrent runs NPOI's code again.
         [Fact]
         public void ShimBehaviorsOnHssfFont()
         {
@@ -185,7 +185,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 8 through the mended HSSFClientAnchor shim: IClientAnchor members of one anchor run on the target.
+        // Bind through the mended HSSFClientAnchor shim: IClientAnchor members of one anchor run on the target.
         [Fact]
         public void BindRoutesClientAnchorMembersToTarget()
         {
@@ -205,7 +205,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal(1, anchor.Col1);
         }
 
-        // A shim class split over ShimHSSFColor.7.cs and ShimHSSFColor.8.cs: members of both halves work,
+        // A shim class split over ShimHSSFColor.PaleBlueToRoyalBlue.cs and ShimHSSFColor.RoyalBlueToTurquoise.cs: members of both halves work,
         // and NPOI's colour table sees the all-instances shim.
         [Fact]
         public void ShimSplitOverTwoFilesWorksInBothHalves()

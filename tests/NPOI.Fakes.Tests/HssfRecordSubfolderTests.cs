@@ -51,7 +51,7 @@ namespace NPOI.Fakes.Tests
             return cell;
         }
 
-        // Job 4: a static shim reaches NPOI's callers (CFHeaderRecord merges its ranges) until the context ends.
+        // A static shim reaches NPOI's callers (CFHeaderRecord merges its ranges) until the context ends.
         [Fact]
         public void StaticShimOfCellRangeUtilReachesCFHeaderRecordUntilContextEnds()
         {
@@ -66,7 +66,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal(2, new CFHeaderRecord(ranges, 1).CellRanges.Length);
         }
 
-        // Job 5: one FontFormatting shimmed (a file whose Uncurrify calls were mended) while another keeps
+        // One FontFormatting shimmed (a file whose Uncurrify calls were mended) while another keeps
         // NPOI's code; and AllInstances of MergedCellsTable seen through HSSFSheet.
         [Fact]
         public void InstanceShimsForOneFontFormattingAndForAllMergedCellsTables()
@@ -87,7 +87,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal(0, sheet.NumMergedRegions);
         }
 
-        // Job 6: a constructor shim of AxisLineFormatRecord (the shim was written against "AxisLineRecord"),
+        // A constructor shim of AxisLineFormatRecord (the shim was written against "AxisLineRecord"),
         // and an uninitialized instance from new ShimAxisLineRecord().
         [Fact]
         public void ConstructorShimAndUninitializedInstanceOfAxisLineFormatRecord()
@@ -105,7 +105,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal(0, new AxisLineFormatRecord().AxisType);
         }
 
-        // Job 7: shim behaviors of FormulaRecordAggregate (the file whose IShim casts were mended), seen through HSSFCell.
+        // Shim behaviors of FormulaRecordAggregate (the file whose IShim casts were mended), seen through HSSFCell.
         [Fact]
         public void FormulaRecordAggregateBehavesAsNotImplementedThenAsCurrent()
         {
@@ -120,7 +120,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 8 and the mended per-instance form (this.Instance): Bind sends CellValueRecordInterface calls of
+        // Bind and the mended per-instance form (this.Instance): Bind sends CellValueRecordInterface calls of
         // one FormulaRecordAggregate to another record, and a per-instance shim answers for that cell alone.
         [Fact]
         public void FormulaRecordAggregateBindAndPerInstanceShim()
@@ -146,7 +146,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal("1+2", cell.CellFormula);
         }
 
-        // Job 9 over a reference type: GetContainer<ChartSheetAggregate> runs NPOI's generic code shared by all
+        // A generic-method shim over a reference type: GetContainer<ChartSheetAggregate> runs NPOI's generic code shared by all
         // reference types, which the detour can't reach, so setting the shim is refused, not silently lost.
         [Fact]
         public void GenericShimOverReferenceTypeIsRefused()

@@ -31,7 +31,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 1: NPOI's DataFormatter formats what a StubICell and its StubICellStyle answer.
+        // NPOI's DataFormatter formats what a StubICell and its StubICellStyle answer.
         [Fact]
         public void DataFormatterFormatsWhatStubCellAnswers()
         {
@@ -52,7 +52,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal("hello", formatter.FormatCellValue(text));
         }
 
-        // Job 2: a partial stub's delegate replaces an abstract member that NPOI's own Format calls;
+        // A partial stub's delegate replaces an abstract member that NPOI's own Format calls;
         // CallBase runs NPOI's virtual member; neither falls to the behavior.
         [Fact]
         public void PartialStubsRunDelegatesOrNpoiCode()
@@ -68,7 +68,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal("StubCellReference [B1]", reference.ToString());
         }
 
-        // Job 3: with no delegate, DefaultValue answers defaults and settable properties keep a value
+        // With no delegate, DefaultValue answers defaults and settable properties keep a value
         // (the mended StubIRow.Hidden/Collapsed too); the observer sees each call with its arguments.
         [Fact]
         public void StubFallbacksFollowBehaviorAndObserver()
@@ -97,7 +97,7 @@ namespace NPOI.Fakes.Tests
             Assert.Throws<StubNotImplementedException>(() => ((IRow)new StubIRow()).HasCustomHeight());
         }
 
-        // Job 4: a static shim of NumberToTextConverter reaches NPOI's NumberEval until the context ends.
+        // A static shim of NumberToTextConverter reaches NPOI's NumberEval until the context ends.
         [Fact]
         public void StaticShimOfNumberToTextReachesNumberEval()
         {
@@ -109,7 +109,7 @@ namespace NPOI.Fakes.Tests
             Assert.Equal("1.5", new NumberEval(1.5).StringValue);
         }
 
-        // Job 5 on the re-pointed HtmlDocumentFacade shims: AddAuthor/AddKeywords call AddMeta, which
+        // Instance shims on the re-pointed HtmlDocumentFacade shims: AddAuthor/AddKeywords call AddMeta, which
         // a shim replaces for one instance, then for all.
         [Fact]
         public void HtmlDocumentFacadeShimsReachOneInstanceOrAll()
@@ -131,7 +131,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 6 and 7: the constructor shim (its own partial file) runs instead of the body; new
+        // The constructor shim (its own partial file) runs instead of the body; new
         // ShimHtmlDocumentFacade() makes an uninitialized instance; BehaveAsNotImplemented/Current.
         [Fact]
         public void HtmlDocumentFacadeConstructorShimAndBehaviors()
@@ -154,7 +154,7 @@ namespace NPOI.Fakes.Tests
             }
         }
 
-        // Job 9: a generic-method shim of DataSources.FromArray answers for its closing only.
+        // A generic-method shim of DataSources.FromArray answers for its closing only.
         [Fact]
         public void GenericShimOfDataSourcesAnswersForItsTypeArgument()
         {
