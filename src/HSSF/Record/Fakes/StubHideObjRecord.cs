@@ -72,15 +72,15 @@ namespace NPOI.HSSF.Record.Fakes
                 if (observer != null)
                 {
                     // The bound getter is reported with HideObjRecord as its declaring type.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_83586821c5c84a41b775cdcc466762e3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.HideObjRecord), "DataSize", true, typeof(int));
-                    observer.Enter(typeof(NPOI.HSSF.Record.HideObjRecord), sh_83586821c5c84a41b775cdcc466762e3);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.HideObjRecord), "DataSize", true, typeof(int));
+                    observer.Enter(typeof(NPOI.HSSF.Record.HideObjRecord), observed);
                 }
                 // The field is read once into a local. The delegate that passed the null check is
                 // then the one invoked, even if a test reassigns the field at the same moment.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_29028831a81a4080ac7a0cce8c06b229 = DataSizeGet;
-                if (sh_29028831a81a4080ac7a0cce8c06b229 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stubbed = DataSizeGet;
+                if (stubbed != null)
                 {
-                    return sh_29028831a81a4080ac7a0cce8c06b229();
+                    return stubbed();
                 }
                 else if ((this.___callBase == true))
                 {
@@ -134,13 +134,13 @@ namespace NPOI.HSSF.Record.Fakes
                 if (observer != null)
                 {
                     // RecordSize is reported against StandardRecord rather than HideObjRecord.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_0b1c4a4ca891425fb3a337ca80659724 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.StandardRecord), "RecordSize", true, typeof(int));
-                    observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), sh_0b1c4a4ca891425fb3a337ca80659724);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.StandardRecord), "RecordSize", true, typeof(int));
+                    observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_0b8ca49d5b08420687ffaf95359cb1b1 = RecordSizeGet;
-                if (sh_0b8ca49d5b08420687ffaf95359cb1b1 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stubbed = RecordSizeGet;
+                if (stubbed != null)
                 {
-                    return sh_0b8ca49d5b08420687ffaf95359cb1b1();
+                    return stubbed();
                 }
                 else if ((this.___callBase == true))
                 {
@@ -157,13 +157,13 @@ namespace NPOI.HSSF.Record.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> sh_4c6a2aad776a4f81ba26afac2eb2bf10 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.HSSF.Record.HideObjRecord), "Sid", true, typeof(short));
-                    observer.Enter(typeof(NPOI.HSSF.Record.HideObjRecord), sh_4c6a2aad776a4f81ba26afac2eb2bf10);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.HSSF.Record.HideObjRecord), "Sid", true, typeof(short));
+                    observer.Enter(typeof(NPOI.HSSF.Record.HideObjRecord), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> sh_61b53b120b9d4df1a21e28355366fee9 = SidGet;
-                if (sh_61b53b120b9d4df1a21e28355366fee9 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> stubbed = SidGet;
+                if (stubbed != null)
                 {
-                    return sh_61b53b120b9d4df1a21e28355366fee9();
+                    return stubbed();
                 }
                 else if ((this.___callBase == true))
                 {
@@ -181,13 +181,13 @@ namespace NPOI.HSSF.Record.Fakes
                 // ToString is a method, not a property, so the observer gets a delegate to this
                 // override. Invoking that delegate re-enters this method, including the observer
                 // check.
-                global::System.Delegate sh_c07455f28c6b44ca840f0dbf04c8ad16 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(NPOI.HSSF.Record.HideObjRecord), sh_c07455f28c6b44ca840f0dbf04c8ad16);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(NPOI.HSSF.Record.HideObjRecord), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> sh_02c4c631cfeb474b8f877fbd3c97ccfb = ToString01;
-            if (sh_02c4c631cfeb474b8f877fbd3c97ccfb != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stubbed = ToString01;
+            if (stubbed != null)
             {
-                return sh_02c4c631cfeb474b8f877fbd3c97ccfb();
+                return stubbed();
             }
             else if ((this.___callBase == true))
             {
@@ -201,13 +201,13 @@ namespace NPOI.HSSF.Record.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::System.Delegate sh_c07455f28c6b44ca840f0dbf04c8ad16 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
-                observer.Enter(typeof(NPOI.HSSF.Record.Record), sh_c07455f28c6b44ca840f0dbf04c8ad16);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.Record), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> sh_02c4c631cfeb474b8f877fbd3c97ccfb = Clone01;
-            if (sh_02c4c631cfeb474b8f877fbd3c97ccfb != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stubbed = Clone01;
+            if (stubbed != null)
             {
-                return sh_02c4c631cfeb474b8f877fbd3c97ccfb();
+                return stubbed();
             }
             else if ((this.___callBase == true))
             {
@@ -221,13 +221,13 @@ namespace NPOI.HSSF.Record.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::System.Delegate sh_c07455f28c6b44ca840f0dbf04c8ad16 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
-                observer.Enter(typeof(NPOI.HSSF.Record.HideObjRecord), sh_c07455f28c6b44ca840f0dbf04c8ad16, out1);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.HideObjRecord), observed, out1);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> sh_02c4c631cfeb474b8f877fbd3c97ccfb = SerializeILittleEndianOutput;
-            if (sh_02c4c631cfeb474b8f877fbd3c97ccfb != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> stubbed = SerializeILittleEndianOutput;
+            if (stubbed != null)
             {
-                sh_02c4c631cfeb474b8f877fbd3c97ccfb(out1);
+                stubbed(out1);
                 return;
             }
             else if ((this.___callBase == true))
@@ -243,13 +243,13 @@ namespace NPOI.HSSF.Record.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::System.Delegate sh_c07455f28c6b44ca840f0dbf04c8ad16 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
-                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), sh_c07455f28c6b44ca840f0dbf04c8ad16, offset, data);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), observed, offset, data);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> sh_02c4c631cfeb474b8f877fbd3c97ccfb = SerializeInt32ByteArray;
-            if (sh_02c4c631cfeb474b8f877fbd3c97ccfb != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> stubbed = SerializeInt32ByteArray;
+            if (stubbed != null)
             {
-                return sh_02c4c631cfeb474b8f877fbd3c97ccfb(offset, data);
+                return stubbed(offset, data);
             }
             else if ((this.___callBase == true))
             {

@@ -72,15 +72,15 @@ namespace NPOI.HSSF.Record.Fakes
                 if (observer != null)
                 {
                     // DataSize is reported against PageBreakRecord, not HorizontalPageBreakRecord.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_d1b24aae939f429ca584911fb73dc4d7 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.PageBreakRecord), "DataSize", true, typeof(int));
-                    observer.Enter(typeof(NPOI.HSSF.Record.PageBreakRecord), sh_d1b24aae939f429ca584911fb73dc4d7);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.PageBreakRecord), "DataSize", true, typeof(int));
+                    observer.Enter(typeof(NPOI.HSSF.Record.PageBreakRecord), observed);
                 }
                 // Copying the field to a local means the checked delegate is the invoked one, even
                 // if the field is reassigned meanwhile.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_f8dddf0253634a64956d270b18f0838b = DataSizeGet;
-                if (sh_f8dddf0253634a64956d270b18f0838b != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stubbed = DataSizeGet;
+                if (stubbed != null)
                 {
-                    return sh_f8dddf0253634a64956d270b18f0838b();
+                    return stubbed();
                 }
                 else if ((this.___callBase == true))
                 {
@@ -134,13 +134,13 @@ namespace NPOI.HSSF.Record.Fakes
                 if (observer != null)
                 {
                     // RecordSize is likewise reported against PageBreakRecord.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_3882aceb3afa44ddbb2c031e14029a87 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.PageBreakRecord), "RecordSize", true, typeof(int));
-                    observer.Enter(typeof(NPOI.HSSF.Record.PageBreakRecord), sh_3882aceb3afa44ddbb2c031e14029a87);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.PageBreakRecord), "RecordSize", true, typeof(int));
+                    observer.Enter(typeof(NPOI.HSSF.Record.PageBreakRecord), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_83c35efc1ef14928a4136bab6d195400 = RecordSizeGet;
-                if (sh_83c35efc1ef14928a4136bab6d195400 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stubbed = RecordSizeGet;
+                if (stubbed != null)
                 {
-                    return sh_83c35efc1ef14928a4136bab6d195400();
+                    return stubbed();
                 }
                 else if ((this.___callBase == true))
                 {
@@ -159,13 +159,13 @@ namespace NPOI.HSSF.Record.Fakes
                 {
                     // Sid, unlike the size members, is reported against HorizontalPageBreakRecord
                     // itself.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> sh_c2ca80cf341243818404de79c49a55f9 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.HSSF.Record.HorizontalPageBreakRecord), "Sid", true, typeof(short));
-                    observer.Enter(typeof(NPOI.HSSF.Record.HorizontalPageBreakRecord), sh_c2ca80cf341243818404de79c49a55f9);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.HSSF.Record.HorizontalPageBreakRecord), "Sid", true, typeof(short));
+                    observer.Enter(typeof(NPOI.HSSF.Record.HorizontalPageBreakRecord), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> sh_548a0076ce574cc4bf68d2b1c88131a6 = SidGet;
-                if (sh_548a0076ce574cc4bf68d2b1c88131a6 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> stubbed = SidGet;
+                if (stubbed != null)
                 {
-                    return sh_548a0076ce574cc4bf68d2b1c88131a6();
+                    return stubbed();
                 }
                 else if ((this.___callBase == true))
                 {
@@ -182,14 +182,14 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // The observer receives a delegate bound to this override, so invoking it calls
                 // back into this stub.
-                global::System.Delegate sh_c107555362dd4d389c2fe72c2bac6a8e = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
                 // ToString is reported against PageBreakRecord.
-                observer.Enter(typeof(NPOI.HSSF.Record.PageBreakRecord), sh_c107555362dd4d389c2fe72c2bac6a8e);
+                observer.Enter(typeof(NPOI.HSSF.Record.PageBreakRecord), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> sh_fe86f2cb078e434ebe65828405bd8e5a = ToString01;
-            if (sh_fe86f2cb078e434ebe65828405bd8e5a != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stubbed = ToString01;
+            if (stubbed != null)
             {
-                return sh_fe86f2cb078e434ebe65828405bd8e5a();
+                return stubbed();
             }
             else if ((this.___callBase == true))
             {
@@ -203,13 +203,13 @@ namespace NPOI.HSSF.Record.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::System.Delegate sh_c107555362dd4d389c2fe72c2bac6a8e = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
-                observer.Enter(typeof(NPOI.HSSF.Record.HorizontalPageBreakRecord), sh_c107555362dd4d389c2fe72c2bac6a8e);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.HorizontalPageBreakRecord), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> sh_fe86f2cb078e434ebe65828405bd8e5a = Clone01;
-            if (sh_fe86f2cb078e434ebe65828405bd8e5a != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stubbed = Clone01;
+            if (stubbed != null)
             {
-                return sh_fe86f2cb078e434ebe65828405bd8e5a();
+                return stubbed();
             }
             else if ((this.___callBase == true))
             {
@@ -223,13 +223,13 @@ namespace NPOI.HSSF.Record.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::System.Delegate sh_c107555362dd4d389c2fe72c2bac6a8e = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
-                observer.Enter(typeof(NPOI.HSSF.Record.PageBreakRecord), sh_c107555362dd4d389c2fe72c2bac6a8e, out1);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.PageBreakRecord), observed, out1);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> sh_fe86f2cb078e434ebe65828405bd8e5a = SerializeILittleEndianOutput;
-            if (sh_fe86f2cb078e434ebe65828405bd8e5a != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> stubbed = SerializeILittleEndianOutput;
+            if (stubbed != null)
             {
-                sh_fe86f2cb078e434ebe65828405bd8e5a(out1);
+                stubbed(out1);
                 return;
             }
             else if ((this.___callBase == true))
@@ -245,13 +245,13 @@ namespace NPOI.HSSF.Record.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::System.Delegate sh_c107555362dd4d389c2fe72c2bac6a8e = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
-                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), sh_c107555362dd4d389c2fe72c2bac6a8e, offset, data);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), observed, offset, data);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> sh_fe86f2cb078e434ebe65828405bd8e5a = SerializeInt32ByteArray;
-            if (sh_fe86f2cb078e434ebe65828405bd8e5a != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> stubbed = SerializeInt32ByteArray;
+            if (stubbed != null)
             {
-                return sh_fe86f2cb078e434ebe65828405bd8e5a(offset, data);
+                return stubbed(offset, data);
             }
             else if ((this.___callBase == true))
             {

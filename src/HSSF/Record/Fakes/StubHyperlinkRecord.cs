@@ -70,15 +70,15 @@ namespace NPOI.HSSF.Record.Fakes
                 if (observer != null)
                 {
                     // DataSize is reported against HyperlinkRecord.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_856ec8166a804288bfaafff39c565095 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.HyperlinkRecord), "DataSize", true, typeof(int));
-                    observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), sh_856ec8166a804288bfaafff39c565095);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.HyperlinkRecord), "DataSize", true, typeof(int));
+                    observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), observed);
                 }
                 // The single read into a local makes the null-checked delegate and the invoked
                 // delegate the same object.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_5d332ea3a07a42b097467a55e0b4762a = DataSizeGet;
-                if (sh_5d332ea3a07a42b097467a55e0b4762a != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stubbed = DataSizeGet;
+                if (stubbed != null)
                 {
-                    return sh_5d332ea3a07a42b097467a55e0b4762a();
+                    return stubbed();
                 }
                 else if ((this.___callBase == true))
                 {
@@ -131,13 +131,13 @@ namespace NPOI.HSSF.Record.Fakes
                 if (observer != null)
                 {
                     // RecordSize is reported against StandardRecord rather than HyperlinkRecord.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_a3fa62cecb0a4bfe9aa6a4b97f2590f2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.StandardRecord), "RecordSize", true, typeof(int));
-                    observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), sh_a3fa62cecb0a4bfe9aa6a4b97f2590f2);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(NPOI.HSSF.Record.StandardRecord), "RecordSize", true, typeof(int));
+                    observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> sh_3786e41a9ea44535845807f546b13eb8 = RecordSizeGet;
-                if (sh_3786e41a9ea44535845807f546b13eb8 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stubbed = RecordSizeGet;
+                if (stubbed != null)
                 {
-                    return sh_3786e41a9ea44535845807f546b13eb8();
+                    return stubbed();
                 }
                 else if ((this.___callBase == true))
                 {
@@ -154,13 +154,13 @@ namespace NPOI.HSSF.Record.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> sh_6fabeb31ae034a34b3a9f362e2a2f322 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.HSSF.Record.HyperlinkRecord), "Sid", true, typeof(short));
-                    observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), sh_6fabeb31ae034a34b3a9f362e2a2f322);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>), this, typeof(NPOI.HSSF.Record.HyperlinkRecord), "Sid", true, typeof(short));
+                    observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> sh_5f2573ea3b0b429ba6567fe4be28e0da = SidGet;
-                if (sh_5f2573ea3b0b429ba6567fe4be28e0da != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> stubbed = SidGet;
+                if (stubbed != null)
                 {
-                    return sh_5f2573ea3b0b429ba6567fe4be28e0da();
+                    return stubbed();
                 }
                 else if ((this.___callBase == true))
                 {
@@ -177,13 +177,13 @@ namespace NPOI.HSSF.Record.Fakes
             {
                 // A delegate to this override is handed to the observer. Invoking it re-enters
                 // this method.
-                global::System.Delegate sh_e38a9236668740dc8e6f134b07ba8dff = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), sh_e38a9236668740dc8e6f134b07ba8dff);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> sh_0a29a6a43f8b4496b526fa5c47b09229 = ToString01;
-            if (sh_0a29a6a43f8b4496b526fa5c47b09229 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stubbed = ToString01;
+            if (stubbed != null)
             {
-                return sh_0a29a6a43f8b4496b526fa5c47b09229();
+                return stubbed();
             }
             else if ((this.___callBase == true))
             {
@@ -197,13 +197,13 @@ namespace NPOI.HSSF.Record.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::System.Delegate sh_e38a9236668740dc8e6f134b07ba8dff = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
-                observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), sh_e38a9236668740dc8e6f134b07ba8dff);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(this.Clone);
+                observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> sh_0a29a6a43f8b4496b526fa5c47b09229 = Clone01;
-            if (sh_0a29a6a43f8b4496b526fa5c47b09229 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stubbed = Clone01;
+            if (stubbed != null)
             {
-                return sh_0a29a6a43f8b4496b526fa5c47b09229();
+                return stubbed();
             }
             else if ((this.___callBase == true))
             {
@@ -217,13 +217,13 @@ namespace NPOI.HSSF.Record.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::System.Delegate sh_e38a9236668740dc8e6f134b07ba8dff = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
-                observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), sh_e38a9236668740dc8e6f134b07ba8dff, out1);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.HyperlinkRecord), observed, out1);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> sh_0a29a6a43f8b4496b526fa5c47b09229 = SerializeILittleEndianOutput;
-            if (sh_0a29a6a43f8b4496b526fa5c47b09229 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NPOI.Util.ILittleEndianOutput> stubbed = SerializeILittleEndianOutput;
+            if (stubbed != null)
             {
-                sh_0a29a6a43f8b4496b526fa5c47b09229(out1);
+                stubbed(out1);
                 return;
             }
             else if ((this.___callBase == true))
@@ -239,13 +239,13 @@ namespace NPOI.HSSF.Record.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::System.Delegate sh_e38a9236668740dc8e6f134b07ba8dff = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
-                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), sh_e38a9236668740dc8e6f134b07ba8dff, offset, data);
+                global::System.Delegate observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int>(this.Serialize);
+                observer.Enter(typeof(NPOI.HSSF.Record.StandardRecord), observed, offset, data);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> sh_0a29a6a43f8b4496b526fa5c47b09229 = SerializeInt32ByteArray;
-            if (sh_0a29a6a43f8b4496b526fa5c47b09229 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[], int> stubbed = SerializeInt32ByteArray;
+            if (stubbed != null)
             {
-                return sh_0a29a6a43f8b4496b526fa5c47b09229(offset, data);
+                return stubbed(offset, data);
             }
             else if ((this.___callBase == true))
             {

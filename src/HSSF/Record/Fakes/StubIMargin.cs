@@ -56,13 +56,13 @@ namespace NPOI.HSSF.Record.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> sh_074ca60597974b59b156edb508ce3dc3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(NPOI.HSSF.Record.IMargin), "Margin", true, typeof(double));
-                    observer.Enter(typeof(NPOI.HSSF.Record.IMargin), sh_074ca60597974b59b156edb508ce3dc3);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(NPOI.HSSF.Record.IMargin), "Margin", true, typeof(double));
+                    observer.Enter(typeof(NPOI.HSSF.Record.IMargin), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> sh_9944cbe51bd34e3c835a5b11dcf923b9 = MarginGet;
-                if (sh_9944cbe51bd34e3c835a5b11dcf923b9 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> stubbed = MarginGet;
+                if (stubbed != null)
                 {
-                    return sh_9944cbe51bd34e3c835a5b11dcf923b9();
+                    return stubbed();
                 }
                 // The behavior looks up the explicit accessor by its full name, including the
                 // interface.
@@ -75,14 +75,14 @@ namespace NPOI.HSSF.Record.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> sh_35d4754011cd4dd9aeeb37d91d55029e = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(NPOI.HSSF.Record.IMargin), "Margin", false, typeof(double));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(NPOI.HSSF.Record.IMargin), "Margin", false, typeof(double));
                     // The new value is passed to the observer along with the setter delegate.
-                    observer.Enter(typeof(NPOI.HSSF.Record.IMargin), sh_35d4754011cd4dd9aeeb37d91d55029e, value);
+                    observer.Enter(typeof(NPOI.HSSF.Record.IMargin), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> sh_388ae68ad47841d9ae7b09da08f7b991 = MarginSetDouble;
-                if (sh_388ae68ad47841d9ae7b09da08f7b991 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> stubbed = MarginSetDouble;
+                if (stubbed != null)
                 {
-                    sh_388ae68ad47841d9ae7b09da08f7b991(value);
+                    stubbed(value);
                 }
                 else
                 {
